@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using MelonLoader;
+using HarmonyLib;
+using CG.Game.Skill;
+using CG.Game;
+using Map;
+using UnhollowerRuntimeLib.XrefScans;
+using UnhollowerRuntimeLib;
+using Cysharp.Threading.Tasks;
+using System.Security.Policy;
+
+namespace CG.Game
+{
+    public partial class GhostMountainGame : UIType
+    {
+        
+    }
+}

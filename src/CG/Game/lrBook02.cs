@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using MelonLoader;
+using HarmonyLib;
+using CG.Game.Skill;
+using CG.Game;
+using Map;
+using UnhollowerRuntimeLib.XrefScans;
+using UnhollowerRuntimeLib;
+using CG.ObjectModel.ADT.ObjectPool;
+
+namespace CG.Game
+{
+    //------------------------------------------------------------------------------
+    //      功法条目
+    //------------------------------------------------------------------------------
+    public partial class lrBook
+    {
+
+    }
+}

@@ -1,0 +1,22 @@
+using Il2CppSystem.IO;
+using Il2CppSystem;
+using Il2CppSystem.Reflection;
+using MelonLoader;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+using MiniJSON;
+using UnhollowerRuntimeLib;
+using CG.Game;
+using CG.Game.Skill;
+using Types;
+using Map;
+using Fungus;
+namespace CG.Game
+{
+    public partial class lrBookDictionaryEumper
+    {
+
+    }
+}

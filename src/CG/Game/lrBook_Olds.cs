@@ -1,0 +1,20 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using MelonLoader;
+using HarmonyLib;
+using CG.Game.Skill;
+using CG.Game;
+using Map;
+using UnhollowerRuntimeLib.XrefScans;
+using UnhollowerRuntimeLib;
+
+namespace CG.Game
+{
+    //------------------------------------------------------------------------------
+    //      功法条目
+    //------------------------------------------------------------------------------
+    public partial class lrBook_Olds
+    {
+
+    }
+}

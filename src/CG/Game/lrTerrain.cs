@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using MelonLoader;
+using HarmonyLib;
+using CG.Game.Skill;
+using CG.Game;
+using Map;
+using UnhollowerRuntimeLib.XrefScans;
+
+namespace CG.Game
+{
+    //------------------------------------------------------------------------------
+    //      地形条目
+    //------------------------------------------------------------------------------
+    public partial class lrTerrain
+    {
+
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using MOBA_Common;
+
+public class ConfDramaTriggerBase : ConfBase
+{
+	/// <summary>
+	/// Returns _allConfList itself rather than a copy, and is null until that public field is
+	/// assigned.
+	/// </summary>
+	public IReadOnlyList<ConfDramaTriggerItem> allConfList
+	{
+		get
+		{
+			return _allConfList;
+		}
+	}
+
+	public ConfDramaTriggerBase()
+	{
+	}
+
+	public List<ConfDramaTriggerItem> _allConfList;
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// Table of field skill type entries, exposed to callers as a read-only list.
+/// </summary>
+public class ConfFieldSkillTypeBase : ConfBase {
+	// Fields
+	private readonly List<ConfFieldSkillTypeItem> _allConfList;
+
+	// Properties
+	public IReadOnlyList<ConfFieldSkillTypeItem> allConfList { get; }
+
+	// Methods
+
+	public ConfFieldSkillTypeBase() { }
+
+}

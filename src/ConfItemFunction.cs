@@ -1,0 +1,74 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+/// <summary>
+/// Managed wrapper over the native ConfItemFunction object; every member forwards to the game
+/// runtime, so behaviour lives natively.
+/// </summary>
+public class ConfItemFunction : ConfItemFunctionBase
+{
+    [CallerCount(20990)]
+    public unsafe void OnInit()
+    {
+        var method = NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0;
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var exception = default(IntPtr);
+        var args = (void *)null;
+        // Resolves the override on the native object's actual class before invoking, so a
+        // subclass's OnInit runs rather than this base method.
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), instance, (void **)args, ref exception);
+        // Turns a native exception pointer into a managed throw; without it a failing native
+        // OnInit would pass silently.
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 241735, RefRangeEnd = 241736, XrefRangeStart = 241727, XrefRangeEnd = 241735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe ConfItemFunction()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfItemFunction>.NativeClassPtr))
+    {
+        // Runs the native constructor on the object the chained constructor just allocated, so
+        // fields get their native defaults.
+        var method = NativeMethodInfoPtr__ctor_Public_Void_0;
+        var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var exception = default(IntPtr);
+        var args = (void *)null;
+        var result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void **)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    static ConfItemFunction()
+    {
+        // Must run before the method lookups below, which need this class pointer; an empty
+        // namespace string means the global namespace.
+        Il2CppClassPointerStore<ConfItemFunction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfItemFunction");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfItemFunction>.NativeClassPtr);
+        // Method tokens are fixed to the loaded Assembly-CSharp.dll and must match it, or the
+        // lookup finds the wrong method or none.
+        NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfItemFunction>.NativeClassPtr, 100670960);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfItemFunction>.NativeClassPtr, 100670961);
+    }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType
+    {
+        get
+        {
+            return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConfItemFunction>.NativeClassPtr));
+        }
+    }
+
+    /// <summary>
+    /// Wraps an existing native object without running its constructor; used when the runtime hands
+    /// back a pointer.
+    /// </summary>
+    public ConfItemFunction(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+}

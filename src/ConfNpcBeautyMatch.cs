@@ -1,0 +1,59 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+
+/// <summary>
+/// Managed view of the native beauty-contest table. Both members forward to the native object.
+/// </summary>
+public class ConfNpcBeautyMatch : ConfNpcBeautyMatchBase
+{
+	[CallerCount(20990)]
+	public unsafe void OnInit()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = null;
+		// The method is resolved on the object's own native class, so an override there runs. A
+		// native exception is rethrown just below.
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Allocates the native object first, then runs its native constructor.
+	/// </summary>
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 245733, RefRangeEnd = 245734, XrefRangeStart = 245725, XrefRangeEnd = 245733, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe ConfNpcBeautyMatch()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcBeautyMatch>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	static ConfNpcBeautyMatch()
+	{
+		// The class pointer is stored before the token lookups that read it.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfNpcBeautyMatch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfNpcBeautyMatch"));
+		NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfNpcBeautyMatch>.NativeClassPtr, 100671242);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfNpcBeautyMatch>.NativeClassPtr, 100671243);
+	}
+
+	/// <summary>
+	/// Wraps an already-built native object without running its constructor.
+	/// </summary>
+	public ConfNpcBeautyMatch(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConfNpcBeautyMatch>.NativeClassPtr));
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+}

@@ -1,0 +1,14 @@
+public class ConfNpcGoal101 : ConfNpcGoal101Base
+{
+	public override void OnInit()
+	{
+	}
+
+	/// <summary>
+	/// Reads this record's value setting as a whole number.
+	/// </summary>
+	public int GetValue(string key)
+	{
+		return NumberUtil.GetInt(value, 1);
+	}
+}

@@ -1,0 +1,9 @@
+public class ConfNpcGoal102 : ConfNpcGoal102Base
+{
+	/// <summary>
+	/// Setup hook run after loading; this record needs no extra setup.
+	/// </summary>
+	public override void OnInit()
+	{
+	}
+}

@@ -1,0 +1,60 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+/// <summary>
+/// Managed wrapper over the game's record class of the same name; an instance only holds a pointer
+/// to a native object.
+/// </summary>
+public class ConfNpcGoal109 : ConfNpcGoal109Base
+{
+    private static readonly IntPtr NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public ConfNpcGoal109(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 0x3C50B, RefRangeEnd = 0x3C50C, XrefRangeStart = 0x3C503, XrefRangeEnd = 0x3C50B, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
+    public unsafe ConfNpcGoal109() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcGoal109>.NativeClassPtr))
+    {
+        IntPtr exc = IntPtr.Zero;
+        // Runs the game's constructor on the new allocation; skipping it leaves fields at zeroed
+        // defaults.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        // Raises any native exception reported through exc as a managed exception.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(20990)]
+    public override unsafe void OnInit()
+    {
+        // Throws if no native object is behind this wrapper before the call.
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = IntPtr.Zero;
+        // Looks up the method on the object's runtime class, so a native override of OnInit takes
+        // effect.
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    static ConfNpcGoal109()
+    {
+        // Must precede the token lookups below, which resolve against this class pointer.
+        Il2CppClassPointerStore<ConfNpcGoal109>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfNpcGoal109");
+        // Runs the native static initialiser before instances are created or methods called.
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfNpcGoal109>.NativeClassPtr);
+        NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfNpcGoal109>.NativeClassPtr, 0x6001F76);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfNpcGoal109>.NativeClassPtr, 0x6001F77);
+    }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType
+    {
+        get
+        {
+            return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConfNpcGoal109>.NativeClassPtr));
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerRuntimeLib;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Managed wrapper over the native ConfNpcGoalBase class; each instance holds a pointer to a native
+/// object and forwards calls to it.
+/// </summary>
+public class ConfNpcGoalBase : ConfNpcGoalBaseBase
+{
+	private static readonly IntPtr NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[CallerCount(20990)]
+	public unsafe void OnInit()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// The method is resolved against the object's own native class, so an override in a
+		// subclass runs instead of this one.
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfNpcGoalBase.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		// A native exception is written into intPtr rather than thrown; this line rethrows it as a
+		// managed exception.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 247429, RefRangeEnd = 247430, XrefRangeStart = 247421, XrefRangeEnd = 247429, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe ConfNpcGoalBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcGoalBase>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfNpcGoalBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	static ConfNpcGoalBase()
+	{
+		// The class must be resolved before the method lookups below, since they search inside
+		// this class pointer.
+		Il2CppClassPointerStore<ConfNpcGoalBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfNpcGoalBase");
+		// Runs the native static initializer so the class is ready before any method is invoked on
+		// it.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfNpcGoalBase>.NativeClassPtr);
+		// Method handles are fetched once by metadata token; if the native assembly changes, these
+		// tokens must change with it.
+		ConfNpcGoalBase.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfNpcGoalBase>.NativeClassPtr, 100671434);
+		ConfNpcGoalBase.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfNpcGoalBase>.NativeClassPtr, 100671435);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running any native constructor.
+	/// </summary>
+	public ConfNpcGoalBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType
+	{
+		get
+		{
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConfNpcGoalBase>.NativeClassPtr));
+		}
+	}
+}

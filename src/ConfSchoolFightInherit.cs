@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+using System.Collections.Concurrent;
+using FairyGUI;
+using Sirenix.OdinInspector;
+
+
+
+/// <summary>
+/// Table class for inherited school fights; the loaded rows live in the generated base class.
+/// </summary>
+public class ConfSchoolFightInherit:ConfSchoolFightInheritBase
+{
+    /// <summary>
+    /// Initialisation hook that is currently empty, so no extra setup runs.
+    /// </summary>
+    public void OnInit()
+    {
+    }
+
+}

@@ -1,0 +1,10 @@
+/// <summary>
+/// Table entry that adds no state of its own to ConfWeaponNameBase.
+/// </summary>
+public class ConfWeaponName : ConfWeaponNameBase
+{
+    /// <summary>
+    /// The hook is empty, so entries keep only their base record's values.
+    /// </summary>
+    public void OnInit() { }
+}

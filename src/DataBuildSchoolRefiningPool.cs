@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+public class DataBuildSchoolRefiningPool
+{
+	/// <summary>
+	/// Plain public fields with no logic; field names appear to form the serialized save shape.
+	/// </summary>
+	public DataBuildSchoolRefiningPool.RefiningData data;
+
+	public class RefiningData
+	{
+		public bool isActive;
+
+		public int exp;
+
+		public int level;
+
+		public List<DataBuildSchoolRefiningPool.EntryData> entrys;
+
+		/// <summary>
+		/// Shown code never links equipEntry values to entrys ids.
+		/// </summary>
+		public List<int> equipEntry;
+
+		public int occupyIndex;
+	}
+
+	public class EntryData
+	{
+		public int id;
+
+		public int exp;
+
+		public bool isLock;
+	}
+}

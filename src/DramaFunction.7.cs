@@ -1,0 +1,17 @@
+using ON;
+using ON.BL.Town;
+using ON.Battle;
+using ON.Map.AbyssCreateHero;
+using ON.Map.CreateEvent;
+using ON.ProPs;
+using UnityEngine;
+
+public partial class DramaFunction
+{
+	/// <summary>
+	/// Event data the story functions read while an event runs.
+	/// </summary>
+	public DramaFunctionData _data;
+
+	public MapCreate mapCreate;
+}

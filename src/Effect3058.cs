@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// 如果是主炮类,改变是AOE还是直线
+/// </summary>
+public class Effect3058 : EffectBase
+{
+	public List<UnitCtrlBase> units = new List<UnitCtrlBase>();
+	public List<UnitCtrlBase> hitUnits = new List<UnitCtrlBase>();
+
+	public override void Create()
+	{
+	}
+
+	public override void Destroy()
+	{
+	}
+
+	private void OnOneUnitInitBullet(ETypeData e)
+	{
+	}
+
+	private void OnModifBullet(BulletBase bulletBase)
+	{
+		UnitCtrlBase unitCtrlBase = bulletBase.unitCtrl;
+		// Only bullets fired by a unit of a different camp from this effect's owner are modified;
+		// same-camp bullets stay unchanged.
+		if (unitCtrlBase.unitData.camp != e.unit.unitData.camp)
+		{
+			// Only config 30581 adds the long parabola; the AOE and control settings apply either
+			// way.
+			if (e.configData.Abs1 == 30581)
+			{
+				bulletBase.isLongParabola = true;
+			}
+			bulletBase.ChangeBulletAttackType(3);
+			bulletBase.size = 3;
+			bulletBase.eventType = 12;
+			bulletBase.controlType = 2;
+			// 10000 is set as the control probability.
+			bulletBase.controlProbability = 10000;
+			bulletBase.controlEffect = 2002;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using Il2CppMonkey;
+using System.Collections.Generic;
+
+namespace Il2CppMonkey.Conf
+{
+	public class ConfSchoolPillOutputBase : ConfBase
+	{
+		/// <summary>
+		/// Wraps the backing list itself rather than a copy, so later edits to _allConfList show
+		/// through; null until set.
+		/// </summary>
+		public IReadOnlyList<ConfSchoolPillOutputItem> allConfList
+		{
+			get
+			{
+				return _allConfList;
+			}
+		}
+
+		public List<ConfSchoolPillOutputItem> _allConfList
+		{
+			get;
+			set;
+		}
+
+		public virtual void Init()
+		{
+		}
+
+		public virtual void AddItem(ConfBaseItem item)
+		{
+		}
+
+		private void Init1()
+		{
+		}
+
+		public ConfSchoolPillOutputBase()
+		{
+		}
+	}
+}

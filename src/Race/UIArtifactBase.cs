@@ -1,0 +1,294 @@
+using PureMVC.Interfaces;
+using UnityEngine;
+using UnityEngine.UI;
+using DG.Tweening;
+using PureMVC.Interfaces;
+using DG.Tweening.Core;
+using TMPro;
+
+namespace Race
+{
+    public partial class UIArtifactBase : UIBase
+    {
+        public partial class Sprite : UIGroupBase
+        {
+			public UIArtifact artifact { get; }
+
+			public GameObject goGroupRoot { get; }
+
+			public Text textNoSprite { get; }
+
+			public GameObject goSpriteItem { get; }
+
+			public ScrollRect srSpriteItem { get; }
+
+			public GameObject goSpriteItemRoot { get; }
+
+			public ScrollRect srSpriteInfo { get; }
+
+			public GameObject goSpriteInfoRoot { get; }
+
+			public GameObject goModelRoot { get; }
+
+			public RawImage rimgSprite { get; }
+
+			public Button btnSpriteClick { get; }
+
+			public Text textSpriteName { get; }
+
+			public Image imgTag { get; }
+
+			private Text textSpriteName_En { get; }
+
+			private Image imgTag_En { get; }
+
+			public Button btnSound { get; }
+
+			public Button btnStory { get; }
+
+			public Text textStory { get; }
+
+			public Button btnGive { get; }
+
+			public Text textGive { get; }
+
+			public Button btnContract { get; }
+
+			public Text textContract { get; }
+
+			private Button btnStory_En { get; }
+
+			private Text textStory_En { get; }
+
+			private Button btnGive_En { get; }
+
+			private Text textGive_En { get; }
+
+			private Button btnContract_En { get; }
+
+			private Text textContract_En { get; }
+
+			public Image imgExp { get; }
+
+			public Text textExp { get; }
+
+			public Text textLevel { get; }
+
+			private Text textLevel_En { get; }
+
+			public Image imgMax { get; }
+
+			public Text textLikeTitle { get; }
+
+			public GameObject goIntimItem { get; }
+
+			public GameObject goInitmRoot { get; }
+
+			public Text textSkillTitle { get; }
+
+			public GameObject goSpriteSkillItem { get; }
+
+			public GameObject goSpriteSkillRoot { get; }
+
+			public GameObject goAttribute { get; }
+
+			public Text textAttrTitle { get; }
+
+			public GameObject goSpriteLifeSkillItem { get; }
+
+			public GameObject goSpriteLifeSkillRoot { get; }
+
+			public Image imgSpriteJingli { get; }
+
+			public Text textSpriteJingli { get; }
+
+			public Button btnJingli { get; }
+
+			public Text textTalentTitle { get; }
+
+			public Text textTalentProgress { get; }
+
+			public Button btnTalentDetial { get; }
+
+			public Text textBtnTalentDetial { get; }
+
+			public Text textSpriteSoul { get; }
+
+			public GameObject goSoulEquip { get; }
+
+			public Image imgSoulTitle { get; }
+
+			public Text textSoulEquip { get; }
+
+			public GameObject goWeaponItem { get; }
+
+			public GameObject goSpriteWeaponRoot { get; }
+
+			public Text textShapeTitle { get; }
+
+			public Text textNoShape { get; }
+
+			public GameObject goShape { get; }
+
+			public Image imgShapePos { get; }
+
+			public Text textShapeName { get; }
+
+			private Text textShapeName_En { get; }
+
+			public Image imgShapeLevel { get; }
+
+			public Text textShapeGrade { get; }
+
+			private Text textShapeGrade_En { get; }
+
+			public Button btnLookShape { get; }
+
+			public Text textLookShape { get; }
+
+			public Button btnShapeRemove { get; }
+
+			public Text textShapeRemove { get; }
+
+			public GameObject goStory { get; }
+
+			public Button btnCloseStory { get; }
+
+			public Text textStoryTitle { get; }
+
+			public Text textStoryName { get; }
+
+			public Text textType { get; }
+
+			public Text textStoryItem1 { get; }
+
+			private Text textStoryItem1_En { get; }
+
+			public Text textStoryDesc { get; }
+
+			public GameObject goRecord { get; }
+
+			public Text textStoryItem2 { get; }
+
+			private Text textStoryItem2_En { get; }
+
+			public GameObject goRecordItem { get; }
+
+			public GameObject goRecodeRoot { get; }
+
+			public Button btnRight { get; }
+
+			public Text textTalentTips { get; }
+
+			public GameObject goDialog { get; }
+
+			public TextMeshProUGUI ptextInfo { get; }
+
+			public override void Init(Transform transform)
+			{
+				// Every list and model root is emptied before anything is bound, so children left
+				// under these roots in the prefab never show beside items spawned later. Any new
+				// root added to this group needs the same clearing here.
+				this.goSpriteItemRoot.transform.DestroyAllChild(false);
+				this.goSpriteSkillRoot.transform.DestroyAllChild(false);
+				this.goSpriteLifeSkillRoot.transform.DestroyAllChild(false);
+				this.goSpriteWeaponRoot.transform.DestroyAllChild(false);
+				this.goRecodeRoot.transform.DestroyAllChild(false);
+				this.goInitmRoot.transform.DestroyAllChild(false);
+				// The model root is cleared too, so no leftover model sits under the RawImage
+				// preview before a companion is chosen.
+				this.goModelRoot.transform.DestroyAllChild(false);
+				// The tap sound plays before the handler runs, so it is heard even if selection
+				// then returns early.
+				this.btnSpriteClick.SetOnClickListener(delegate ()
+				{
+					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
+					this.OnBtnSpriteSelectClick();
+				});
+				// Sound, story, give, contract and energy buttons play no tap sound here. Any
+				// click feedback for them has to come from their handlers.
+				this.btnSound.SetOnClickListener(delegate ()
+				{
+					this.OnBtnSoundClick();
+				});
+				this.btnStory.SetOnClickListener(delegate ()
+				{
+					this.OnBtnStoryClick();
+				});
+				this.btnGive.SetOnClickListener(delegate ()
+				{
+					this.OnBtnGiveClick();
+				});
+				this.btnContract.SetOnClickListener(delegate ()
+				{
+					this.OnBtnContractClick();
+				});
+				this.btnJingli.SetOnClickListener(delegate ()
+				{
+					this.OnBtnJingliclick();
+				});
+				this.btnLookShape.SetOnClickListener(delegate ()
+				{
+					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
+					this.OnBtnLookShapeClick();
+				});
+				this.btnShapeRemove.SetOnClickListener(delegate ()
+				{
+					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
+					this.OnBtnShapeRemoveClick();
+				});
+				this.btnCloseStory.SetOnClickListener(delegate ()
+				{
+					// Closing the story panel uses its own sound rather than the tap sound the
+					// other buttons use.
+					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Settei);
+					this.OnBtnCloseClick();
+				});
+				// The talent detail button and the right button run the same handler, so a change
+				// to OnBtnClickTalent affects both.
+				this.btnTalentDetial.SetOnClickListener(delegate ()
+				{
+					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
+					this.OnBtnClickTalent();
+				});
+				// This is the second entry to the talent handler. Keep its sound in step with the
+				// talent detail button's.
+				this.btnRight.SetOnClickListener(delegate ()
+				{
+					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
+					this.OnBtnClickTalent();
+				});
+			}
+			
+		}
+
+		public partial class Talent : UIGroupBase
+        {
+			/// <summary>
+			/// This group holds its own artifact reference, separate from the one on the companion
+			/// group.
+			/// </summary>
+			public UIArtifact artifact { get; }
+
+			public GameObject goGroupRoot { get; }
+
+			public Text textTalent { get; }
+
+			private Text textTalent_En { get; }
+
+			public GameObject goTalenItem { get; }
+
+			public GameObject goTalentItemRoot { get; }
+
+			public Text textTalentNum { get; }
+
+			public override void Init(Transform transform)
+			{
+				// The talent list root is cleared on init, so only items created at run time
+				// appear and the count text is not joined by leftover children.
+				this.goTalentItemRoot.transform.DestroyAllChild(false);
+			}
+		}
+	}
+
+}

@@ -1,0 +1,46 @@
+using System;
+using DataProps;
+using DG.Tweening;
+using Events;
+using I2.Loc;
+using StageCtrl;
+using UnityEngine;
+
+public class Step15 : StepBase
+{
+	public override void Init(UnitCtrlBase unit, PropsStepData stepData)
+	{
+	}
+
+	public override void OnCreate(SkillCreateData skillCreateData)
+	{
+	}
+
+	/// <summary>
+	/// Always true, so this step never blocks creation of the sequence.
+	/// </summary>
+	public override bool IsCreate()
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// Zero means this step adds no time to the sequence.
+	/// </summary>
+	public override int GetStepDurationTime()
+	{
+		return 0;
+	}
+
+	public override void Destroy()
+	{
+	}
+
+	public DynInt useSkill;
+
+	public Action stopStepCall;
+
+	public bool isStep;
+
+	public EffectBase effectBase;
+}

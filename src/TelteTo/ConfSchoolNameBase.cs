@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using TelteTo;
+
+namespace TelteTo
+{
+    public class ConfSchoolNameBase : ConfBase
+    {
+        public List<TelteTo.ConfSchoolNameItem> _allConfList;
+
+        /// <summary>
+        /// Returns the backing list itself rather than a copy, and stays null until _allConfList is
+        /// assigned.
+        /// </summary>
+        public IReadOnlyList<TelteTo.ConfSchoolNameItem> allConfList
+        {
+            get
+            {
+                return _allConfList;
+            }
+        }
+
+        public virtual void Init()
+        {
+        }
+
+        private void Init1()
+        {
+        }
+
+        public virtual void AddItem(ConfBaseItem item)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using FL;
+using Il2CppSystem.Collections.Generic;
+using Newtonsoft.Json;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+public partial class UIModMainShop : UIModMainShopBase
+{
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.CompilerServices;
+using Assets.Scripts.Common.ResMgr;
+using Assets.Scripts.Common.Window;
+using Assets.Scripts.DesignData;
+using Assets.Scripts.Framework.UI.Foundation;
+using Assets.Scripts.Framework.UI.Foundation.Anim;
+using Assets.Scripts.Game.Common;
+using Assets.Scripts.UI.Frame;
+using Assets.Scripts.Framework;
+using DarkTonic.MasterAudio;
+using DG.Tweening;
+using Google.Protobuf.Collections;
+using MOBA_Message;
+using TableConfig;
+using UIWidgets;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+public sealed partial class UISchoolChallengeTips : UISchoolChallengeTipsBase
+{
+	public partial class TopBattleUnitItem : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Background shown when this entry is an opponent; paired with _goBgPlayer below, which is
+		/// shown for the player.
+		/// </summary>
+		public GameObject _goBgOther;
+
+		public GameObject _goBgPlayer;
+
+		public GameObject _goBranch;
+
+		public GameObject _goSchool;
+
+		/// <summary>
+		/// The panel this entry belongs to.
+		/// </summary>
+		public UIBase _owner;
+
+		public UnityEngine.UI.Text _textSchoolName;
+
+		public UnityEngine.UI.Text _textSchoolNameSub;
+
+		/// <summary>
+		/// Material the portrait uses when no other is applied.
+		/// </summary>
+		public Material defaultMaterial;
+
+		public GameObject goCombo;
+
+		public GameObject goHp;
+
+		/// <summary>
+		/// Separate health bars for the current hero and the previous hero.
+		/// </summary>
+		public GameObject goHpHero;
+
+		public GameObject goHpPreHero;
+	}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty data holder with no fields; construction takes no arguments.
+/// </summary>
+public class WorldUnitAIGoalData
+{
+	#region 方法组
+
+	public WorldUnitAIGoalData()
+	{
+	}
+}
+#endregion
