@@ -48,6 +48,8 @@ namespace UnhollowerBaseLib
 
         public unsafe Il2CppStructArray(long size) : base(Il2CppRuntime.NewArray(Il2CppRuntime.ClassOf(typeof(T)), size, sizeof(T))) { }
 
+        public Il2CppStructArray(int size) : this((long)size) { }
+
         public Il2CppStructArray(T[] array) : this(array.Length)
         {
             for (var i = 0; i < array.Length; i++)
@@ -69,6 +71,8 @@ namespace UnhollowerBaseLib
 
         public Il2CppReferenceArray(long size) : base(Il2CppRuntime.NewArray(Il2CppRuntime.ClassOf(typeof(T)), size, IntPtr.Size)) { }
 
+        public Il2CppReferenceArray(int size) : this((long)size) { }
+
         public Il2CppReferenceArray(T[] array) : this(array.Length)
         {
             for (var i = 0; i < array.Length; i++)
@@ -89,6 +93,8 @@ namespace UnhollowerBaseLib
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
         public Il2CppStringArray(long size) : base(Il2CppRuntime.NewArray(Il2CppRuntime.ClassOf(typeof(string)), size, IntPtr.Size)) { }
+
+        public Il2CppStringArray(int size) : this((long)size) { }
 
         public Il2CppStringArray(string[] array) : this(array.Length)
         {
