@@ -180,11 +180,11 @@ public partial class BattleFunction : Il2CppSystem.Object {
 		} }
 		public static unsafe BattleFunction.__c __9 { get
 		{
-			IntPtr field;
+			IntPtr @field;
 			// Static fields have no instance base address, so the value is copied out through the
 			// runtime into a local pointer-sized slot.
-			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9, (void*) &field);
-			IntPtr intptr = field;
+			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9, (void*) &@field);
+			IntPtr intptr = @field;
 			BattleFunction.__c result;
 			if(intptr != (IntPtr) 0) {
 				result = new BattleFunction.__c(intptr);
@@ -200,9 +200,9 @@ public partial class BattleFunction : Il2CppSystem.Object {
 		} }
 		public static unsafe ReturnAction<int, int> __9__4_2 { get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__4_2, (void*) &field);
-			IntPtr intptr = field;
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__4_2, (void*) &@field);
+			IntPtr intptr = @field;
 			ReturnAction<int, int> result;
 			if(intptr != (IntPtr) 0) {
 				result = new ReturnAction<int, int>(intptr);
@@ -217,9 +217,9 @@ public partial class BattleFunction : Il2CppSystem.Object {
 		} }
 		public static unsafe Il2CppSystem.Action __9__5_0 { get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__5_0, (void*) &field);
-			IntPtr intptr = field;
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__5_0, (void*) &@field);
+			IntPtr intptr = @field;
 			Il2CppSystem.Action result;
 			if(intptr != (IntPtr) 0) {
 				result = new Il2CppSystem.Action(intptr);
@@ -234,9 +234,9 @@ public partial class BattleFunction : Il2CppSystem.Object {
 		} }
 		public static unsafe Il2CppSystem.Action __9__25_0 { get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__25_0, (void*) &field);
-			IntPtr intptr = field;
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__25_0, (void*) &@field);
+			IntPtr intptr = @field;
 			Il2CppSystem.Action result;
 			if(intptr != (IntPtr) 0) {
 				result = new Il2CppSystem.Action(intptr);
@@ -251,9 +251,9 @@ public partial class BattleFunction : Il2CppSystem.Object {
 		} }
 		public static unsafe Il2CppSystem.Action<DramaData, WorldUnitBase, bool> __9__36_0 { get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__36_0, (void*) &field);
-			IntPtr intptr = field;
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__36_0, (void*) &@field);
+			IntPtr intptr = @field;
 			Il2CppSystem.Action<DramaData, WorldUnitBase, bool> result;
 			if(intptr != (IntPtr) 0) {
 				result = new Il2CppSystem.Action<DramaData, WorldUnitBase, bool>(intptr);
@@ -268,9 +268,9 @@ public partial class BattleFunction : Il2CppSystem.Object {
 		} }
 		public static unsafe ReturnAction<int, int, int, int, int> __9__50_0 { get
 		{
-			IntPtr field;
-			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__50_0, (void*) &field);
-			IntPtr intptr = field;
+			IntPtr @field;
+			IL2CPP.il2cpp_field_static_get_value(BattleFunction.__c.NativeFieldInfoPtr___9__50_0, (void*) &@field);
+			IntPtr intptr = @field;
 			ReturnAction<int, int, int, int, int> result;
 			if(intptr != (IntPtr) 0) {
 				result = new ReturnAction<int, int, int, int, int>(intptr);

@@ -90,8 +90,8 @@ public class ConfBattleSkillLevelBase : ConfBase
       {
       get
          {
-         IntPtr field = *(IntPtr*)(void*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList));
-         return field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfBattleSkillLevelItem>(field);
+         IntPtr @field = *(IntPtr*)(void*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList));
+         return @field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfBattleSkillLevelItem>(@field);
          }
       set
          {

@@ -44,10 +44,10 @@ public class ConfBattleTrail17Base : ConfBase
             // The field offset is looked up at run time on each access, so this keeps working if
             // the native field layout moves.
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfBattleTrail17Base.NativeFieldInfoPtr__allConfList);
-            IntPtr field = *(IntPtr*) num;
+            IntPtr @field = *(IntPtr*) num;
             // Each read wraps the current native pointer in a new managed object, so two reads are
             // never reference-equal even when they point at the same native list.
-            return field != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.List<ConfBattleTrail17Item>(field) : (Il2CppSystem.Collections.Generic.List<ConfBattleTrail17Item>) null;
+            return @field != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.List<ConfBattleTrail17Item>(@field) : (Il2CppSystem.Collections.Generic.List<ConfBattleTrail17Item>) null;
         }
         set
         {

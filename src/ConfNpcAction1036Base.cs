@@ -178,9 +178,9 @@ public class ConfNpcAction1036Base : ConfBase
         {
             // The field offset is read from the runtime and the reference is reread on every
             // access, so changes made on the native side show up at once.
-            IntPtr field = *(IntPtr*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList));
+            IntPtr @field = *(IntPtr*)((byte*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList));
             // A null native list gives null, not an empty list.
-            return field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfNpcAction1036Item>(field);
+            return @field == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfNpcAction1036Item>(@field);
         }
         set
         {

@@ -66,17 +66,17 @@ public class ConfNpcInitAttrGrowBase : ConfBase
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Field address is object start plus the runtime-reported offset, read fresh on each
             // access.
-            byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
+            IntPtr value = *(IntPtr*)@field;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfNpcInitAttrGrowItem>(value);
         }
         set
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
+            byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
             // Stores go through the write barrier so the native garbage collector sees the new
             // reference; a null value stores a null pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -63,17 +63,17 @@ public class ConfNpcInitAttrTendBase : ConfBase
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Address is object start plus the runtime field offset, recomputed on each access.
-            byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
+            IntPtr value = *(IntPtr*)@field;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfNpcInitAttrTendItem>(value);
         }
         set
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
+            byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
             // The write barrier keeps the native garbage collector aware of the stored reference;
             // null stores a null pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -109,8 +109,8 @@ public class ConfRoleCreateCharacter : ConfRoleCreateCharacterBase
             {
                 // Fields are read at the offset the runtime reports, so the layout is never
                 // hard-coded.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Enums.NativeFieldInfoPtr_types);
-                IntPtr ptr = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Enums.NativeFieldInfoPtr_types);
+                IntPtr ptr = *(IntPtr*)@field;
                 // A zero pointer becomes null; otherwise a new wrapper is made around the same
                 // native list on every read.
                 Il2CppSystem.Collections.Generic.List<string> ret = ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<string>(ptr);
@@ -128,8 +128,8 @@ public class ConfRoleCreateCharacter : ConfRoleCreateCharacterBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Enums.NativeFieldInfoPtr_getNameCall);
-                IntPtr ptr = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Enums.NativeFieldInfoPtr_getNameCall);
+                IntPtr ptr = *(IntPtr*)@field;
                 // Each read wraps the stored delegate again; a zero field yields null.
                 ReturnAction<string, string> ret = ptr == IntPtr.Zero ? null : new ReturnAction<string, string>(ptr);
                 return ret;
@@ -145,8 +145,8 @@ public class ConfRoleCreateCharacter : ConfRoleCreateCharacterBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Enums.NativeFieldInfoPtr_getDescCall);
-                IntPtr ptr = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Enums.NativeFieldInfoPtr_getDescCall);
+                IntPtr ptr = *(IntPtr*)@field;
                 ReturnAction<string, string> ret = ptr == IntPtr.Zero ? null : new ReturnAction<string, string>(ptr);
                 return ret;
             }

@@ -44,8 +44,8 @@ public class ConfSchoolWorldRobItem : ConfBaseItem
         {
             // Reads the native string pointer stored at the field's offset inside the native
             // object and converts it to a managed string; the offset is looked up on every access.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWorldRobItem.NativeFieldInfoPtr_key));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWorldRobItem.NativeFieldInfoPtr_key));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
         }
         set
         {
@@ -60,8 +60,8 @@ public class ConfSchoolWorldRobItem : ConfBaseItem
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWorldRobItem.NativeFieldInfoPtr_value));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWorldRobItem.NativeFieldInfoPtr_value));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
         }
         set
         {

@@ -11,8 +11,8 @@ public class Effect1088 : EffectBase
 		{
 			// The field offset is looked up from the runtime on each access rather than fixed
 			// here, so the native object layout decides where the list lives.
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.NativeFieldInfoPtr_callCache);
-			IntPtr pointer = *(IntPtr*)field.ToPointer();
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.NativeFieldInfoPtr_callCache);
+			IntPtr pointer = *(IntPtr*)@field.ToPointer();
 			// A null native reference becomes null here, and otherwise a fresh wrapper is built on
 			// each read, so two reads give different wrapper objects over the same native list.
 			return pointer == IntPtr.Zero ? null : new List<Il2CppSystem.Object>(pointer);
@@ -31,8 +31,8 @@ public class Effect1088 : EffectBase
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.NativeFieldInfoPtr_values);
-			IntPtr pointer = *(IntPtr*)field.ToPointer();
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.NativeFieldInfoPtr_values);
+			IntPtr pointer = *(IntPtr*)@field.ToPointer();
 			// Returns null when the native field is unset; callers must check before using the
 			// list.
 			return pointer == IntPtr.Zero ? null : new List<DynInt>(pointer);
@@ -48,8 +48,8 @@ public class Effect1088 : EffectBase
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.NativeFieldInfoPtr_value1s);
-			IntPtr pointer = *(IntPtr*)field.ToPointer();
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.NativeFieldInfoPtr_value1s);
+			IntPtr pointer = *(IntPtr*)@field.ToPointer();
 			// Each read builds a new managed wrapper over the same native list, so changes made
 			// through it act on the native list itself.
 			return pointer == IntPtr.Zero ? null : new List<DataStruct<int, string>>(pointer);
@@ -194,8 +194,8 @@ public class Effect1088 : EffectBase
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.__c__DisplayClass6_0.NativeFieldInfoPtr_effectBase);
-				IntPtr pointer = *(IntPtr*)field.ToPointer();
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Effect1088.__c__DisplayClass6_0.NativeFieldInfoPtr_effectBase);
+				IntPtr pointer = *(IntPtr*)@field.ToPointer();
 				// Each read wraps the captured pointer as a plain EffectBase, not as its runtime
 				// subclass.
 				return pointer == IntPtr.Zero ? null : new EffectBase(pointer);

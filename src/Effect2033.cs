@@ -68,8 +68,8 @@ public class Effect2033 : EffectBase
         {
             // The offset is looked up on every access rather than cached, then added to the
             // object's base address.
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
-            return *(int*)field;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+            return *(int*)@field;
         }
         set
         {

@@ -64,13 +64,13 @@ public class Effect6039 : EffectBase
 			// The byte offset comes from the runtime field info rather than a fixed constant, so
 			// the read follows the native object layout. The value is read and written in place
 			// with no bounds or range check; any int is accepted.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
-			return *(int*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+			return *(int*)@field;
 		}
 		set
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
-			*(int*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+			*(int*)@field = value;
 		}
 	}
 

@@ -136,8 +136,8 @@ public class FixPatch72 : FixPatchBase
 		{
 			get
 			{
-				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FixPatch72.__c__DisplayClass1_0.NativeFieldInfoPtr_p);
-				return *(Vector2Int*)field;
+				byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FixPatch72.__c__DisplayClass1_0.NativeFieldInfoPtr_p);
+				return *(Vector2Int*)@field;
 			}
 			set
 			{

@@ -135,8 +135,8 @@ public class FixPatch73 : FixPatchBase
 		{
 			get
 			{
-				byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FixPatch73.__c__DisplayClass1_0.NativeFieldInfoPtr_school);
-				IntPtr intPtr = *(IntPtr*)field;
+				byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FixPatch73.__c__DisplayClass1_0.NativeFieldInfoPtr_school);
+				IntPtr intPtr = *(IntPtr*)@field;
 				MapBuildSchool result;
 				if (intPtr == IntPtr.Zero)
 				{

@@ -41,8 +41,8 @@ public class MissileTrail902 : MissileBase
             // The field offset is read from the runtime on every access instead of being cached.
             // The native object pointer must not be null, or the NotNull conversion throws before
             // any memory is read.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.NativeFieldInfoPtr_trail);
-            IntPtr value = *(IntPtr*)(void*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.NativeFieldInfoPtr_trail);
+            IntPtr value = *(IntPtr*)(void*)@field;
             // A zero pointer in the field maps to null. Otherwise a new wrapper is created on each
             // read, so two reads give distinct managed objects for the same native object.
             return value == IntPtr.Zero ? null : new ConfBattleTrail902Item(value);
@@ -150,8 +150,8 @@ public class MissileTrail902 : MissileBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass2_0.NativeFieldInfoPtr___4__this);
-                IntPtr value = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass2_0.NativeFieldInfoPtr___4__this);
+                IntPtr value = *(IntPtr*)(void*)@field;
                 // A zero owner pointer maps to null rather than to a wrapper around nothing.
                 return value == IntPtr.Zero ? null : new MissileTrail902(value);
             }
@@ -193,8 +193,8 @@ public class MissileTrail902 : MissileBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass2_0.NativeFieldInfoPtr_shotData);
-                IntPtr value = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass2_0.NativeFieldInfoPtr_shotData);
+                IntPtr value = *(IntPtr*)(void*)@field;
                 // A zero pointer maps to null. Otherwise the getter returns a fresh wrapper around
                 // the shared native shot data.
                 return value == IntPtr.Zero ? null : new MissileShotData(value);
@@ -216,8 +216,8 @@ public class MissileTrail902 : MissileBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass2_0.NativeFieldInfoPtr___9__0);
-                IntPtr value = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass2_0.NativeFieldInfoPtr___9__0);
+                IntPtr value = *(IntPtr*)(void*)@field;
                 return value == IntPtr.Zero ? null : new Il2CppSystem.Action(value);
             }
             set
@@ -321,8 +321,8 @@ public class MissileTrail902 : MissileBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this);
-                IntPtr value = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass4_0.NativeFieldInfoPtr___4__this);
+                IntPtr value = *(IntPtr*)(void*)@field;
                 return value == IntPtr.Zero ? null : new MissileTrail902(value);
             }
             set
@@ -374,8 +374,8 @@ public class MissileTrail902 : MissileBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass4_0.NativeFieldInfoPtr_shotData);
-                IntPtr value = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass4_0.NativeFieldInfoPtr_shotData);
+                IntPtr value = *(IntPtr*)(void*)@field;
                 return value == IntPtr.Zero ? null : new MissileShotData(value);
             }
             set
@@ -393,8 +393,8 @@ public class MissileTrail902 : MissileBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass4_0.NativeFieldInfoPtr___9__1);
-                IntPtr value = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MissileTrail902.__c__DisplayClass4_0.NativeFieldInfoPtr___9__1);
+                IntPtr value = *(IntPtr*)(void*)@field;
                 return value == IntPtr.Zero ? null : new Il2CppSystem.Action(value);
             }
             set

@@ -105,11 +105,11 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 		{
 			IntPtr pointer = IntPtr.Zero;
 			pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr__spriteAnim));
+			IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr__spriteAnim));
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Reference fields must be written through the GC write barrier rather than a raw
 			// pointer store, or the collector can miss the new reference and free a live object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 		}
 	}
 
@@ -127,11 +127,11 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 		{
 			IntPtr pointer = IntPtr.Zero;
 			pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr__stateName));
+			IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr__stateName));
 			// Setting null stores a zero pointer; any other string is copied into a new native
 			// string.
 			IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 		}
 	}
 
@@ -146,9 +146,9 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 		{
 			IntPtr pointer = IntPtr.Zero;
 			pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr__fallbackStateName));
+			IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr__fallbackStateName));
 			IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 		}
 	}
 
@@ -164,9 +164,9 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 		{
 			IntPtr pointer = IntPtr.Zero;
 			pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr_coroutine));
+			IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip.NativeFieldInfoPtr_coroutine));
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 		}
 	}
 
@@ -257,9 +257,9 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 			{
 				IntPtr pointer = IntPtr.Zero;
 				pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr___2__current));
+				IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr___2__current));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 
@@ -275,9 +275,9 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 			{
 				IntPtr pointer = IntPtr.Zero;
 				pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr___4__this));
+				IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr___4__this));
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 
@@ -292,9 +292,9 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 			{
 				IntPtr pointer = IntPtr.Zero;
 				pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr_stateName));
+				IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr_stateName));
 				IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 
@@ -322,9 +322,9 @@ public class SpriteAnimationClip : Il2CppSystem.Object
 			{
 				IntPtr pointer = IntPtr.Zero;
 				pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr_endStateName));
+				IntPtr @field = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SpriteAnimationClip._PlayActionAnimation_d__7.NativeFieldInfoPtr_endStateName));
 				IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, field, value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, @field, value2);
 			}
 		}
 

@@ -157,11 +157,11 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field;
+                IntPtr @field;
                 // The static field is copied into a local pointer-sized slot. A stored null comes
                 // back as zero and is returned as null rather than wrapped.
-                IL2CPP.il2cpp_field_static_get_value(UIModMainFunction.__c.NativeFieldInfoPtr___9, (void*)&field);
-                return field == IntPtr.Zero ? null : new UIModMainFunction.__c(field);
+                IL2CPP.il2cpp_field_static_get_value(UIModMainFunction.__c.NativeFieldInfoPtr___9, (void*)&@field);
+                return @field == IntPtr.Zero ? null : new UIModMainFunction.__c(@field);
             }
             set
             {
@@ -178,9 +178,9 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field;
-                IL2CPP.il2cpp_field_static_get_value(UIModMainFunction.__c.NativeFieldInfoPtr___9__4_1, (void*)&field);
-                return field == IntPtr.Zero ? null : new UnityAction<bool>(field);
+                IntPtr @field;
+                IL2CPP.il2cpp_field_static_get_value(UIModMainFunction.__c.NativeFieldInfoPtr___9__4_1, (void*)&@field);
+                return @field == IntPtr.Zero ? null : new UnityAction<bool>(@field);
             }
             set
             {
@@ -196,9 +196,9 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field;
-                IL2CPP.il2cpp_field_static_get_value(UIModMainFunction.__c.NativeFieldInfoPtr___9__11_0, (void*)&field);
-                return field == IntPtr.Zero ? null : new Il2CppSystem.Action(field);
+                IntPtr @field;
+                IL2CPP.il2cpp_field_static_get_value(UIModMainFunction.__c.NativeFieldInfoPtr___9__11_0, (void*)&@field);
+                return @field == IntPtr.Zero ? null : new Il2CppSystem.Action(@field);
             }
             set
             {
@@ -270,8 +270,8 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass6_0.NativeFieldInfoPtr_mod));
-                return field == IntPtr.Zero ? null : new ModProject(field);
+                IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass6_0.NativeFieldInfoPtr_mod));
+                return @field == IntPtr.Zero ? null : new ModProject(@field);
             }
             set
             {
@@ -343,8 +343,8 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___4__this));
-                return field == IntPtr.Zero ? null : new UIModMainFunction(field);
+                IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___4__this));
+                return @field == IntPtr.Zero ? null : new UIModMainFunction(@field);
             }
             set
             {
@@ -387,8 +387,8 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__5));
-                return field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(field);
+                IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__5));
+                return @field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(@field);
             }
             set
             {
@@ -403,8 +403,8 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__6));
-                return field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(field);
+                IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__6));
+                return @field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(@field);
             }
             set
             {
@@ -419,8 +419,8 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__7));
-                return field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(field);
+                IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__7));
+                return @field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(@field);
             }
             set
             {
@@ -435,8 +435,8 @@ public class UIModMainFunction : UIModMainFunctionBase
         {
             get
             {
-                IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__8));
-                return field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(field);
+                IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.__c__DisplayClass7_0.NativeFieldInfoPtr___9__8));
+                return @field == IntPtr.Zero ? null : new Il2CppSystem.Action<string>(@field);
             }
             set
             {
@@ -794,8 +794,8 @@ public class UIModMainFunction : UIModMainFunctionBase
     {
         get
         {
-            IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.NativeFieldInfoPtr__mod_k__BackingField));
-            return field == IntPtr.Zero ? null : new ModProject(field);
+            IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(UIModMainFunction.NativeFieldInfoPtr__mod_k__BackingField));
+            return @field == IntPtr.Zero ? null : new ModProject(@field);
         }
         set
         {

@@ -118,13 +118,13 @@ public class UnitActionRoleMarry : UnitActionRoleToUnitBase
 			// The field offset is read from the native runtime on every access rather than cached.
 			// The getter reads and the setter writes the native object's memory directly, so a
 			// null or freed object fails at the pointer conversion first.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
-			return *(Vector2Int*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
+			return *(Vector2Int*)@field;
 		}
 		set
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
-			*(Vector2Int*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
+			*(Vector2Int*)@field = value;
 		}
 	}
 

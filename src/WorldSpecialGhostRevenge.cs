@@ -101,13 +101,13 @@ public class WorldSpecialGhostRevenge : Il2CppSystem.Object
 		{
 			// Address is object base plus field offset; for example a base of 0x1000 and offset
 			// 0x10 gives 0x1010.
-			System.IntPtr field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moevDis));
-			return *(int*)field;
+			System.IntPtr @field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moevDis));
+			return *(int*)@field;
 		}
 		set
 		{
-			System.IntPtr field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moevDis));
-			*(int*)field = value;
+			System.IntPtr @field = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moevDis));
+			*(int*)@field = value;
 		}
 	}
 }

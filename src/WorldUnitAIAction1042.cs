@@ -102,8 +102,8 @@ public class WorldUnitAIAction1042 : WorldUnitAIActionBase
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oneMax);
-                return *(int*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oneMax);
+                return *(int*)@field;
             }
             set
             {

@@ -62,8 +62,8 @@ public class WorldUnitAIGoal207 : WorldUnitAIGoalBack
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goalData207));
-            IntPtr value = *(IntPtr*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goalData207));
+            IntPtr value = *(IntPtr*)@field;
             // A zero pointer becomes null; otherwise a fresh wrapper is made on each read, so two
             // reads do not return the same managed instance.
             return value == IntPtr.Zero ? null : new WorldUnitAIGoalData207(value);
@@ -81,8 +81,8 @@ public class WorldUnitAIGoal207 : WorldUnitAIGoalBack
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toUnit));
-            IntPtr value = *(IntPtr*)field;
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toUnit));
+            IntPtr value = *(IntPtr*)@field;
             // Same null mapping as goalData207: an unset native field reads back as null.
             return value == IntPtr.Zero ? null : new WorldUnitBase(value);
         }
@@ -278,8 +278,8 @@ public class WorldUnitAIGoal207 : WorldUnitAIGoalBack
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : new WorldUnitAIGoal207(value);
             }
             set
@@ -293,8 +293,8 @@ public class WorldUnitAIGoal207 : WorldUnitAIGoalBack
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onEndCall));
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onEndCall));
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : new Il2CppSystem.Action<bool>(value);
             }
             set

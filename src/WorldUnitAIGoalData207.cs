@@ -49,8 +49,8 @@ public class WorldUnitAIGoalData207 : WorldUnitAIGoalData
         {
             // The field address is the object base plus the offset the runtime reports; the
             // managed string is a new copy, so editing it does not change the native field.
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_giveUnitID));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_giveUnitID));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {
@@ -65,9 +65,9 @@ public class WorldUnitAIGoalData207 : WorldUnitAIGoalData
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_month));
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_month));
             // A value-type field is read straight from memory, with no barrier or allocation.
-            return *(int*)field;
+            return *(int*)@field;
         }
         set
         {

@@ -15,17 +15,17 @@ public class ClickEmptyGrid : ETypeData
         {
             // The field offset is looked up on every access and added to the native object's
             // address, so reads always see the current native value.
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
             // Vector2Int is a plain value type, so it is copied out; changing the returned copy
             // does not change the record.
-            return *(UnityEngine.Vector2Int*)field;
+            return *(UnityEngine.Vector2Int*)@field;
         }
         set
         {
             // Writes straight into native memory at the same offset; no native setter or
             // notification runs.
-            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
-            *(UnityEngine.Vector2Int*)field = value;
+            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
+            *(UnityEngine.Vector2Int*)@field = value;
         }
     }
 
