@@ -15,6 +15,10 @@ namespace Il2CppSystem
 
         public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
 
+        public static bool op_Equality(string a, string b) => a == b;
+
+        public static string Concat(params String[] values) => string.Concat(System.Array.ConvertAll(values, v => v?.ToString()));
+
         public static implicit operator String(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
 
         public static implicit operator string(String value) => value?.ToString();

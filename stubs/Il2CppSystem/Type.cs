@@ -42,6 +42,38 @@ namespace Il2CppSystem
             return new Type(obj);
         }
 
+        /// <summary>The type of a wrapper class by its full name (", assembly" allowed), or null.</summary>
+        public static Type GetType(string typeName)
+        {
+            var name = typeName.Split(',')[0].Trim();
+            foreach (var assembly in System.AppDomain.CurrentDomain.GetAssemblies())
+            {
+                var t = assembly.GetType(name);
+                if (t != null && typeof(Il2CppObjectBase).IsAssignableFrom(t))
+                    return internal_from_handle(Il2CppRuntime.ClassOf(t).TypePointer);
+            }
+            return null;
+        }
+
+        /// <summary>The constructor of the class's managed type that takes the given types, or null.</summary>
+        public virtual Reflection.ConstructorInfo GetConstructor(Il2CppReferenceArray<Type> types)
+        {
+            var parameters = new System.Type[types.Length];
+            for (var i = 0; i < parameters.Length; i++)
+                parameters[i] = types[i].NativeClass.ManagedType;
+            var ctor = NativeClass.ManagedType?.GetConstructor(parameters);
+            if (ctor == null)
+                return null;
+            var obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Reflection.ConstructorInfo>.NativeClassPtr);
+            Il2CppRuntime.SetState(obj, ctor);
+            return new Reflection.ConstructorInfo(obj);
+        }
+
+        /// <summary>Whether a managed type stands for this class (a field's type against Il2CppType.Of&lt;T&gt;()).</summary>
+        public static bool operator ==(System.Type a, Type b) => a is null ? b is null : !(b is null) && Il2CppRuntime.ClassOf(a) == b.NativeClass;
+
+        public static bool operator !=(System.Type a, Type b) => !(a == b);
+
         public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = NativeClass.TypePointer };
 
         public virtual Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
@@ -82,6 +114,32 @@ namespace Il2CppSystem.Reflection
         }
 
         public MethodBase(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ConstructorInfo : MethodBase
+    {
+        static ConstructorInfo()
+        {
+            Il2CppClassPointerStore<ConstructorInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "ConstructorInfo");
+        }
+
+        public ConstructorInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>Makes an object of the class through the managed constructor found by Type.GetConstructor.</summary>
+        public Object Invoke(Il2CppReferenceArray<Object> parameters)
+        {
+            var ctor = (System.Reflection.ConstructorInfo)Il2CppRuntime.GetState(Pointer);
+            var types = ctor.GetParameters();
+            var args = new object[types.Length];
+            for (var i = 0; i < args.Length; i++)
+            {
+                var t = types[i].ParameterType;
+                var p = IL2CPP.Il2CppObjectBaseToPtr(parameters[i]);
+                args[i] = t.IsValueType ? Il2CppRuntime.ReadValue(t, Il2CppRuntime.Unbox(p)) : Il2CppRuntime.WrapObject(p, t);
+            }
+            var made = (Il2CppObjectBase)ctor.Invoke(args);
+            return made as Object ?? new Object(made.Pointer);
+        }
     }
 
     public class MethodInfo : MethodBase

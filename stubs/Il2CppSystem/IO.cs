@@ -1,0 +1,47 @@
+// Stand-in for Il2CppSystem.IO (the Il2Cpp runtime's view of the base library's streams, readers and
+// directories): the types the wrappers pass to native code.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem.IO
+{
+    public class Stream : Object
+    {
+        static Stream()
+        {
+            Il2CppClassPointerStore<Stream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "Stream");
+        }
+
+        public Stream(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class MemoryStream : Stream
+    {
+        static MemoryStream()
+        {
+            Il2CppClassPointerStore<MemoryStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "MemoryStream");
+        }
+
+        public MemoryStream(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class BinaryReader : Object
+    {
+        static BinaryReader()
+        {
+            Il2CppClassPointerStore<BinaryReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "BinaryReader");
+        }
+
+        public BinaryReader(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class DirectoryInfo : Object
+    {
+        static DirectoryInfo()
+        {
+            Il2CppClassPointerStore<DirectoryInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "DirectoryInfo");
+        }
+
+        public DirectoryInfo(IntPtr pointer) : base(pointer) { }
+    }
+}
