@@ -1,5 +1,5 @@
 using System;
-using FormulaTool.Battle;
+using static FormulaTool.Battle;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

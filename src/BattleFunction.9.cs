@@ -1,17 +1,7 @@
 using System;
 using System.Collections.Generic;
-using AutoDIContainerScripts;
-using BehaviorDesigner.Runtime.Tasks.Unity.Math;
-using CCC.Manager;
-using CCC.NPC;
-using Cpp2IlInjected;
-using DataConfig;
 using DG.Tweening;
-using DragonU3DSDK;
-using LibJuHeSDKWrapper;
-using LocalConfig;
 using Newtonsoft.Json;
-using NPC;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

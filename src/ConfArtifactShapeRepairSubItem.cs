@@ -6,7 +6,6 @@ using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Data;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Text;
-using ObvetoMask;
 using Microsoft.Win32.SafeHandles;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -5,7 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using OD;
 using Object = UnityEngine.Object;
 
 /// <summary>

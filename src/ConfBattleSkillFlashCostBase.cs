@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ScriptableObjects;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

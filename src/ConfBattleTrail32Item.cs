@@ -6,27 +6,12 @@ using UnhollowerRuntimeLib;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.Events;
 using UnhollowerBaseLib.Attributes;
-using Assets.Scripts.GameSystem;
-using Assets.Scripts.UI._Viewer;
-using Assets.Scripts.PureMVC.Patterns;
 using Assets.Scripts.UI;
 using DG.Tweening;
-using UI.Utils;
-using Assets.Scripts.Common.Component;
-using Assets.Scripts.Common;
-using Assets.Scripts.GameSystem.AI;
-using Assets.Scripts.UI.GameMainUIView;
 using UnityStandardAssets.ImageEffects;
 using UnityStandardAssets.CinematicEffects;
-using Assets.Scripts.UI.View;
-using Assets.Scripts.UI.Popup;
-using Assets.Scripts.UI.Tip;
-using Assets.Scripts.UI.Message;
-using Assets.Scripts.PureMVC.ModuleServices;
-using PureMVC.Interfaces;
 using UnityEngine.SceneManagement;
 using TMPro;
-using Assets.Scripts.GameSystem.GamePlay;
 using Newtonsoft.Json;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MOBA_Common;
 
 public class ConfDramaTriggerBase : ConfBase
 {

@@ -1,17 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityAsset;
-using DeepCore.Unity3D.Excel;
-using DeepCore.Log;
-using ModelView;
-using DeepCore;
 using UnityEngine.Events;
-using SimpleJson;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using DeepCore.Unity3D.UI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,4 +1,3 @@
-using OOBase;
 using System;
 using System.Numerics;
 using System.Runtime.CompilerServices;

@@ -2,12 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using PEUtils;
-using PEUtils.Log;
-using XEngine;
-using XEngine.Log;
-using XEngine.Res;
-using XEngine.Util;
 
 [Serializable]
 public class ConfNpcAction1048Base : ConfBase

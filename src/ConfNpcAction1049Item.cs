@@ -1,11 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using PEUtils;
-using PEUtils.Log;
-using XEngine;
-using XEngine.Log;
-using XEngine.Res;
-using XEngine.Util;
 
 [Serializable]
 public class ConfNpcAction1049Item : ConfBaseItem

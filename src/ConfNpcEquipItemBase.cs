@@ -1,7 +1,6 @@
 #nullable disable warnings
 
 using System.Collections.Generic;
-using Foundation;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 #nullable disable warnings
 
-using Foundation;
 
 /// <summary>
 /// 静态NPC好感度行

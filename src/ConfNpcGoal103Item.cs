@@ -1,6 +1,4 @@
 using System;
-using PotionCraft.LocalizationSystem.RawConfs.ConfBase;
-using PotionCraft.ScriptableObjects.RawConfs.ConfBase;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Il2CppMono.Security.X509.X520;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

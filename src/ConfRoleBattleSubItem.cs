@@ -1,5 +1,3 @@
-using GRDataClass;
-using GRDataMgr;
 using Newtonsoft.Json.Linq;
 
 /// <summary>

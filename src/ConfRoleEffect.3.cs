@@ -1,6 +1,4 @@
 using System;
-using DataEnum;
-using DynamicData;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

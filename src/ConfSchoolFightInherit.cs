@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Concurrent;
-using FairyGUI;
-using Sirenix.OdinInspector;
 
 
 

@@ -5,7 +5,6 @@ using System.Reflection;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib.XrefScans;
-using Il2CppTORVATRA;
 
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
-using Code.Tools;
 
 /// <summary>
 /// Table of black market entries; Init registers each listed entry with the shared base so it can

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
-using Code.Tools;
 
 [Serializable]
 public class ConfTownBookstoreItem : ConfBaseItem

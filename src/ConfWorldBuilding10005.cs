@@ -1,5 +1,3 @@
-using Game;
-using NanoOrm.Core;
 using UnityEngine;
 /// <summary>
 /// Hand-written side of the generated ConfWorldBuilding10005Base record; put per-record setup here.

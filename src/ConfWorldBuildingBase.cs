@@ -1,5 +1,3 @@
-using Game;
-using NanoOrm.Core;
 using UnityEngine;
 /// <summary>
 /// Hand-written side of the generated ConfWorldBuildingBaseBase record, despite the Base suffix.

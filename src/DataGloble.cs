@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using MetaData;
 using Newtonsoft.Json;
 using UnityEngine.UI;
 using UnityEngine.Events;

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Newtonsoft.Json;
-using DarkTonic.MasterAudio;
 using DG.Tweening;
 using TMPro;
 using UnhollowerBaseLib;

@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UIIconTool;
+using static UIIconTool;
 
 public partial class DataProps : Il2CppSystem.Object
 {

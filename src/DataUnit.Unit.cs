@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Newtonsoft.Json;
-using PlusStates;
-using MEC;
-using YTH;
 using Newtonsoft.Json.Linq;
 using Random = UnityEngine.Random;
 

@@ -1,9 +1,3 @@
-using ON;
-using ON.BL.Town;
-using ON.Battle;
-using ON.Map.AbyssCreateHero;
-using ON.Map.CreateEvent;
-using ON.ProPs;
 using UnityEngine;
 
 public partial class DramaFunction

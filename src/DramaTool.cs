@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using UIType;
+using static UIType;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Assets.Scripts.Object;
-using Assets.Scripts.UI.Panels;
-using Assets.Scripts.UI.Panels.BattleConductPanelNs;
-using Battle.Data;
-using GameDataEditor;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Assets.Scripts.Object;
-using GameDataEditor;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

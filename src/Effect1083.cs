@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameDataEditor;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

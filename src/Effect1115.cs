@@ -3,7 +3,6 @@ using Spine.Unity;
 using UnityEngine;
 using UnityEngine.UI;
 using Spine;
-using RhythmGameDatabase;
 using DG.Tweening;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,6 +1,5 @@
 using System;
 using Il2CppSystem;
-using UnitCtrlExtensions;
 
 public class Effect1146 : EffectBase
 {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using DG.Tweening;
 using Il2CppSystem.Collections.Generic;
-using MartialTool;
+using static MartialTool;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,11 +1,7 @@
 using System;
-using Il2CppDM;
-using Il2CppGameLogic;
-using Il2CppGameLogic.Unit;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using Il2CppSystem.Linq;
-using RaltaVik;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using Assets.Scripts.Game;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

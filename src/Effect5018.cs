@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Battlehub.Dispatcher;
-using Common.FSM;
-using DateData;
 using DG.Tweening;
 using Newtonsoft.Json;
 using UnhollowerBaseLib;

@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using static MelonLoader.MelonLogger;
-using BulletMLLib;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Runtime;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
-using TileTypes;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using SS;
 
 /// <summary>
 /// Managed wrapper over the native EffectTrigger107. Each call is forwarded through native method

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using SS;
 
 /// <summary>
 /// Managed wrapper over the native EffectTrigger109. It handles two event sources, bullets and halo

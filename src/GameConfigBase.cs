@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Framework.Excel;
 
 public class ConfRoleHealthItem : ConfBaseItem
 {

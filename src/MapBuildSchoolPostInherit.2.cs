@@ -3,13 +3,9 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using CodeStage.AntiCheat.ObscuredTypes;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 
-using MyExtensions;
-using static MainMasterDataClass;
-using static MapConst;
 using static UnhollowerBaseLib.Il2CppException;
 
 public partial class MapBuildSchoolPostInherit : MapBuildSchoolPostBase {

@@ -1,5 +1,4 @@
 using System;
-using Il2CppMirotia;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DataMap;
+using static DataMap;
 using DataPlayer;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;

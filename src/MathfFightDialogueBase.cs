@@ -1,5 +1,4 @@
 using System;
-using Dpg;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

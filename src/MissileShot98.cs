@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Battle.Bullet;
-using GameCore;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -7,26 +7,17 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Phantom;
 using Il2CppSystem.Collections.Generic;
 using static Il2CppSystem.Reflection.IntrospectionExtensions;
-using Observable_;
-using GlobalCommonData;
-using NetMessageData;
 using Il2CppSystem.IO;
 using UnityEngine.Networking;
-using MarchingBytes;
 using Il2Cpp;
-using Util;
-using Net;
 using TMPro;
 using DG.Tweening;
 using DG.Tweening.Core;
 using Il2CppNewtonsoft.Json;
 using NAudio;
 using NAudio.Wave;
-using NetCommonData;
-using DataProps;
 using Il2CppNewtonsoft.Json.Linq;
 
 public partial class SchoolBigFight : Il2CppSystem.Object

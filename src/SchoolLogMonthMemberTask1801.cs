@@ -1,5 +1,4 @@
 using System;
-using ConfigData;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

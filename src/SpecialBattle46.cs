@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using MapMeta.Typ;
-using MonsterLove.StateMachine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

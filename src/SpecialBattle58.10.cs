@@ -1,5 +1,3 @@
-using Assets.Scripts.Database;
-using Assets.Scripts.UI.Cutscene;
 using System;
 using TMPro;
 using UnhollowerBaseLib;

@@ -1,5 +1,4 @@
 using System;
-using DRASABEX;
 using UnityEngine;
 
 public sealed partial class SpecialBattle62 : SpecialBattleBase {

@@ -1,9 +1,5 @@
 using System;
-using Battle;
-using Battle.Engine;
 using DG.Tweening;
-using LP.MissionBase;
-using LP.MissionSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -4,8 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using System.Collections.Generic;
-using Must;
-using TELVOVIO.Story;
 using Il2CppSystem.Collections.Generic;
 using DG.Tweening;
 public partial class SpecialBattle65 : SpecialBattleBase

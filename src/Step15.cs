@@ -1,9 +1,6 @@
 using System;
-using DataProps;
+using static DataProps;
 using DG.Tweening;
-using Events;
-using I2.Loc;
-using StageCtrl;
 using UnityEngine;
 
 public class Step15 : StepBase

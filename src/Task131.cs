@@ -1,7 +1,4 @@
 using System;
-using Battle;
-using Manager;
-using UISample;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

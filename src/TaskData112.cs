@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DataProps;
+using static DataProps;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

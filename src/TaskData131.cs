@@ -1,5 +1,4 @@
 using System;
-using DataConfig;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -7,7 +7,6 @@ using DancingLineFanmade.Levels.Conf;
 using DG.Tweening;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using DataUnit;
 using DancingLineFanmade.Helpers;
 using UnityEngine.Events;
 

@@ -1,5 +1,4 @@
 using System;
-using DataUnit;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

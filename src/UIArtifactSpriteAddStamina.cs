@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using Config;
 using DG.Tweening;
-using DataProps;
-using DataUnit.ArtifactSpriteData;
+using static DataProps;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,5 +1,5 @@
 using System;
-using DataUnit;
+using static DataUnit;
 using DG.Tweening;
 using UnhollowerBaseLib;
 using UnityEngine;

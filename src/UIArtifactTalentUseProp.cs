@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using DataProps;
+using static DataProps;
 using UnityEngine;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using BS;
 using DG.Tweening;
 using Il2CppSystem.Collections.Generic;
 using System;

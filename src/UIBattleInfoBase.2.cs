@@ -1,9 +1,7 @@
-using Gallop;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
-using Gallop.Live.Argument;
 
 public partial class UIBattleInfoBase : UIBase {
 	public partial class AddValue : UIGroupBase {

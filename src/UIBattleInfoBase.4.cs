@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using ZenteDex.Framework;
 
 public partial class UIBattleInfoBase : UIBase
 {

@@ -1,4 +1,3 @@
-using BS;
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;

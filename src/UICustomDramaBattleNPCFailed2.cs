@@ -1,6 +1,5 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using I2.Loc;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -2,8 +2,6 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.ComTypes;
-using Battle;
-using DarkTonic.MasterAudio;
 using DG.Tweening;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Diagnostics;

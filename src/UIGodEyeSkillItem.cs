@@ -1,5 +1,4 @@
 using System;
-using DataProps;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine.UI;

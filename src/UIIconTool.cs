@@ -1,6 +1,6 @@
 using System;
-using DataProps;
-using DataUnit;
+using static DataProps;
+using static DataUnit;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using Fx;
 using UnhollowerBaseLib;
 
 public partial class UIMapMainBase : UIBase

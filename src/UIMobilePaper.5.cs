@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using BasicType;
 using UnityEngine;
 
 public partial class UIMobilePaper : UIMobilePaperBase

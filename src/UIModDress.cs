@@ -1,15 +1,6 @@
 using System;
-using Bulk;
-using Config;
 using Cysharp.Threading.Tasks;
-using Framework.UIModBridge;
-using GameSystem;
-using GamesConfigs;
 using Il2CppSystem.Collections.Generic;
-using Laya.Worlds;
-using Laya.Worlds.XRole;
-using Localization;
-using Network;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

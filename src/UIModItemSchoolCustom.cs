@@ -1,7 +1,3 @@
-using Assets.Scripts.Game.Gameplay.StudentLib;
-using Assets.Scripts.Game.Lib;
-using Assets.Scripts.UI.Battle;
-using Assets.Scripts.UI.Lib;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,4 +1,3 @@
-using FL;
 using Il2CppSystem.Collections.Generic;
 using Newtonsoft.Json;
 using UnityEngine;

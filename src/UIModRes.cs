@@ -1,5 +1,4 @@
 using DG.Tweening;
-using FL;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using GameConfigInterface.Runtime.Shared;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -3,19 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using CPW.ST;
-using CPW.ST.Extend;
-using DicEx;
-using GameData;
-using GameData.Client.Report;
-using NPC.Unit;
-using QxFramework.Core;
-using SchoolBigFight;
-using ST;
-using ST.BigFight;
-using ST.Report;
-using UI.UnitHead;
-using UI.UnitHead.Health;
+using static SchoolBigFight;
 using UnityEngine.EventSystems;
 
 #nullable enable

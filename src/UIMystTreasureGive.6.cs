@@ -1,5 +1,5 @@
 using System;
-using DataProps;
+using static DataProps;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

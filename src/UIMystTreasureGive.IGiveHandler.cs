@@ -4,15 +4,7 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using CPW.ST;
-using GameData;
-using CPW.ST.Extend;
-using NPC.Unit;
-using SchoolBigFight;
-using ST;
-using ST.BigFight;
 using UnityEngine;
-using UI.UnitHead;
 
 #nullable enable
 public sealed partial class UIMystTreasureGive : UIMystTreasureGiveBase

@@ -1,5 +1,4 @@
 using System;
-using Cpp2IlInjected;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

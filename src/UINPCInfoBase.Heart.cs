@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppDummyEnum;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using DataWorld.World;
+using static DataWorld.World;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

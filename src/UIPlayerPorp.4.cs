@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using DataProps;
+using static DataProps;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

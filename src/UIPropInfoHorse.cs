@@ -1,4 +1,4 @@
-using DataProps;
+using static DataProps;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using DataProps;
-using DataWorld.World;
+using static DataProps;
+using static DataWorld.World;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,5 +1,5 @@
 using System;
-using DataProps;
+using static DataProps;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

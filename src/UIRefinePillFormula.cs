@@ -1,5 +1,5 @@
 using System;
-using DataWorld.World;
+using static DataWorld.World;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -2,22 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using DG.Tweening;
-using LockSetting;
-using MapOnTheFly.BuildingProducing;
-using Map;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using AStar;
-using ResultScene;
-using Character;
-using CharScriptableObjects;
-using Clock;
-using LastOrderConfig;
-using MonoSingletons;
 using UnhollowerRuntimeLib;
 
 public sealed partial class UISchoolBigFightSelection : UISchoolBigFightSelectionBase

@@ -1,7 +1,4 @@
 using System;
-using Il2CppDMM;
-using Il2CppGameLogic;
-using Il2CppGameLogic.Battle;
 using Il2CppNewtonsoft.Json.Linq;
 using Il2CppSystem.Collections.Generic;
 using Il2CppTMPro;

@@ -3,13 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using AC.Logic;
-using AC.Util;
-using Obfuscator;
-using UI.CommonComponent;
-using UI.TacticInfo;
-using UI.TechInfo;
-using UI.TipInfo;
 using UnityEngine.UI;
 
 public partial class UISchoolMainLobbyBase : UIBase

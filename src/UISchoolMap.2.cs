@@ -1,5 +1,4 @@
 using DG.Tweening;
-using MMUIKit;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,25 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
-using Localization;
-using Assets.Scripts.Global;
-using Assets.Scripts.Database;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Assets.Scripts.UI.Widgets;
 using DG.Tweening;
-using Assets.Scripts.Unit;
-using Assets.Scripts.Global.Battle.Dynamic;
-using Assets.Scripts.UI.Tips;
 using UnityEngine.UI;
-using Assets.Scripts.Global.Battle.Data;
 using DG.Tweening.Plugins.Options;
 using UnityEngine.SceneManagement;
-using Assets.Scripts.UI.Battle;
-using Assets.Scripts.Global.Debug;
-using Assets.Scripts.UI.Widgets.SubUI.Effect;
-using Assets.Scripts.UI.Window;
 using UnityEngine;
-using UiControls;
 
 public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 {

@@ -1,5 +1,5 @@
 using System;
-using BigFightPointRace;
+using static BigFightPointRace;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,6 +1,4 @@
 using System;
-using MapData;
-using MapRuntimeData;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,13 +1,7 @@
 using System.Collections.Generic;
-using Assets.Scripts.Common;
-using Assets.Scripts.Common.Serialize;
-using Assets.Scripts.Common.Spine;
-using Assets.Scripts.UI.Common;
 using DG.Tweening;
-using Assets.Scripts.UI.Page;
-using Assets.Scripts.UI.Effect;
 using UnityEngine;
-using SchoolWar;
+using static SchoolWar;
 
 public partial class UISchoolWarCommendation : UISchoolWarCommendationBase
 {

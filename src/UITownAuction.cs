@@ -1,11 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Torbedex.Map;
-using TorbedexPersistent;
-using Logic;
-using Module.Log;
-using UI;
-using UI.UnionBuild;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -7,7 +7,6 @@ using UnhollowerBaseLib.Runtime.VersionSpecific.Delegate;
 using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 using UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo;
 using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
-using AssetRipper.VersionUtilities;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using System.Runtime.CompilerServices;

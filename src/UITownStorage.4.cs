@@ -1,6 +1,5 @@
 using System;
 using DG.Tweening;
-using i18n.TranslatorDef;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

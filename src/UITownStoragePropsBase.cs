@@ -3,7 +3,6 @@ using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using System.Runtime.CompilerServices;
-using UI.Control;
 using UnityEngine.UI;
 using UnityEngine;
 

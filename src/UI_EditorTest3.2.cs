@@ -1,6 +1,4 @@
 using System;
-using UI;
-using UI.Common;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

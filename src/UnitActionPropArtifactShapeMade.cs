@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Battle.HolyGrail.Data;
-using DataProps;
+using static DataProps;
 
 public class UnitActionPropArtifactShapeMade : UnitActionBase
 {

@@ -1,19 +1,10 @@
 using System;
-using Dr;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using Pb.Nr;
-using Dr.Qf;
 using UnityEngine.UI;
-using Su;
-using Pb.Gj;
-using Dr.Ui;
-using Dr.Wf;
-using Dr.Ty;
 using TMPro;
-using Rd;
 
 public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
 {

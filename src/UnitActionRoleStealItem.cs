@@ -1,6 +1,5 @@
 using System;
-using DataProps;
-using InGame;
+using static DataProps;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

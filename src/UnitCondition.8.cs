@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DataProps;
-using DataUnit;
+using static DataProps;
+using static DataUnit;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using RogueCoreDefine;
-using MartialTool;
-using DungeonTreasureNS;
+using static MartialTool;
 
 public class UnitDataBase
 {

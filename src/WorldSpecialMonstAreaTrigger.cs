@@ -1,6 +1,6 @@
 using System;
-using DataGrid;
-using DataMap;
+using static DataGrid;
+using static DataMap;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

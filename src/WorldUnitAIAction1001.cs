@@ -1,6 +1,4 @@
 using System;
-using DataProps;
-using WorldStateAI;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,6 +1,5 @@
 using System;
-using DataProps;
-using DataUnit;
+using static DataProps;
 
 public class WorldUnitAIAction1035 : WorldUnitAIActionBase
 {

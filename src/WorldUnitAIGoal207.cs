@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using MachinaV2Mod;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

@@ -1,10 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Sfs2X;
-using Sfs2X.Protocol.Serialization;
-using Sfs2X.Requests;
-using Sfs2X.Entities;
-using Sfs2X.Entities.Data;
 using Newtonsoft.Json;
 
 public class ConfNpcFeedback1031Item: ConfBaseItem {

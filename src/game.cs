@@ -9,7 +9,6 @@ using TMPro;
 using DG.Tweening;
 using Newtonsoft.Json;
 using NAudio.Wave;
-using NotePlayer;
 using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;
 

@@ -1,5 +1,4 @@
 using System;
-using UIType;
 using UnhollowerBaseLib;
 
 namespace EGameTypeData;

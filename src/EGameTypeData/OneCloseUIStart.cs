@@ -1,5 +1,5 @@
 using System;
-using UIType;
+using static UIType;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UIType;
+using static UIType;
 
 namespace EGameTypeData
 {

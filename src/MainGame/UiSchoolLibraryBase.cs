@@ -6,13 +6,8 @@ using UnhollowerBaseLib;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using TMPro;
-using ui;
-using Net;
 using UnityEngine.Scripting;
-using ui.flow;
-using framework;
 using UnityEngine.SceneManagement;
-using i18n;
 
 namespace MainGame;
 public partial class UISchoolLibraryBase : UIBase

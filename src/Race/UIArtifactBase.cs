@@ -1,8 +1,6 @@
-using PureMVC.Interfaces;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using PureMVC.Interfaces;
 using DG.Tweening.Core;
 using TMPro;
 

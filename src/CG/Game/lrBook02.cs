@@ -2,12 +2,9 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using MelonLoader;
 using HarmonyLib;
-using CG.Game.Skill;
 using CG.Game;
-using Map;
 using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerRuntimeLib;
-using CG.ObjectModel.ADT.ObjectPool;
 
 namespace CG.Game
 {

@@ -6,13 +6,8 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using MiniJSON;
 using UnhollowerRuntimeLib;
 using CG.Game;
-using CG.Game.Skill;
-using Types;
-using Map;
-using Fungus;
 namespace CG.Game
 {
     public partial class lrBookDictionaryEumper

@@ -2,9 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using MelonLoader;
 using HarmonyLib;
-using CG.Game.Skill;
 using CG.Game;
-using Map;
 using UnhollowerRuntimeLib.XrefScans;
 
 namespace CG.Game

@@ -1,5 +1,4 @@
 using System;
-using Il2CppDou.Config;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,6 +1,4 @@
 using System;
-using PriveDex.MapBuilding;
-using PriveDex.WorldUnit;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

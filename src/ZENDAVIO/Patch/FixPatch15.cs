@@ -1,4 +1,3 @@
-using ZENDAVIO.Data;
 
 namespace ZENDAVIO.Patch
 {

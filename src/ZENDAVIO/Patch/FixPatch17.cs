@@ -1,5 +1,4 @@
 using Il2CppSystem;
-using ZENDAVIO.Data;
 
 namespace ZENDAVIO.Patch
 {

@@ -1,6 +1,5 @@
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem;
-using ZENDAVIO.Data;
 using UnityEngine;
 
 namespace ZENDAVIO.Patch

@@ -1,4 +1,3 @@
-using ZENDAVIO.Data;
 using UnityEngine;
 
 namespace ZENDAVIO.Patch

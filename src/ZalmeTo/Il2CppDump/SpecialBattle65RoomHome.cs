@@ -1,7 +1,7 @@
 using System;
-using ZalmeTo.UnhollowerBaseLib;
-using ZalmeTo.UnhollowerBaseLib.Attributes;
-using ZalmeTo.UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
 
 namespace ZalmeTo.Il2CppDump;
 

@@ -1,18 +1,11 @@
-using BookGame;
 using DG.Tweening.Core;
-using ELDALIA.Commonbiz.Audio;
-using ELDALIA.Commonbiz.UI;
-using ELDALIA.Commonbiz.UI.UiMgr;
-using ELDALIA.Commonbiz.UI.UiView;
-using ELDALIA.Orthogonal2D;
-using SchoolBigFight;
+using static SchoolBigFight;
 using Spine.Unity;
 using System;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using static SchoolBigFight.SchoolBigFightManager;
 using static SchoolBigFight.UnitPropertyData;
 
 namespace ELDALIA.Book.UI

@@ -3,13 +3,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine.Events;
 using System;
 using Il2CppSystem.Collections.Generic;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.Battle.Ability;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.ConfFile;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.EnvVc;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.Etc;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.ObjUnit;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.ObjUnit.Psr;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.TFW;
 
 namespace MegamanBattleNetwork.Assets.Scripts.Mod.Wired.MgrConfUi;
 

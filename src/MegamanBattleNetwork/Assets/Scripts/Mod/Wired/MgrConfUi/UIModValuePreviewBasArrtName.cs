@@ -6,13 +6,6 @@ using System.Collections.Generic;
 using Il2CppSystem.Collections.Generic;
 using MegamanBattleNetwork.Assets.Scripts.Mod;
 using MegamanBattleNetwork.Assets.Scripts.Mod.Wired;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.Battle.Ability;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.ConfFile;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.EnvVc;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.Etc;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.ObjUnit;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.ObjUnit.Psr;
-using MegamanBattleNetwork.Assets.Scripts.Mod.Wired.TFW;
 using UnityEngine;
 
 namespace MegamanBattleNetwork.Assets.Scripts.Mod.Wired.MgrConfUi;
