@@ -19,9 +19,6 @@ public partial class AIHumanState : AIState
 
 	public partial class ActionSkillLeft : AIHumanState.ActionBase
 	{
-		public SkillAttack nextSkill { get; set; }
-
-		public TimerCoroutine corAttack { get; set; }
 
 		public Vector3 targetDownPosi { get; private set; }
 

@@ -8,6 +8,6 @@ using Il2CppSystem;
 /// <summary>
 /// Terrain row type. All of its state is inherited from ConfBaseItem.
 /// </summary>
-public class ConfItemTerrainItem : ConfBaseItem
+public partial class ConfItemTerrainItem : ConfBaseItem
 {
 }

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 /// Managed wrapper over one native terrain configuration entry; every property reads or writes the
 /// native field directly, without calling any native accessor.
 /// </summary>
-public class ConfItemTerrainItem : ConfBaseItem
+public partial class ConfItemTerrainItem : ConfBaseItem
 {
 	[CallerCount(379)]
 	public unsafe ConfItemTerrainItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfItemTerrainItem>.NativeClassPtr))

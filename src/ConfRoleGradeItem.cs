@@ -17,7 +17,7 @@ using DG.Tweening.Plugins.Options;
 /// Every property reads or writes the underlying native object directly; nothing is held on the
 /// managed side. Field names and types mirror the native class and must stay in step with it.
 /// </summary>
-public class ConfRoleGradeItem : ConfBaseItem {
+public partial class ConfRoleGradeItem : ConfBaseItem {
     /// <summary>
     /// One handle per native field. The static constructor fills them, and the matching properties
     /// turn them into offsets.

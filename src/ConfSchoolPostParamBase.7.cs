@@ -1361,39 +1361,17 @@ public partial class ConfSchoolPostParamBase : ConfBase
     /// Runs the native table initialisation. Any native exception is rethrown as a managed one, and
     /// no partial state is rolled back here.
     /// </summary>
-    public unsafe virtual void Init()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-    }
     
     private static IntPtr NativeMethodInfoPtr_Init1_Private_Void_0;
     /// <summary>
     /// Private wrapper for a second native init step; it has no caller in this class.
     /// </summary>
-    private unsafe void Init1()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_Init1_Private_Void_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-    }
     
     private static IntPtr NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0;
     /// <summary>
     /// Hands one row to the native table. The managed wrapper is converted to its native pointer,
     /// so a null row arrives natively as a zero pointer.
     /// </summary>
-    public unsafe override void AddItem(ConfBaseItem conf)
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        // The native argument array lives on the stack and is only valid for the duration of the
-        // invoke.
-        IntPtr* var_parameters = stackalloc IntPtr[1];
-        var_parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(conf);
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0, this.Pointer, (void**) var_parameters, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-    }
     
     private static IntPtr NativeMethodInfoPtr_GetItem_Public_ConfSchoolPostParamItem_Int32_0;
     public unsafe ConfSchoolPostParamItem GetItem(System.Int32 key)
@@ -1457,16 +1435,4 @@ public partial class ConfSchoolPostParamBase : ConfBase
     {
     }
 
-    /// <summary>
-    /// Allocates a new native object and then runs the native constructor on it. If the constructor
-    /// throws, the object has already been allocated and wrapped.
-    /// </summary>
-    public unsafe ConfSchoolPostParamBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolPostParamBase>.NativeClassPtr))
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        // Runs the native constructor once the wrapper holds the native pointer, so the invoke has
-        // a valid target.
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-    }
 }

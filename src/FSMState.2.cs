@@ -9,7 +9,7 @@ using UnhollowerRuntimeLib.XrefScans;
 /// Managed wrapper over a native FSMState object; every member reads or calls into the native
 /// instance, so this wrapper holds no state of its own beyond the native pointer.
 /// </summary>
-public class FSMState : Il2CppSystem.Object
+public partial class FSMState : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_fsm;
 
@@ -28,7 +28,7 @@ public class FSMState : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     [CallerCount(18), CachedScanResults(RefRangeStart = 2490168, RefRangeEnd = 2490186, XrefRangeStart = 2490162, XrefRangeEnd = 2490168, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void Into()
+    public unsafe virtual void Into()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

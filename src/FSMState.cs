@@ -5,12 +5,10 @@ using DG.Tweening;
 //状态机
 
 //状态基类，所有状态继承它
-public class FSMState
+public partial class FSMState
 {
 	public Dictionary<string, FSMTrigger> allTrigger = new Dictionary<string, FSMTrigger>();
 	public FSM mFsm = null;
-	//进入状态后调用
-	public virtual void Into(){}
 	//更新
 	public virtual void Do(){}
 	//退出状态后调用
@@ -46,7 +44,7 @@ public class FSMState
 	}
 }
 //触发器
-public class FSMTrigger
+public partial class FSMTrigger
 {
 	//此触发状态对应状态
 	public string name;

@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib.XrefScans;
 /// Managed wrapper over a native FSMTrigger; it records which state it leads to and whether it may
 /// fire.
 /// </summary>
-public class FSMTrigger : Il2CppSystem.Object
+public partial class FSMTrigger : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_fsm;
 

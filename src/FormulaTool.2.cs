@@ -9,8 +9,6 @@ public abstract partial class FormulaTool : Il2CppSystem.Object
 {
 	public abstract partial class Battle : Il2CppSystem.Object
 	{
-		[Serializable]
-		[ObfuscatedName("FormulaTool/Battle/<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
 			/// <summary>
@@ -69,10 +67,6 @@ public abstract partial class FormulaTool : Il2CppSystem.Object
 				{
 					IL2CPP.il2cpp_field_static_set_value(Battle.__c.NativeFieldInfoPtr___9__3_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
-			}
-
-			public __c(IntPtr pointer) : base(pointer)
-			{
 			}
 
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

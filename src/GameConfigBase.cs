@@ -72,9 +72,8 @@ public class ConfRoleHealthBase : ConfBase
     private List<ConfRoleHealthItem> _allConfList = new List<ConfRoleHealthItem>();
 }
 
-public class ConfRoleGradeItem : ConfBaseItem
+public partial class ConfRoleGradeItem : ConfBaseItem
 {
-    public int grade;
     public int num;
     public int critChance;
     public int critDamage;
@@ -96,10 +95,6 @@ public class ConfRoleGradeItem : ConfBaseItem
     /// Links to the id of the next grade's row, so grades form a chain through the table.
     /// </summary>
     public int nextGradeId;
-
-    public ConfRoleGradeItem()
-    {
-    }
 
     public ConfRoleGradeItem(int id, int grade, int num, int critChance, int critDamage, int defense, int extendHurt,
         int reduceHurt, double buyPrice, int buyCurrency, double buyCurrencyKind, int[] needItemId, int[] needItemNum,

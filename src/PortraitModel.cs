@@ -5,7 +5,7 @@ using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
-public class PortraitModel : Il2CppSystem.Object
+public partial class PortraitModel : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_async;
 

@@ -79,22 +79,6 @@ public partial class SchoolWar : Il2CppSystem.Object
         }
 
         /// <summary>
-        /// This is a plain int field read and written in place. No barrier is needed because it
-        /// holds no reference.
-        /// </summary>
-        public unsafe int dramaID1
-        {
-            get
-            {
-                return *(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_dramaID1)));
-            }
-            set
-            {
-                *(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_dramaID1))) = value;
-            }
-        }
-
-        /// <summary>
         /// This school and enemySchoolMain are separate fields, so setting one leaves the other
         /// unchanged.
         /// </summary>
@@ -144,38 +128,6 @@ public partial class SchoolWar : Il2CppSystem.Object
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_enemySchoolMain)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
-            }
-        }
-
-        /// <summary>
-        /// This is stored the same way as dramaID1, as an int written in place.
-        /// </summary>
-        public unsafe int dramaID2
-        {
-            get
-            {
-                return *(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_dramaID2)));
-            }
-            set
-            {
-                *(int*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_dramaID2))) = value;
-            }
-        }
-
-        /// <summary>
-        /// This is read as one byte, where any nonzero value is true, and written as a C# bool.
-        /// </summary>
-        public unsafe bool startDrama
-        {
-            get
-            {
-                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_startDrama);
-                return *(sbyte*)((void*)value) != 0;
-            }
-            set
-            {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_startDrama);
-                *(bool*)((void*)value2) = value;
             }
         }
 
@@ -315,27 +267,6 @@ public partial class SchoolWar : Il2CppSystem.Object
         /// The class pointer must be resolved and initialized before the lookups below, which all
         /// depend on it.
         /// </summary>
-        static __c__DisplayClass36_0()
-        {
-            Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SchoolWar>.NativeClassPtr, "<>c__DisplayClass36_0");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr);
-            // The field names must match the native names exactly, including the "<>" forms.
-            __c__DisplayClass36_0.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "<>4__this");
-            __c__DisplayClass36_0.NativeFieldInfoPtr_dialogueParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "dialogueParams");
-            __c__DisplayClass36_0.NativeFieldInfoPtr_dramaID1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "dramaID1");
-            __c__DisplayClass36_0.NativeFieldInfoPtr_mySchoolMain = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "mySchoolMain");
-            __c__DisplayClass36_0.NativeFieldInfoPtr_enemySchoolMain = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "enemySchoolMain");
-            __c__DisplayClass36_0.NativeFieldInfoPtr_dramaID2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "dramaID2");
-            __c__DisplayClass36_0.NativeFieldInfoPtr_startDrama = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "startDrama");
-            __c__DisplayClass36_0.NativeFieldInfoPtr___9__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "<>9__4");
-            __c__DisplayClass36_0.NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "<>9__3");
-            __c__DisplayClass36_0.NativeFieldInfoPtr___9__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "<>9__7");
-            __c__DisplayClass36_0.NativeFieldInfoPtr___9__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "<>9__8");
-            __c__DisplayClass36_0.NativeFieldInfoPtr___9__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, "<>9__6");
-            // Only the constructor and the first callback are resolved here by token.
-            __c__DisplayClass36_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, 100717700);
-            __c__DisplayClass36_0.NativeMethodInfoPtr__SchoolWarStartDrama_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr, 100717701);
-        }
 
         public __c__DisplayClass36_0(IntPtr pointer) : base(pointer)
         {

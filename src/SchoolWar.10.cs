@@ -86,53 +86,6 @@ public partial class SchoolWar : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public new static Il2CppSystem.Type Il2CppType
-		{
-			get
-			{
-				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass36_0>.NativeClassPtr));
-			}
-		}
-
-		public unsafe SchoolWar __4__this
-		{
-			get
-			{
-				// The field offset comes from the native runtime, not from this managed type's
-				// layout, so reads stay correct whatever the managed declaration order is.
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				// A null native reference maps to null; otherwise a new wrapper is built on every
-				// read, so two reads never return the same managed instance even for the same
-				// native object.
-				return (intPtr == IntPtr.Zero) ? null : new SchoolWar(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Reference fields must be written through the GC write barrier; a plain pointer
-				// store here could let the native collector miss the new reference and free a live
-				// object.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe Il2CppStringArray dialogueParams
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_dialogueParams));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppStringArray(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_dialogueParams)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		public unsafe int dramaID1
 		{
 			get
@@ -145,36 +98,6 @@ public partial class SchoolWar : Il2CppSystem.Object
 			set
 			{
 				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_dramaID1)) = value;
-			}
-		}
-
-		public unsafe WorldUnitBase mySchoolMain
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_mySchoolMain));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new WorldUnitBase(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_mySchoolMain)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe WorldUnitBase enemySchoolMain
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_enemySchoolMain));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new WorldUnitBase(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_enemySchoolMain)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -207,91 +130,9 @@ public partial class SchoolWar : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Cached delegate for step 4, filled lazily by the native scene code so the same callback
-		/// is reused rather than rebuilt on each run.
-		/// </summary>
-		public unsafe Il2CppSystem.Action __9__4
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__4));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__4)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe Il2CppSystem.Action __9__3
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__3));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__3)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		/// <summary>
 		/// Cached unit filter; the getter wraps the stored native delegate and returns null until
 		/// the scene code has created it.
 		/// </summary>
-		public unsafe Il2CppSystem.Predicate<SchoolWar.UnitData> __9__7
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__7));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Predicate<SchoolWar.UnitData>(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__7)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe Il2CppSystem.Action __9__8
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__8));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__8)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public unsafe Il2CppSystem.Action __9__6
-		{
-			get
-			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__6));
-				IntPtr intPtr = *(IntPtr*)(void*)num;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr___9__6)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
-		public __c__DisplayClass36_0(IntPtr a) : base(a)
-		{
-		}
 
 		static __c__DisplayClass36_0()
 		{

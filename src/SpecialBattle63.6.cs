@@ -70,9 +70,6 @@ public sealed partial class SpecialBattle63 : SpecialBattleBase
 
 	public partial class BattlePanel : Il2CppSystem.Object
 	{
-		private SpecialBattle63 _owner;
-
-		private UIBattleInfoBase.SpecialBattle63 _view;
 
 		/// <summary>
 		/// True only while the player is fighting, not while watching another battle.

@@ -373,46 +373,5 @@ public sealed partial class SpecialBattle63 : SpecialBattleBase
 			return result;
 		}
 
-		/// <summary>
-		/// Native method handles filled in by the static setup of this wrapper type; every call
-		/// above depends on them being set before first use.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_get_master_Public_get_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_master_Public_set_Void_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_challenger_Public_get_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_challenger_Public_set_Void_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_winner_Public_get_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_winner_Private_set_Void_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_winSchoolRankFrom_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_winSchoolRankTo_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_isBattling_Public_get_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_startEvent_Public_add_Void_Action_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_startEvent_Public_rem_Void_Action_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_finishEvent_Public_add_Void_Action_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_finishEvent_Public_rem_Void_Action_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CreateNext_Internal_Battle_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ContainsUnit_Public_Boolean_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ContainsSchool_Public_Boolean_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetUnitBySchool_Public_WorldUnitBase_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetRival_Internal_WorldUnitBase_WorldUnitBase_0;
 	}
 }

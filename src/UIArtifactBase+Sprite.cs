@@ -154,22 +154,6 @@ public partial class UIArtifactBase : UIBase
 		}
 
 		/// <summary>
-		/// Sets the panel up from the given scene node by running the native Init.
-		/// </summary>
-		[CallerCount(1), CachedScanResults(RefRangeStart = 2649371, RefRangeEnd = 2649372, XrefRangeStart = 2648394, XrefRangeEnd = 2649371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void Init(Transform transform)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtr(transform);
-			// The method is looked up on the object's runtime class before invoking, so an
-			// override in a native subclass runs instead of this class's own Init.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIArtifactBase.Sprite.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-
-		/// <summary>
 		/// Allocates a fresh native object of this class first, then runs the native parameterless
 		/// constructor on it; skipping the second step would leave the native fields uninitialised.
 		/// </summary>

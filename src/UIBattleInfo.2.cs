@@ -6,11 +6,8 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class UIBattleInfo : UIBattleInfoBase
+public partial class UIBattleInfo : UIBattleInfoBase
 {
-	public UIBattleInfo(IntPtr ptr) : base(ptr)
-	{
-	}
 
 	public enum State
 	{

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Attributes;
 /// Wrapper over a native IL2CPP object: each instance holds only a pointer, and every member reads
 /// or calls through the runtime instead of keeping managed state.
 /// </summary>
-public class UIBattleInfo : UIBattleInfoBase
+public partial class UIBattleInfo : UIBattleInfoBase
 {
 	/// <summary>
 	/// Field handles are resolved once by name in the static constructor; a renamed native field

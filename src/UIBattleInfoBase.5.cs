@@ -6,15 +6,9 @@ using UnityEngine.UI;
 
 public partial class UIBattleInfoBase : UIBase
 {
-	public UIBattleInfoBase(IntPtr ptr) : base(ptr)
-	{
-	}
 
 	public partial class Info : UIGroupBase
 	{
-		public Info(IntPtr ptr) : base(ptr)
-		{
-		}
 
 		private unsafe IntPtr InvokeGetter(IntPtr methodInfo)
 		{

@@ -212,9 +212,6 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	/// Wraps an existing native object by pointer; the pointer is passed to the base class as it
 	/// stands and is not checked here.
 	/// </summary>
-	public UIBattleInfoInfo(IntPtr a) : base(a)
-	{
-	}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType

@@ -162,46 +162,6 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	}
 
 	/// <summary>
-	/// The four update routines are numbered 1, 2, 3 and 5 with no 4; use them under these names as
-	/// they stand.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall1;
-
-	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall2;
-
-	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall3;
-
-	private static readonly IntPtr NativeFieldInfoPtr_corUpdateCall5;
-
-	private static readonly IntPtr NativeFieldInfoPtr_playerUnitData;
-
-	private static readonly IntPtr NativeFieldInfoPtr_playerUnit;
-
-	private static readonly IntPtr NativeFieldInfoPtr_bossUnit;
-
-	private static readonly IntPtr NativeFieldInfoPtr_hpEffectAnim;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allPropItem;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allPropItemCDImg;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allPropItemCDText;
-
-	private static readonly IntPtr NativeFieldInfoPtr_allMessage;
-
-	private static readonly IntPtr NativeFieldInfoPtr_goEffectUltimate;
-
-	private static readonly IntPtr NativeFieldInfoPtr_corUpdateBOSS;
-
-	private static readonly IntPtr NativeFieldInfoPtr_corUpdateMonstCount;
-
-	private static readonly IntPtr NativeFieldInfoPtr_goMonstDisableRequires;
-
-	private static readonly IntPtr NativeFieldInfoPtr_hpEffectAnimPlayBefore;
-
-	private static readonly IntPtr NativeFieldInfoPtr_beforeInitStateBar;
-
-	/// <summary>
 	/// Every reference property below follows the same pattern: the getter wraps the stored native
 	/// pointer or returns null, and the setter stores through the write barrier. Changing one means
 	/// changing them all the same way.

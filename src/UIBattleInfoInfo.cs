@@ -264,17 +264,6 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	}
 
 	[CallerCount(4)]
-	[CachedScanResults(RefRangeStart = 2558194, RefRangeEnd = 2558198, XrefRangeStart = 2558183, XrefRangeEnd = 2558194, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UpdateUnitHP()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
-		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIBattleInfoInfo.NativeMethodInfoPtr_UpdateUnitHP_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 2558501, RefRangeEnd = 2558505, XrefRangeStart = 2558488, XrefRangeEnd = 2558501, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void UpdateUnitFoco()
 	{
@@ -513,21 +502,6 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	}
 
 	[CallerCount(3)]
-	[CachedScanResults(RefRangeStart = 2557657, RefRangeEnd = 2557660, XrefRangeStart = 2557660, XrefRangeEnd = 2557663, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	private unsafe GameObject _UpdateUI_b__36_2(UnitCtrlBase u)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
-		IntPtr* array = stackalloc IntPtr[1];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(u);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIBattleInfoInfo.NativeMethodInfoPtr__UpdateUI_b__36_2_Private_GameObject_UnitCtrlBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// A zero pointer from native code becomes null instead of a wrapper around nothing.
-		// Callers must therefore handle a null GameObject.
-		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
-	}
-
-	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 2557667, RefRangeEnd = 2557670, XrefRangeStart = 2557663, XrefRangeEnd = 2557667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	private unsafe void _UpdateUI_b__36_4(GameObject go, UnitCtrlBase u)
 	{
@@ -628,20 +602,6 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(u);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIBattleInfoInfo.NativeMethodInfoPtr__UpdateDialogue_b__48_1_Private_GameObject_UnitCtrlBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// Same zero-to-null rule as above.
-		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
-	}
-
-	[CallerCount(3)]
-	[CachedScanResults(RefRangeStart = 2558794, RefRangeEnd = 2558797, XrefRangeStart = 2558790, XrefRangeEnd = 2558794, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	private unsafe GameObject _UpdateDialogue_b__48_3(UnitCtrlBase u)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
-		IntPtr* array = stackalloc IntPtr[1];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(u);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIBattleInfoInfo.NativeMethodInfoPtr__UpdateDialogue_b__48_3_Private_GameObject_UnitCtrlBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same zero-to-null rule as above.
 		return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;

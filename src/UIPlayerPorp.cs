@@ -5,49 +5,14 @@ using UnhollowerBaseLib.Attributes;
 public partial class UIPlayerPorp : UIPlayerInfoBase.Prop
 {
     // Fields
-    private static readonly IntPtr NativeFieldInfoPtr_isOperationMartial;
     /// <summary>
     /// Native field handle, resolved before any member is used; never dereferenced directly here,
     /// only handed to IL2CPP field accessors.
     /// </summary>
-    private static readonly IntPtr NativeFieldInfoPtr_isCreateEquipProps;
-    private static readonly IntPtr NativeFieldInfoPtr_unitData;
-    private static readonly IntPtr NativeFieldInfoPtr_curGridType;
-    private static readonly IntPtr NativeFieldInfoPtr_cor1;
-    private static readonly IntPtr NativeFieldInfoPtr_isUpdateUI;
     /// <summary>
     /// Init is virtual in native code, so this handle is resolved against the runtime object's
     /// class before invoking, which lets an override run.
     /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0;
-    private static readonly IntPtr NativeMethodInfoPtr_DestroyUI_Public_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_OnUpdateUI_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_OnOpenUIEnd_Private_Void_ETypeData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_OnCloseUIEnd_Private_Void_ETypeData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateUI_Public_Void_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ActiveClassButton_Public_Void_Int32_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateGrid_Private_Void_Int32_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateArtifactSP_Private_Void_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_CreatePropList_Private_List_1_PropsData_Int32_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_SortProps_Public_Static_Int32_PropsData_PropsData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ActivedPropsMask_Private_Void_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ActivedEquipMask_Private_Void_Boolean_Transform_0;
-    private static readonly IntPtr NativeMethodInfoPtr_IsSelectSubClass_Private_Boolean_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_CreateProp_Private_UIIconItemBase_GameObject_PropsData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_CreateMartial_Private_UIIconItemBase_GameObject_PropsData_0;
-    private static readonly IntPtr NativeMethodInfoPtr_CreateItem_Private_GameObject_0;
-    private static readonly IntPtr NativeMethodInfoPtr_CloseOptionUI_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_SearchClick_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_StartSearch_Private_Void_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr__Init_b__6_0_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr__Init_b__6_1_Private_Void_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr__Init_b__6_2_Private_Void_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr__OnUpdateUI_b__8_0_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr__OnOpenUIEnd_b__9_0_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__11_0_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__11_5_Private_Void_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr__SearchClick_b__24_0_Private_Void_0;
 
     // Methods
 

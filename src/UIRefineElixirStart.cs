@@ -11,7 +11,7 @@ using UnityEngine.UI;
 /// Managed proxy over a native game object: every member reads or calls through runtime pointers
 /// resolved once in the static constructor, so the managed side holds no state of its own.
 /// </summary>
-public class UIRefineElixirStart : UIRefineElixirStartBase
+public partial class UIRefineElixirStart : UIRefineElixirStartBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr_selectFurnaceData;
 
@@ -99,48 +99,6 @@ public class UIRefineElixirStart : UIRefineElixirStartBase
 			// pointer.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectFurnaceData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
-	}
-
-	public unsafe DataWorld.World.PillFormulaData selectPillFormula
-	{
-		get;
-		set;
-	}
-
-	public unsafe RefineElixirBase refineElixir
-	{
-		get;
-		set;
-	}
-
-	public unsafe int topElementBaseValue
-	{
-		get;
-		set;
-	}
-
-	public unsafe int maxLength
-	{
-		get;
-		set;
-	}
-
-	public unsafe Il2CppSystem.Collections.Generic.List<DataProps.PropsData> costPropsDatas
-	{
-		get;
-		set;
-	}
-
-	public unsafe bool isHerba
-	{
-		get;
-		set;
-	}
-
-	public unsafe bool isStartRefineElixir
-	{
-		get;
-		set;
 	}
 
 	[CallerCount(0)]

@@ -7,7 +7,6 @@ using UnityEngine.UI;
 
 public partial class UISchoolAdmin : UISchoolAdminBase
 {
-	public MapBuildSchool school;
 
 	public UISchoolMainItem uiSchoolMainItem;
 

@@ -59,43 +59,6 @@ public partial class UISchoolAdmin : UISchoolAdminBase
         /// any field or method handle is looked up, because every lookup below uses that class
         /// pointer.
         /// </summary>
-        static MemberData()
-        {
-            // Only the MemberData class pointer is set here; the field and method handles of the
-            // nested closure class are declared separately and are not assigned in this
-            // constructor.
-            Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(
-                Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, "MemberData");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr);
-            NativeFieldInfoPtr_index=IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, "index");
-            NativeFieldInfoPtr_unit=IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, "unit");
-            NativeFieldInfoPtr_departmentID=IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, "departmentID");
-            NativeFieldInfoPtr_postType=IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, "postType");
-            NativeFieldInfoPtr_exData=IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, "exData");
-            // Methods are found by metadata token rather than by name; the tokens only hold for
-            // the exact game build these handles were taken from.
-            NativeMethodInfoPtr_get_schoolItem_Public_get_UISchoolMainItem_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715182);
-            NativeMethodInfoPtr_get_bigElderItem_Public_get_UIBigElderItem_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715183);
-            NativeMethodInfoPtr_get_elderItem_Public_get_UIElderItem_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715184);
-            NativeMethodInfoPtr_get_studentGroup_Public_get_UIStudentGroup_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715185);
-            NativeMethodInfoPtr_InitData_Public_Void_Int32_WorldUnitBase_SchoolPostType_Int32_ArrayOf_Object_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715186);
-            NativeMethodInfoPtr_ExChange_Public_Void_MemberData_MemberData_Action_1_Boolean_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715187);
-            NativeMethodInfoPtr_ExChangeMember_Private_Void_MemberData_MemberData_Action_1_Boolean_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715188);
-            NativeMethodInfoPtr_FeedBackResetPost_Private_Void_MemberData_MemberData_Action_1_Boolean_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715189);
-            NativeMethodInfoPtr_BeComeBigElder_Private_Void_MemberData_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715190);
-            NativeMethodInfoPtr_BeComeElder_Private_Void_MemberData_SchoolDepartmentType_Action_1_Boolean_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715191);
-            NativeMethodInfoPtr_BeComeInherit_Private_Void_MemberData_SchoolDepartmentType_Action_1_Boolean_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715192);
-            NativeMethodInfoPtr_BeComeInStudent_Private_Void_MemberData_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715193);
-            NativeMethodInfoPtr_BeComeOutStudent_Private_Void_MemberData_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715194);
-            NativeMethodInfoPtr_FeedBackGetTeacher_Private_Int32_WorldUnitBase_WorldUnitBase_Action_Action_Action_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715195);
-            NativeMethodInfoPtr_FeedBackGetStudent_Private_Int32_WorldUnitBase_WorldUnitBase_Action_Action_Action_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715196);
-            NativeMethodInfoPtr_FeedBackLeaveSchool_Private_Int32_MemberData_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715197);
-            NativeMethodInfoPtr_SetMasterAndAppList_Private_Void_WorldUnitBase_WorldUnitBase_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715198);
-            NativeMethodInfoPtr_RecordLeaveSchool_Private_Void_MemberData_Int32_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715199);
-            NativeMethodInfoPtr_GetUISchoolAdminByItem_Public_Static_UISchoolAdmin_MemberData_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715200);
-            NativeMethodInfoPtr_Clone_Public_MemberData_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715201);
-            NativeMethodInfoPtr__ctor_Public_Void_0=IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, 100715202);
-        }
         /// <summary>
         /// Wraps an existing native object without running any constructor; the pointer must refer
         /// to a MemberData instance.

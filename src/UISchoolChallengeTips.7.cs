@@ -237,9 +237,6 @@ public sealed partial class UISchoolChallengeTips : UISchoolChallengeTipsBase
         /// <summary>
         /// Wraps an existing native UnitRankItem without allocating one.
         /// </summary>
-        public UnitRankItem(IntPtr a) : base(a)
-        {
-        }
 
         public unsafe GameObject template
         {

@@ -14,7 +14,6 @@ public partial class UISchoolChallengeTipsBase : UIBase
 		/// Resolved once in the static constructor by metadata token; every textBattling read goes
 		/// through this pointer, so it must be set before any instance member is used.
 		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_get_textBattling_Public_get_Text_0;
 
 		public unsafe Text textBattling
 		{

@@ -30,22 +30,6 @@ public partial class UISchoolMap : UISchoolMapBase
 			}
 		}
 
-		public unsafe UISchoolMap __4__this
-		{
-			get
-			{
-				// Same read pattern as school: the wrapper is rebuilt on every access, so
-				// reference equality between two reads of this property does not hold.
-				IntPtr intPtr = *(IntPtr*)((long)((ulong)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass46_1.NativeFieldInfoPtr___4__this)));
-				return (intPtr != IntPtr.Zero) ? new UISchoolMap(intPtr) : null;
-			}
-			set
-			{
-				// Write goes through the GC write barrier so the referenced map instance stays
-				// reachable from this object.
-				UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((long)((ulong)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(__c__DisplayClass46_1.NativeFieldInfoPtr___4__this))), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 	}
 
 	[UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UISchoolMap/<>c__DisplayClass46_2")]

@@ -307,55 +307,5 @@ public partial class UISchoolMapBase : UIBase
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		/// <summary>
-		/// These static pointers identify the native methods that every getter, Init and the
-		/// constructor invoke; each must be set before first use, or the invoke receives a zero
-		/// method pointer.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_get_goTitleMain_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_textMain_Public_get_Text_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goMain_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goTitleBigElders_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_textBigElders_Public_get_Text_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goBigElders_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goTitleElders_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_textElders_Public_get_Text_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goElders_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goTitleInherit_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_textInherit_Public_get_Text_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goInherit_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goTitleIn_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_textIn_Public_get_Text_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goIn_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goTitleOut_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_textOut_Public_get_Text_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goOut_Public_get_GameObject_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_goMemberItem_Public_get_GameObject_0;
-
-		/// <summary>
-		/// The name records that the native Init is public and virtual, which is why Init resolves
-		/// it through the object's virtual method table instead of invoking it directly.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

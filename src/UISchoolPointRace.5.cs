@@ -20,7 +20,6 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
         /// Getter-only, so the school can be assigned only during construction and stays fixed for
         /// the row's lifetime.
         /// </summary>
-        private MapBuildSchool school { get; }
 
         public Text _textScore;
 

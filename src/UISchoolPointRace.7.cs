@@ -27,35 +27,6 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
     {
         public partial class SchoolItem : Il2CppSystem.Object
         {
-            /// <summary>
-            /// The field info pointer is resolved once per class and reused for every instance
-            /// access.
-            /// </summary>
-            private static readonly IntPtr NativeFieldInfoPtr_imgBgPlayerDark;
-
-            private static readonly IntPtr NativeFieldInfoPtr__isPlayerSchool;
-
-            private static readonly IntPtr NativeFieldInfoPtr_enableWin;
-
-            private static readonly IntPtr NativeFieldInfoPtr_isHighlight;
-
-            private static readonly IntPtr NativeFieldInfoPtr__goBranch_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__textNameSub_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgBgOther_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgBgPlayer_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__root_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgFortuitous_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgWinDark_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgWin_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__textName_k__BackingField;
 
             /// <summary>
             /// Setting null stores a zero pointer, which later reads return as null.

@@ -8,51 +8,6 @@ public sealed partial class UISchoolPointRaceBattle : UISchoolPointRaceBattleBas
 {
 	public partial class BattleItem : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr__template;
-
-		private static readonly IntPtr NativeFieldInfoPtr__unitBottom;
-
-		private static readonly IntPtr NativeFieldInfoPtr__unitTop;
-
-		private static readonly IntPtr NativeFieldInfoPtr_anim;
-
-		private static readonly IntPtr NativeFieldInfoPtr_goBtmEmptyText;
-
-		private static readonly IntPtr NativeFieldInfoPtr_goBtmSelectBg;
-
-		private static readonly IntPtr NativeFieldInfoPtr_goBtmSelectingEffect;
-
-		private static readonly IntPtr NativeFieldInfoPtr_goTopEmptyText;
-
-		private static readonly IntPtr NativeFieldInfoPtr_goTopSelectBg;
-
-		private static readonly IntPtr NativeFieldInfoPtr_goTopSelectingEffect;
-
-		private static readonly IntPtr NativeFieldInfoPtr_selectableBottom;
-
-		private static readonly IntPtr NativeFieldInfoPtr_selectableTop;
-
-		private static readonly IntPtr NativeFieldInfoPtr_textIndex;
-
-		private static readonly IntPtr NativeFieldInfoPtr__winner_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__round_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__rootBottom_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__rootTop_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__onBottomClickCall_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__onTopClickCall_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__toggleBottom_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__playerColor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__nonPlayerColor_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr_unitChangedEvent;
 
 		/// <summary>
 		/// Template object for this entry; null when the native field is unset.

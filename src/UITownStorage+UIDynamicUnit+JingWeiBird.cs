@@ -27,7 +27,6 @@ public partial class UITownStorage : UITownStorageBase
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 			public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<JingWeiBird>.NativeClassPtr));
 			
-			private static readonly IntPtr NativeFieldInfoPtr__animation;
 			public unsafe UITownStorage.UIDynamicUnit.UnitAnimation _animation
 			{
 				get
@@ -55,7 +54,6 @@ public partial class UITownStorage : UITownStorageBase
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + IL2CPP.il2cpp_field_get_offset(JingWeiBird.NativeFieldInfoPtr__animation)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
-			private static readonly IntPtr NativeFieldInfoPtr__body;
 			public unsafe UnityEngine.Transform _body
 			{
 				get
@@ -73,7 +71,6 @@ public partial class UITownStorage : UITownStorageBase
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + IL2CPP.il2cpp_field_get_offset(JingWeiBird.NativeFieldInfoPtr__body)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
-			private static readonly IntPtr NativeFieldInfoPtr__clickActions;
 			/// <summary>
 			/// Each element pairs an animation action with an int, matching the native List of
 			/// ValueTuple layout.
@@ -98,7 +95,6 @@ public partial class UITownStorage : UITownStorageBase
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + IL2CPP.il2cpp_field_get_offset(JingWeiBird.NativeFieldInfoPtr__clickActions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
-			private static readonly IntPtr NativeFieldInfoPtr__control;
 			public unsafe UITownStorage.UIDynamicUnit _control
 			{
 				get
@@ -116,7 +112,6 @@ public partial class UITownStorage : UITownStorageBase
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + IL2CPP.il2cpp_field_get_offset(JingWeiBird.NativeFieldInfoPtr__control)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
-			private static readonly IntPtr NativeFieldInfoPtr__enterActions;
 			public unsafe Il2CppSystem.Collections.Generic.List<UITownStorage.UIDynamicUnit.UnitAnimationAction> _enterActions
 			{
 				get
@@ -134,7 +129,6 @@ public partial class UITownStorage : UITownStorageBase
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + IL2CPP.il2cpp_field_get_offset(JingWeiBird.NativeFieldInfoPtr__enterActions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
-			private static readonly IntPtr NativeFieldInfoPtr__root;
 			public unsafe UnityEngine.Transform _root
 			{
 				get
@@ -157,7 +151,6 @@ public partial class UITownStorage : UITownStorageBase
 			/// This backing field holds the value read by the isTransforming property. Writing it
 			/// directly skips any logic in set_isTransforming.
 			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr__isTransforming_k__BackingField;
 			/// <summary>
 			/// Reads and writes go straight to native memory with no null check on the value,
 			/// because a bool cannot be null.
@@ -175,7 +168,6 @@ public partial class UITownStorage : UITownStorageBase
 					*(bool*) ((byte*) intPtr + IL2CPP.il2cpp_field_get_offset(JingWeiBird.NativeFieldInfoPtr__isTransforming_k__BackingField)) = value;
 				}
 			}
-			private static readonly IntPtr NativeFieldInfoPtr__animator_k__BackingField;
 			public unsafe UnityEngine.Animator _animator_k__BackingField
 			{
 				get

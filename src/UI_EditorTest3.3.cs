@@ -18,7 +18,7 @@ using AFConst = DalveLia.Common.AFConst;
 using DalveLia.Environment;
 using static UIGuanKaMaxWinPanel;
 
-public class UI_EditorTest3 : UI_EditorTest3Base
+public partial class UI_EditorTest3 : UI_EditorTest3Base
 {
 
     /// <summary>

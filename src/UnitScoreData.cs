@@ -9,7 +9,7 @@ public partial class SchoolBigFight : Il2CppSystem.Object
 	/// instance is tied to the native object at Pointer and is only valid while that object is
 	/// alive.
 	/// </summary>
-	public class UnitScoreData : Il2CppSystem.Object
+	public partial class UnitScoreData : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Wraps an existing native object without creating or initialising one. The pointer must
@@ -136,20 +136,6 @@ public partial class SchoolBigFight : Il2CppSystem.Object
 			}
 		}
 
-		public unsafe int pointRaceDefeats { get; }
-
-		public unsafe int pointRaceScore { get; }
-
-		public unsafe int indexFloat { get; }
-
-		public unsafe WorldUnitBase unit { get; set; }
-
-		public unsafe int index { get; }
-
-		public unsafe int arenaDefeats { get; }
-
-		public unsafe int arenaScore { get; }
-
 		static UnitScoreData()
 		{
 			// The nested class is resolved through the outer SchoolBigFight class pointer, so that
@@ -190,55 +176,6 @@ public partial class SchoolBigFight : Il2CppSystem.Object
 			UnitScoreData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitScoreData>.NativeClassPtr, 100718531);
 		}
 
-		private static readonly IntPtr NativeFieldInfoPtr__pointRaceDefeats_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__pointRaceScore_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__indexFloat_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__unit_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__index_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__arenaDefeats_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__arenaScore_k__BackingField;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_pointRaceDefeats_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_pointRaceDefeats_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_pointRaceScore_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_pointRaceScore_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_rank_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_indexFloat_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_indexFloat_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_unit_Public_get_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_unit_Public_set_Void_WorldUnitBase_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_defeats_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_score_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_index_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_index_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_arenaDefeats_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_arenaDefeats_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_arenaScore_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_arenaScore_Public_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 
 	/// <summary>

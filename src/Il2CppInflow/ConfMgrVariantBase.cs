@@ -6,14 +6,13 @@ using Il2CppPVS;
 using UnhollowerRuntimeLib;
 using Il2CppInflow;
 using Il2CppInflow.Scenario;
-using static Il2CppInflow.ConfMgrVariantBase;
+using static ConfMgrVariantBase;
 using Array = Il2CppSystem.Array;
 using Enum = UnhollowerBaseLib.Il2CppSystem.Enum;
 using IntPtr = System.IntPtr;
 using String = Il2CppSystem.String;
 using ValueType = UnhollowerBaseLib.Il2CppSystem.ValueType;
 
-namespace Il2CppInflow {
 
 public partial class ConfMgrVariantBase : Il2CppSystem.Object
 {
@@ -507,5 +506,4 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
             return (obj == IntPtr.Zero) ? null : new ConfNpcAction1041(intPtr);
         }
     }
-}
 }

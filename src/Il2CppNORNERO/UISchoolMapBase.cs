@@ -7,8 +7,6 @@ using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Il2CppNORNERO
-{
 	public partial class UISchoolMapBase : UIBase
 	{
 		public unsafe Text textPointReward
@@ -666,4 +664,3 @@ namespace Il2CppNORNERO
 			}
 		}
 	}
-}

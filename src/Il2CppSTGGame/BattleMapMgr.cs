@@ -5,8 +5,6 @@ using UnityEngine.UI;
 using Random = UnityEngine.Random;
 using TMPro;
 
-namespace Il2CppSTGGame
-{
     public partial class BattleMapMgr : Il2CppSystem.Object
     {
         /// <summary>
@@ -134,7 +132,6 @@ namespace Il2CppSTGGame
         /// wrapper and never reaches the native roomNode field, even though a field pointer for it
         /// is declared above. Use IntoRoom to change the room on the native side.
         /// </summary>
-        public unsafe BattleRoomNode roomNode { get; set; }
 
         public unsafe int monstCount
         {
@@ -381,4 +378,3 @@ namespace Il2CppSTGGame
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
-}

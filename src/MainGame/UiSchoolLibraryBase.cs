@@ -14,7 +14,6 @@ using framework;
 using UnityEngine.SceneManagement;
 using i18n;
 
-namespace MainGame;
 public partial class UISchoolLibraryBase : UIBase
 {
 

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace PATCH {
     public partial class UISchoolWarCommendation : UISchoolWarCommendationBase {
         /// <summary>
         /// Wrapper for the nested native type "&lt;&gt;c" of UISchoolWarCommendation. It holds only
@@ -385,4 +384,3 @@ namespace PATCH {
             }
         }
     }
-}

@@ -6,8 +6,6 @@ using PureMVC.Interfaces;
 using DG.Tweening.Core;
 using TMPro;
 
-namespace Race
-{
     public partial class UIArtifactBase : UIBase
     {
         public partial class Sprite : UIGroupBase
@@ -69,120 +67,6 @@ namespace Race
 			private Text textContract_En { get; }
 
 			public Image imgExp { get; }
-
-			public Text textExp { get; }
-
-			public Text textLevel { get; }
-
-			private Text textLevel_En { get; }
-
-			public Image imgMax { get; }
-
-			public Text textLikeTitle { get; }
-
-			public GameObject goIntimItem { get; }
-
-			public GameObject goInitmRoot { get; }
-
-			public Text textSkillTitle { get; }
-
-			public GameObject goSpriteSkillItem { get; }
-
-			public GameObject goSpriteSkillRoot { get; }
-
-			public GameObject goAttribute { get; }
-
-			public Text textAttrTitle { get; }
-
-			public GameObject goSpriteLifeSkillItem { get; }
-
-			public GameObject goSpriteLifeSkillRoot { get; }
-
-			public Image imgSpriteJingli { get; }
-
-			public Text textSpriteJingli { get; }
-
-			public Button btnJingli { get; }
-
-			public Text textTalentTitle { get; }
-
-			public Text textTalentProgress { get; }
-
-			public Button btnTalentDetial { get; }
-
-			public Text textBtnTalentDetial { get; }
-
-			public Text textSpriteSoul { get; }
-
-			public GameObject goSoulEquip { get; }
-
-			public Image imgSoulTitle { get; }
-
-			public Text textSoulEquip { get; }
-
-			public GameObject goWeaponItem { get; }
-
-			public GameObject goSpriteWeaponRoot { get; }
-
-			public Text textShapeTitle { get; }
-
-			public Text textNoShape { get; }
-
-			public GameObject goShape { get; }
-
-			public Image imgShapePos { get; }
-
-			public Text textShapeName { get; }
-
-			private Text textShapeName_En { get; }
-
-			public Image imgShapeLevel { get; }
-
-			public Text textShapeGrade { get; }
-
-			private Text textShapeGrade_En { get; }
-
-			public Button btnLookShape { get; }
-
-			public Text textLookShape { get; }
-
-			public Button btnShapeRemove { get; }
-
-			public Text textShapeRemove { get; }
-
-			public GameObject goStory { get; }
-
-			public Button btnCloseStory { get; }
-
-			public Text textStoryTitle { get; }
-
-			public Text textStoryName { get; }
-
-			public Text textType { get; }
-
-			public Text textStoryItem1 { get; }
-
-			private Text textStoryItem1_En { get; }
-
-			public Text textStoryDesc { get; }
-
-			public GameObject goRecord { get; }
-
-			public Text textStoryItem2 { get; }
-
-			private Text textStoryItem2_En { get; }
-
-			public GameObject goRecordItem { get; }
-
-			public GameObject goRecodeRoot { get; }
-
-			public Button btnRight { get; }
-
-			public Text textTalentTips { get; }
-
-			public GameObject goDialog { get; }
-
-			public TextMeshProUGUI ptextInfo { get; }
 
 			public override void Init(Transform transform)
 			{
@@ -268,19 +152,6 @@ namespace Race
 			/// This group holds its own artifact reference, separate from the one on the companion
 			/// group.
 			/// </summary>
-			public UIArtifact artifact { get; }
-
-			public GameObject goGroupRoot { get; }
-
-			public Text textTalent { get; }
-
-			private Text textTalent_En { get; }
-
-			public GameObject goTalenItem { get; }
-
-			public GameObject goTalentItemRoot { get; }
-
-			public Text textTalentNum { get; }
 
 			public override void Init(Transform transform)
 			{
@@ -291,4 +162,3 @@ namespace Race
 		}
 	}
 
-}

@@ -3,8 +3,6 @@ using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace WelmeZo
-{
     public partial class UIArtifactBase : UIBase
     {
         public partial class Talent : UIGroupBase
@@ -127,22 +125,6 @@ namespace WelmeZo
                 }
             }
 
-            public unsafe void Init(Transform transform)
-            {
-                // Throws if this wrapper has no native object, so Init can never run against a
-                // null receiver.
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr* args = stackalloc IntPtr[1];
-                // A null transform is passed through as a zero pointer rather than rejected here.
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(transform);
-                // Init is virtual in native code, so the override for the object's actual runtime
-                // type is resolved before invoking instead of calling this slot directly.
-                IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0);
-                IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-            }
-
             /// <summary>
             /// Shared by all property getters: invokes a parameterless native getter on this
             /// object, rethrows any native exception, and returns the raw object pointer, which may
@@ -158,4 +140,3 @@ namespace WelmeZo
             }
         }
     }
-}

@@ -3,8 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-namespace ns52
-{
     public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
     {
         public partial class BattleItem : Il2CppSystem.Object
@@ -297,4 +295,3 @@ namespace ns52
             }
         }
     }
-}

@@ -9,7 +9,7 @@ using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerRuntimeLib;
 using Cysharp.Threading.Tasks;
 using System.Security.Policy;
-using static CG.Game.UIType;
+using static UIType;
 
 namespace CG.Game
 {

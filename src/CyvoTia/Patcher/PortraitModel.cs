@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnityEngine;
 
-namespace CyvoTia.Patcher
-{
     public partial class PortraitModel : Il2CppSystem.Object
     {
 
@@ -337,4 +335,3 @@ namespace CyvoTia.Patcher
             }
         }
     }
-}

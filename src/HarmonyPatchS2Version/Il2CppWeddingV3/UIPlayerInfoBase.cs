@@ -4,7 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace HarmonyPatchS2Version.Il2CppWeddingV3;
 
 public partial class UIPlayerInfoBase : UIBase
 {

@@ -4,8 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-namespace Il2CppDou.Reloader
-{
     public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         /// <summary>
@@ -726,4 +724,3 @@ namespace Il2CppDou.Reloader
             }
         }
     }
-}

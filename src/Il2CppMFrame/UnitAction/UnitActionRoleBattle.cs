@@ -9,7 +9,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-namespace Il2CppMFrame.UnitAction;
 
 public partial class UnitActionRoleBattle : UnitActionRoleToUnitBase
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppSystem.Text;
 
 public partial class ConfMgrVariantBase : Il2CppSystem.Object
 {

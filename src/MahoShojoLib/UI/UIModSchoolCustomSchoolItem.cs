@@ -8,7 +8,7 @@ using TMPro;
 
 namespace MahoShojoLib.UI
 {
-    public class UIModSchoolCustomSchoolItem : UIModSchoolCustomBase.SchoolItem
+    public class UIModSchoolCustomSchoolItem : global::UIModSchoolCustomBase.SchoolItem
     {
         public ConfSchoolInitScaleItem scaleItem;
         public int index;

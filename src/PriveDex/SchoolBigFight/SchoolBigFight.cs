@@ -5,8 +5,6 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace PriveDex.SchoolBigFight
-{
     public partial class SchoolBigFight : Il2CppSystem.Object
     {
         /// <summary>
@@ -402,4 +400,3 @@ namespace PriveDex.SchoolBigFight
             return IL2CPP.Il2CppStringToManaged(obj);
         }
     }
-}

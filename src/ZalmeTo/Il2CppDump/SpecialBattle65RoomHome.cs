@@ -3,7 +3,6 @@ using ZalmeTo.UnhollowerBaseLib;
 using ZalmeTo.UnhollowerBaseLib.Attributes;
 using ZalmeTo.UnhollowerBaseLib.Runtime;
 
-namespace ZalmeTo.Il2CppDump;
 
 public partial class SpecialBattle65RoomHome : SpecialBattle65RoomBase
 {

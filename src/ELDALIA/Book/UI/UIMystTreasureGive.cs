@@ -15,8 +15,6 @@ using UnityEngine.UI;
 using static SchoolBigFight.SchoolBigFightManager;
 using static SchoolBigFight.UnitPropertyData;
 
-namespace ELDALIA.Book.UI
-{
     public sealed partial class UIMystTreasureGive : UIMystTreasureGiveBase
     {
         [Serializable]
@@ -276,4 +274,3 @@ namespace ELDALIA.Book.UI
             }
         }
     }
-}

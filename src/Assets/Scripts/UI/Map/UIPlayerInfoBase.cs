@@ -6,8 +6,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Assets.Scripts.UI.Map
-{
 	public partial class UIPlayerInfoBase : UIBase
 	{
 		public partial class Log : UIGroupBase
@@ -363,4 +361,3 @@ namespace Assets.Scripts.UI.Map
 			}
 		}
 	}
-}
