@@ -10,7 +10,6 @@ using UnhollowerBaseLib.Attributes;
 using Assets.Scripts.GameSystem;
 using Assets.Scripts.UI._Viewer;
 using Assets.Scripts.PureMVC.Patterns;
-using Assets.Scripts.UI;
 using DG.Tweening;
 using UI.Utils;
 using Assets.Scripts.Common.Component;

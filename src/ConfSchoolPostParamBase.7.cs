@@ -1357,21 +1357,10 @@ public partial class ConfSchoolPostParamBase : ConfBase
     }
     
     private static IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
-    /// <summary>
-    /// Runs the native table initialisation. Any native exception is rethrown as a managed one, and
-    /// no partial state is rolled back here.
-    /// </summary>
     
     private static IntPtr NativeMethodInfoPtr_Init1_Private_Void_0;
-    /// <summary>
-    /// Private wrapper for a second native init step; it has no caller in this class.
-    /// </summary>
     
     private static IntPtr NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0;
-    /// <summary>
-    /// Hands one row to the native table. The managed wrapper is converted to its native pointer,
-    /// so a null row arrives natively as a zero pointer.
-    /// </summary>
     
     private static IntPtr NativeMethodInfoPtr_GetItem_Public_ConfSchoolPostParamItem_Int32_0;
     public unsafe ConfSchoolPostParamItem GetItem(System.Int32 key)
@@ -1391,48 +1380,8 @@ public partial class ConfSchoolPostParamBase : ConfBase
     }
     
     private static IntPtr NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Int32_String_0;
-    /// <summary>
-    /// Looks up one value by key name and returns it as an int. The key is converted to a native
-    /// string for the call; what happens on an unknown key is decided natively, and any exception
-    /// it raises is rethrown here.
-    /// </summary>
-    public unsafe System.Int32 GetItemValue(System.String key)
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        IntPtr* var_parameters = stackalloc IntPtr[1];
-        // Converts the managed string to a fresh native string for the call.
-        var_parameters[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Int32_String_0, this.Pointer, (void**) var_parameters, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        // The result is boxed like the property getters and is unboxed only after the exception
-        // check.
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
-
     private static IntPtr NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0;
 
-    /// <summary>
-    /// Reports whether the native table knows the given key name; calling it first lets a caller
-    /// avoid depending on how GetItemValue treats a missing key.
-    /// </summary>
-    public unsafe bool ContainsItemKey(System.String key)
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        IntPtr* var_parameters = stackalloc IntPtr[1];
-        var_parameters[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, this.Pointer, (void**) var_parameters, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        // A bool return is boxed too, and is read through the unboxed pointer.
-        return *(bool*) IL2CPP.il2cpp_object_unbox(__0);
-    }
-
     private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-    /// <summary>
-    /// Wraps an existing native object without running any native constructor; used when native
-    /// code hands back an instance.
-    /// </summary>
-    public ConfSchoolPostParamBase(System.IntPtr obj0) : base(obj0)
-    {
-    }
 
 }

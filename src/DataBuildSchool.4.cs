@@ -171,10 +171,6 @@ public partial class DataBuildSchool : DataBuildBase<DataBuildSchool.School, Dat
 
     public partial class PropertyData : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Handles declared here start at zero. A member that is used while its handle is still
-        /// zero has no valid native target.
-        /// </summary>
 
         public unsafe int Loyal
         {

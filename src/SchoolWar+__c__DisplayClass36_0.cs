@@ -263,10 +263,6 @@ public partial class SchoolWar : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
-        /// <summary>
-        /// The class pointer must be resolved and initialized before the lookups below, which all
-        /// depend on it.
-        /// </summary>
 
         public __c__DisplayClass36_0(IntPtr pointer) : base(pointer)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Assets.Scripts.Database;
-using Assets.Scripts.UI;
 using Battle.CameraPath;
 using DG.Tweening;
 using Il2CppSystem.Collections;

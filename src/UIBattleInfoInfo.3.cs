@@ -208,10 +208,6 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 		UIBattleInfoInfo.NativeMethodInfoPtr__UpdateDialogue_b__48_3_Private_GameObject_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIBattleInfoInfo>.NativeClassPtr, 100685949);
 	}
 
-	/// <summary>
-	/// Wraps an existing native object by pointer; the pointer is passed to the base class as it
-	/// stands and is not checked here.
-	/// </summary>
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType

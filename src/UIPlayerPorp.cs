@@ -4,15 +4,6 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class UIPlayerPorp : UIPlayerInfoBase.Prop
 {
-    // Fields
-    /// <summary>
-    /// Native field handle, resolved before any member is used; never dereferenced directly here,
-    /// only handed to IL2CPP field accessors.
-    /// </summary>
-    /// <summary>
-    /// Init is virtual in native code, so this handle is resolved against the runtime object's
-    /// class before invoking, which lets an override run.
-    /// </summary>
 
     // Methods
 

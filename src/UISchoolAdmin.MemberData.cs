@@ -55,11 +55,6 @@ public partial class UISchoolAdmin : UISchoolAdminBase
             }
         }
         /// <summary>
-        /// The nested class must be resolved from the outer class pointer and initialised before
-        /// any field or method handle is looked up, because every lookup below uses that class
-        /// pointer.
-        /// </summary>
-        /// <summary>
         /// Wraps an existing native object without running any constructor; the pointer must refer
         /// to a MemberData instance.
         /// </summary>

@@ -234,9 +234,6 @@ public sealed partial class UISchoolChallengeTips : UISchoolChallengeTipsBase
 
     public partial class UnitRankItem : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Wraps an existing native UnitRankItem without allocating one.
-        /// </summary>
 
         public unsafe GameObject template
         {

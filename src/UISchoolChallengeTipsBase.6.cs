@@ -10,10 +10,6 @@ public partial class UISchoolChallengeTipsBase : UIBase
 {
 	public partial class AssignItem : UIGroupBase 
 	{
-		/// <summary>
-		/// Resolved once in the static constructor by metadata token; every textBattling read goes
-		/// through this pointer, so it must be set before any instance member is used.
-		/// </summary>
 
 		public unsafe Text textBattling
 		{

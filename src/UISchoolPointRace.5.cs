@@ -16,10 +16,6 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 
         public Color colorRankSchoolScoreOther;
 
-        /// <summary>
-        /// Getter-only, so the school can be assigned only during construction and stays fixed for
-        /// the row's lifetime.
-        /// </summary>
 
         public Text _textScore;
 

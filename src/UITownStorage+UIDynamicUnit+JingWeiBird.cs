@@ -148,10 +148,6 @@ public partial class UITownStorage : UITownStorageBase
 			}
 			
 			/// <summary>
-			/// This backing field holds the value read by the isTransforming property. Writing it
-			/// directly skips any logic in set_isTransforming.
-			/// </summary>
-			/// <summary>
 			/// Reads and writes go straight to native memory with no null check on the value,
 			/// because a bool cannot be null.
 			/// </summary>

@@ -5,8 +5,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 
-namespace Il2Cpp
-{
     public class BattleEndBase : Il2CppSystem.Object
     {
         [CallerCount(1)]
@@ -108,4 +106,3 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_OnEnd_Protected_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
-}

@@ -1,5 +1,3 @@
-namespace Il2Cpp
-{
     /// <summary>
     /// Proxy over a native object of the game class of the same name. Each property reads or writes
     /// the native field in place at the offset the runtime reports, and each method calls into
@@ -65,7 +63,7 @@ namespace Il2Cpp
             // The method is resolved against this object's runtime class, so a native override in
             // a subclass runs instead of the base body. A null argument array is passed because
             // the method takes no parameters.
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BattleUnitBase.NativeMethodInfoPtr_IsBeginMove_Public_Virtual_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), BattleUnitBase.NativeMethodInfoPtr_IsBeginMove_Public_Virtual_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // The exception slot must be checked before the result is touched. When the native
             // call throws, the returned pointer is not a boxed boolean, and unboxing it would read
             // garbage.
@@ -85,7 +83,7 @@ namespace Il2Cpp
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BattleUnitBase.NativeMethodInfoPtr_IsOnRoom_Public_Virtual_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), BattleUnitBase.NativeMethodInfoPtr_IsOnRoom_Public_Virtual_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(byte*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
         }
@@ -101,7 +99,7 @@ namespace Il2Cpp
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), Il2Cpp.BattleUnitBase.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), BattleUnitBase.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Copies the native string into a managed string. The exception check above must run
             // first, for the same reason as in the boolean queries.
@@ -116,13 +114,13 @@ namespace Il2Cpp
         [UnhollowerBaseLib.Attributes.CallerCount(2)]
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 177584, RefRangeEnd = 177586, XrefRangeStart = 177583, XrefRangeEnd = 177584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe BattleUnitBase()
-            : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr))
+            : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr))
         {
             System.IntPtr intPtr = default(System.IntPtr);
             System.IntPtr* ptr = null;
             // The constructor is invoked directly and not through virtual lookup, because
             // constructors are not dispatched by runtime class.
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.BattleUnitBase.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(BattleUnitBase.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // If the native constructor throws, the exception surfaces here. The allocated native
             // object is left to the native collector.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -135,36 +133,36 @@ namespace Il2Cpp
         /// </summary>
         static BattleUnitBase()
         {
-            UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BattleUnitBase");
+            UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BattleUnitBase");
             // Runs the native static initializer before any field info is fetched. This way static
             // fields such as killCount hold their initialized values when first read.
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr);
             // Field lookups are by name. A renamed native field leaves its info pointer
             // unresolved, and every later access to that property goes through that pointer.
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "killCount");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isDie = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "isDie");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_reviveTime = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "reviveTime");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_worldUnit = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "worldUnit");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_battleUnit = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "battleUnit");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killingContinuous = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "killingContinuous");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killContinuous = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "killContinuous");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killingTime = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "killingTime");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_hpRate = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "hpRate");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isPlayer = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "isPlayer");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isAttack = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "isAttack");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onRoom = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "onRoom");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onMove = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "onMove");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_moveTime = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "moveTime");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onMoveTo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "onMoveTo");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_myResurgePoint = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "myResurgePoint");
-            Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isObserver = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, "isObserver");
+            BattleUnitBase.NativeFieldInfoPtr_killCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "killCount");
+            BattleUnitBase.NativeFieldInfoPtr_isDie = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "isDie");
+            BattleUnitBase.NativeFieldInfoPtr_reviveTime = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "reviveTime");
+            BattleUnitBase.NativeFieldInfoPtr_worldUnit = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "worldUnit");
+            BattleUnitBase.NativeFieldInfoPtr_battleUnit = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "battleUnit");
+            BattleUnitBase.NativeFieldInfoPtr_killingContinuous = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "killingContinuous");
+            BattleUnitBase.NativeFieldInfoPtr_killContinuous = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "killContinuous");
+            BattleUnitBase.NativeFieldInfoPtr_killingTime = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "killingTime");
+            BattleUnitBase.NativeFieldInfoPtr_hpRate = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "hpRate");
+            BattleUnitBase.NativeFieldInfoPtr_isPlayer = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "isPlayer");
+            BattleUnitBase.NativeFieldInfoPtr_isAttack = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "isAttack");
+            BattleUnitBase.NativeFieldInfoPtr_onRoom = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "onRoom");
+            BattleUnitBase.NativeFieldInfoPtr_onMove = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "onMove");
+            BattleUnitBase.NativeFieldInfoPtr_moveTime = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "moveTime");
+            BattleUnitBase.NativeFieldInfoPtr_onMoveTo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "onMoveTo");
+            BattleUnitBase.NativeFieldInfoPtr_myResurgePoint = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "myResurgePoint");
+            BattleUnitBase.NativeFieldInfoPtr_isObserver = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, "isObserver");
             // Methods are looked up by metadata token rather than by name. The tokens must match
             // the native assembly being loaded, or these lookups resolve to the wrong method or to
             // none.
-            Il2Cpp.BattleUnitBase.NativeMethodInfoPtr_IsBeginMove_Public_Virtual_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, 100668463);
-            Il2Cpp.BattleUnitBase.NativeMethodInfoPtr_IsOnRoom_Public_Virtual_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, 100668464);
-            Il2Cpp.BattleUnitBase.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, 100668465);
-            Il2Cpp.BattleUnitBase.NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr, 100668466);
+            BattleUnitBase.NativeMethodInfoPtr_IsBeginMove_Public_Virtual_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, 100668463);
+            BattleUnitBase.NativeMethodInfoPtr_IsOnRoom_Public_Virtual_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, 100668464);
+            BattleUnitBase.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, 100668465);
+            BattleUnitBase.NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr, 100668466);
         }
 
         /// <summary>
@@ -173,7 +171,7 @@ namespace Il2Cpp
         /// </summary>
         [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollow" +
             "er.")]
-        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<Il2Cpp.BattleUnitBase>.NativeClassPtr));
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr));
 
         /// <summary>
         /// Wraps an existing native object. No native constructor runs, so the pointer must already
@@ -195,7 +193,7 @@ namespace Il2Cpp
                 int result;
                 // The runtime copies the static value into the local variable. The field is four
                 // bytes wide to match int.
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killCount, &result);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(BattleUnitBase.NativeFieldInfoPtr_killCount, &result);
                 return result;
             }
         }
@@ -211,12 +209,12 @@ namespace Il2Cpp
                 // The offset is fetched from the field info on every access and added to the
                 // object's base address. If the object is gone, the not-null conversion throws
                 // before any address is formed.
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isDie));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isDie));
                 return *(byte*)(nint)value != 0;
             }
             set
             {
-                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isDie)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isDie)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -228,12 +226,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_reviveTime));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_reviveTime));
                 return *(float*)(nint)value;
             }
             set
             {
-                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_reviveTime)) = value;
+                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_reviveTime)) = value;
             }
         }
 
@@ -245,7 +243,7 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_worldUnit));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_worldUnit));
                 System.IntPtr intPtr = *(nint*)value;
                 // Checks for a zero pointer so that an unset field maps to null instead of to a
                 // proxy over address zero.
@@ -257,7 +255,7 @@ namespace Il2Cpp
                 // The store goes through the garbage collector's write barrier instead of a raw
                 // pointer write, so the collector tracks the new reference. Passing null clears
                 // the field.
-                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_worldUnit)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_worldUnit)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -269,14 +267,14 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_battleUnit));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_battleUnit));
                 System.IntPtr intPtr = *(nint*)value;
                 return (intPtr != default(System.IntPtr)) ? new Il2Cpp.UnitCtrlBase(intPtr) : null;
             }
             set
             {
                 System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_battleUnit)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_battleUnit)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -288,12 +286,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killingContinuous));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_killingContinuous));
                 return *(int*)(nint)value;
             }
             set
             {
-                *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killingContinuous)) = value;
+                *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_killingContinuous)) = value;
             }
         }
 
@@ -304,12 +302,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killContinuous));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_killContinuous));
                 return *(int*)(nint)value;
             }
             set
             {
-                *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killContinuous)) = value;
+                *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_killContinuous)) = value;
             }
         }
 
@@ -320,12 +318,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killingTime));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_killingTime));
                 return *(float*)(nint)value;
             }
             set
             {
-                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_killingTime)) = value;
+                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_killingTime)) = value;
             }
         }
 
@@ -337,12 +335,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_hpRate));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_hpRate));
                 return *(float*)(nint)value;
             }
             set
             {
-                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_hpRate)) = value;
+                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_hpRate)) = value;
             }
         }
 
@@ -350,12 +348,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isPlayer));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isPlayer));
                 return *(byte*)(nint)value != 0;
             }
             set
             {
-                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isPlayer)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isPlayer)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -363,12 +361,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isAttack));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isAttack));
                 return *(byte*)(nint)value != 0;
             }
             set
             {
-                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isAttack)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isAttack)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -380,14 +378,14 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onRoom));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_onRoom));
                 // Reads the two ints as one struct, which relies on the managed and native layouts
                 // of Vector2Int matching.
                 return *(UnityEngine.Vector2Int*)(nint)value;
             }
             set
             {
-                *(UnityEngine.Vector2Int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onRoom)) = value;
+                *(UnityEngine.Vector2Int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_onRoom)) = value;
             }
         }
 
@@ -399,12 +397,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onMove));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_onMove));
                 return *(byte*)(nint)value != 0;
             }
             set
             {
-                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onMove)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_onMove)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -412,12 +410,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_moveTime));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_moveTime));
                 return *(float*)(nint)value;
             }
             set
             {
-                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_moveTime)) = value;
+                *(float*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_moveTime)) = value;
             }
         }
 
@@ -428,12 +426,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onMoveTo));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_onMoveTo));
                 return *(UnityEngine.Vector2Int*)(nint)value;
             }
             set
             {
-                *(UnityEngine.Vector2Int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_onMoveTo)) = value;
+                *(UnityEngine.Vector2Int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_onMoveTo)) = value;
             }
         }
 
@@ -445,12 +443,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_myResurgePoint));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_myResurgePoint));
                 return *(UnityEngine.Vector2Int*)(nint)value;
             }
             set
             {
-                *(UnityEngine.Vector2Int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_myResurgePoint)) = value;
+                *(UnityEngine.Vector2Int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_myResurgePoint)) = value;
             }
         }
 
@@ -458,13 +456,12 @@ namespace Il2Cpp
         {
             get
             {
-                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isObserver));
+                System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isObserver));
                 return *(byte*)(nint)value != 0;
             }
             set
             {
-                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_isObserver)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BattleUnitBase.NativeFieldInfoPtr_isObserver)) = (value ? ((byte)1) : ((byte)0));
             }
         }
     }
-}

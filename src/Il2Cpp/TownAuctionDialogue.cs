@@ -7,8 +7,6 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-namespace Il2Cpp
-{
 	/// <summary>
 	/// Managed wrapper around one native TownAuctionDialogue object. Every member forwards to the
 	/// game runtime through a cached class, field or method pointer, so this wrapper holds no state
@@ -1273,4 +1271,3 @@ namespace Il2Cpp
 			private static readonly IntPtr NativeMethodInfoPtr__GetRageLevel_b__0_Internal_Boolean_DataStruct_5_WorldUnitBase_Int32_Int32_Int32_Int32_0;
 		}
 	}
-}

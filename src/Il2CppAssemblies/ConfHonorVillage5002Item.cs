@@ -4,7 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace Il2CppAssemblies;
 
 /// <summary>
 /// Wrapper over the native ConfHonorVillage5002Item object. Its six string fields are read and

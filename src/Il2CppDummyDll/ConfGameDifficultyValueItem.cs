@@ -1,7 +1,6 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppDummyDll;
 
 /// <summary>
 /// This is a managed view over a native game object. All state lives in native memory, and each

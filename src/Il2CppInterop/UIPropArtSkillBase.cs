@@ -7,8 +7,6 @@ using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Il2CppInterop
-{
 	/// <summary>
 	/// Declares that the native class implements IUIJsonProperty, so the wrapper can be treated as
 	/// that interface.
@@ -210,4 +208,3 @@ namespace Il2CppInterop
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100690471);
 		}
 	}
-}

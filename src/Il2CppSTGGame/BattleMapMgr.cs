@@ -127,11 +127,6 @@ using TMPro;
         private static readonly IntPtr NativeMethodInfoPtr__BossEffect_b__102_8_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__BossEffect_b__102_21_Private_Void_0;
         
-        /// <summary>
-        /// This is an ordinary managed auto-property. Reading or writing it stays inside this
-        /// wrapper and never reaches the native roomNode field, even though a field pointer for it
-        /// is declared above. Use IntoRoom to change the room on the native side.
-        /// </summary>
 
         public unsafe int monstCount
         {

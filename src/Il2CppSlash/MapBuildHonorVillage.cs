@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppSlash
-{
     /// <summary>
     /// Managed wrapper over the native honour-village building. Each call crosses into the native
     /// runtime, and a native exception is rethrown as Il2CppException.
@@ -136,4 +134,3 @@ namespace Il2CppSlash
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
     }
-}

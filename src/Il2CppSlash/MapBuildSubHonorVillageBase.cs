@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppSlash
-{
     /// <summary>
     /// Managed wrapper over the native MapBuildSubHonorVillageBase object. Every member forwards to
     /// the native runtime by pointer, so the wrapper holds no state of its own beyond that pointer.
@@ -95,4 +93,3 @@ namespace Il2CppSlash
             }
         }
     }
-}

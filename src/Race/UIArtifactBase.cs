@@ -148,10 +148,6 @@ using TMPro;
 
 		public partial class Talent : UIGroupBase
         {
-			/// <summary>
-			/// This group holds its own artifact reference, separate from the one on the companion
-			/// group.
-			/// </summary>
 
 			public override void Init(Transform transform)
 			{

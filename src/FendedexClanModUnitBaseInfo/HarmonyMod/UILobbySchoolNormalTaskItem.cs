@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace FendedexClanModUnitBaseInfo.HarmonyMod
-{
 //UILobbySchoolNormalTaskItem
     public class UILobbySchoolNormalTaskItem : Il2CppSystem.Object
     {
@@ -281,4 +279,3 @@ namespace FendedexClanModUnitBaseInfo.HarmonyMod
             }
         }
     }
-}

@@ -1,7 +1,5 @@
-using Il2CppMFrame;
 using Il2CppMFrame.Drama;
 using Il2CppMFrame.Mod;
-using Il2CppMFrame.UnitAction;
 using Il2CppMFrame.Utility;
 using System;
 using Il2CppSystem.Collections.Generic;

@@ -1,8 +1,5 @@
-using Il2CppMonkey;
 using System.Collections.Generic;
 
-namespace Il2CppMonkey.Conf
-{
 	public class ConfSchoolPillOutputBase : ConfBase
 	{
 		/// <summary>
@@ -39,4 +36,3 @@ namespace Il2CppMonkey.Conf
 		{
 		}
 	}
-}

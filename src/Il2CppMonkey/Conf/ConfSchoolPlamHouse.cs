@@ -1,8 +1,5 @@
-using Il2CppMonkey;
 using System.Collections.Generic;
 
-namespace Il2CppMonkey.Conf
-{
 	public class ConfSchoolPlamHouseItem : ConfBaseItem
 	{
 		public int level
@@ -60,4 +57,3 @@ namespace Il2CppMonkey.Conf
 		{
 		}
 	}
-}

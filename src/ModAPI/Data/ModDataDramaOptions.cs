@@ -3,8 +3,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace ModAPI.Data
-{
     /// <summary>
     /// Native table of dialogue option entries, exposed through the generic base over
     /// ModDataDramaOptionsItem.
@@ -65,4 +63,3 @@ namespace ModAPI.Data
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ModDataDramaOptions>.NativeClassPtr));
     }
-}

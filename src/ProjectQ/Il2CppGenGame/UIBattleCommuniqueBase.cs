@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using ProjectQ;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -9,8 +8,6 @@ using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace ProjectQ.Il2CppGenGame
-{
 	/// <summary>
 	/// Managed wrapper over the native battle message panel. Its state lives on the native side;
 	/// each member forwards to a native method found by token when the class is first used.
@@ -330,4 +327,3 @@ namespace ProjectQ.Il2CppGenGame
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

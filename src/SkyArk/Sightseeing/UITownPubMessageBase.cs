@@ -1,8 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-namespace SkyArk.Sightseeing
-{
     /// <summary>
     /// Managed wrapper over a native UI screen class. Each property forwards to the native getter
     /// resolved in the static constructor, and a fresh wrapper object is built on each read, so two
@@ -286,8 +284,7 @@ namespace SkyArk.Sightseeing
             get
             {
                 // Builds the runtime type from the class pointer stored by the static constructor.
-                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SkyArk.Sightseeing.UITownPubMessageBase>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<UITownPubMessageBase>.NativeClassPtr));
             }
         }
     }
-}

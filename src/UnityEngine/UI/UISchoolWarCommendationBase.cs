@@ -9,7 +9,6 @@ using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
-namespace UnityEngine.UI{
 	/// <summary>
 	/// Managed proxy over a native IL2CPP object of the same name; every member forwards to the
 	/// game's own code through method pointers resolved once in the static constructor.
@@ -133,4 +132,3 @@ namespace UnityEngine.UI{
 		}
 		#endregion
 	}
-}

@@ -6,7 +6,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace com.galrevik.utils;
 
 /// <summary>
 /// Managed wrapper over the game's runtime UIModValueEnum object. Every member reads and writes the
