@@ -7,7 +7,6 @@ using UnhollowerRuntimeLib;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.Events;
 using UnhollowerBaseLib.Attributes;
-using Assets.Scripts.UI;
 using DG.Tweening;
 using UnityStandardAssets.ImageEffects;
 using UnityStandardAssets.CinematicEffects;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Assets.Scripts.UI;
 using DG.Tweening;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;

@@ -9,7 +9,6 @@ using TMPro;
 using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;
 
-namespace MainGame;
 public partial class UISchoolLibraryBase : UIBase
 {
 

@@ -3,8 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-namespace Il2CppDou.Reloader
-{
     public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         /// <summary>
@@ -725,4 +723,3 @@ namespace Il2CppDou.Reloader
             }
         }
     }
-}

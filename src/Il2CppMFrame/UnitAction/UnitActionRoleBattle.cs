@@ -1,12 +1,9 @@
-using Il2CppMFrame;
-using Il2CppMFrame.UnitAction;
 using System;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-namespace Il2CppMFrame.UnitAction;
 
 public partial class UnitActionRoleBattle : UnitActionRoleToUnitBase
 {

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace ZalmeTo.Il2CppDump;
 
 public partial class SpecialBattle65RoomHome : SpecialBattle65RoomBase
 {

@@ -8,8 +8,6 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using static SchoolBigFight.UnitPropertyData;
 
-namespace ELDALIA.Book.UI
-{
     public sealed partial class UIMystTreasureGive : UIMystTreasureGiveBase
     {
         [Serializable]
@@ -269,4 +267,3 @@ namespace ELDALIA.Book.UI
             }
         }
     }
-}
