@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.Events;
 using Xunit;
 
 namespace Tests
@@ -91,6 +92,48 @@ namespace Tests
             Assert.Equal(2f, Vector3.Distance(parent.transform.position, child.transform.position), 5);
             Assert.Equal(90f, child.transform.eulerAngles.z, 3);
             Object.DestroyImmediate(parent);
+        }
+
+        [Fact]
+        public void UnityEventRunsItsListenersInOrderUntilRemoved()
+        {
+            var log = new List<string>();
+            void First() => log.Add("first");
+            var e = new UnityEvent();
+            e.AddListener((System.Action)First);
+            e.AddListener(new UnityAction(() => log.Add("second")));
+            e.Invoke();
+            e.RemoveListener((System.Action)First);
+            e.Invoke();
+            UnityAction<string> named = (System.Action<string>)(s => log.Add("named " + s));
+            named.Invoke("x");
+
+            Assert.Equal(new[] { "first", "second", "second", "named x" }, log);
+        }
+
+        class Waiter : MonoBehaviour
+        {
+            public bool ready, resumed;
+
+            public IEnumerator Wait()
+            {
+                yield return new WaitUntil(() => ready);
+                resumed = true;
+            }
+        }
+
+        [Fact]
+        public void CoroutineWaitsUntilTheConditionHolds()
+        {
+            var waiter = new GameObject("waiter").AddComponent<Waiter>();
+            waiter.StartCoroutine(waiter.Wait());
+            PlayerLoop.RunFrames(3);
+            Assert.False(waiter.resumed);
+
+            waiter.ready = true;
+            PlayerLoop.Frame();
+            Assert.True(waiter.resumed);
+            Object.DestroyImmediate(waiter.gameObject);
         }
     }
 }
