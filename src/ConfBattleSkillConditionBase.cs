@@ -2,7 +2,6 @@ using System;
 using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.CompilerServices;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
