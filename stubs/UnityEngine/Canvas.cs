@@ -29,5 +29,16 @@ namespace UnityEngine
         }
 
         public CanvasGroup(IntPtr pointer) : base(pointer) { }
+
+        public float alpha
+        {
+            get => Data<AlphaState>().alpha;
+            set => Data<AlphaState>().alpha = value;
+        }
+
+        sealed class AlphaState
+        {
+            public float alpha = 1f;
+        }
     }
 }
