@@ -157,7 +157,7 @@ public partial class DataProps : Il2CppSystem.Object
 			}
 		}
 
-		public unsafe DataProps.MartialType martialType
+		public unsafe MartialType martialType
 		{
 			[CallerCount(211)]
 			get
@@ -168,9 +168,9 @@ public partial class DataProps : Il2CppSystem.Object
 				// read from the box payload.
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DataProps.MartialData.NativeMethodInfoPtr_get_martialType_Public_get_MartialType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				// Reads the enum straight from the box, so DataProps.MartialType must share its
+				// Reads the enum straight from the box, so MartialType must share its
 				// underlying size with the native enum.
-				return *(DataProps.MartialType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(MartialType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 

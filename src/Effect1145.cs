@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Il2CppSystem;
 using UnityEngine;
 using UnitCtrlExtensions;
+using HitData = MartialTool.HitData;
 
 /// <summary>
 /// Each qualifying hit fires the follow-up effect and uses up one charge. The particle is removed

@@ -6,6 +6,7 @@ using MartialTool;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using HitData = MartialTool.HitData;
 
 public class Effect2018 : EffectBase
 {

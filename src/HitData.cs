@@ -5,7 +5,7 @@ public partial class MartialTool
 	/// <summary>
 	/// Describes one hit.
 	/// </summary>
-	public class HitData
+	public partial class HitData
 	{
 		public UnitCtrlBase attackUnit;
 

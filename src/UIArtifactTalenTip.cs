@@ -4,6 +4,7 @@ using DG.Tweening;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
+using ArtifactSpriteData = DataUnit.ArtifactSpriteData;
 public class UIArtifactTalenTip : UIArtifactTalenTipBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr_spriteSoleId;

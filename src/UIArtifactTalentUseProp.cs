@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using DataProps;
 using UnityEngine;
+using MartialData = DataProps.MartialData;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object. Every member reads or calls through pointers that the

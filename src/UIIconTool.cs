@@ -4,6 +4,7 @@ using DataUnit;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using ActionMartialData = DataUnit.ActionMartialData;
 
 public abstract class UIIconTool : Il2CppSystem.Object
 {

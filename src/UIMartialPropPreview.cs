@@ -3,6 +3,8 @@ using DataProps;
 using DataUnit;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using MartialData = DataProps.MartialData;
+using ActionMartialData = DataUnit.ActionMartialData;
 
 public class UIMartialPropPreview : UIMartialPropPreviewBase
 {

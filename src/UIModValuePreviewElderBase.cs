@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using Attributes = UnhollowerBaseLib.Attributes;
 
 public class UIModValuePreviewElderBase : UIModValuePreview<ConfElderBaseItem, ModConfBaseItem>
 {

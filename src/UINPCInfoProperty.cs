@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnhollowerBaseLib;
+using Attributes = UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Text.RegularExpressions;

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnhollowerBaseLib;
+using Attributes = UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Text.RegularExpressions;

@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using Attributes = UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
 public class UINPCSelectMarriedPoint : UINPCSelectMarriedPointBase

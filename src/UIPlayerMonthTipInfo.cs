@@ -3,6 +3,7 @@ using DataWorld.World;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using MonthTipData = DataWorld.World.MonthTipData;
 
 /// <summary>
 /// Managed proxy for a single month tip entry; the entry's data lives in the native monthTipData

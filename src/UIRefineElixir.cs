@@ -7,6 +7,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using PillFormulaData = DataWorld.World.PillFormulaData;
 
 public class UIRefineElixir : UIRefineElixirBase
 {

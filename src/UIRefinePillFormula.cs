@@ -3,6 +3,7 @@ using DataWorld.World;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using PillFormulaData = DataWorld.World.PillFormulaData;
 
 public class UIRefinePillFormula : UIRefinePillFormulaBase
 {

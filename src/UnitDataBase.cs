@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using RogueCoreDefine;
 using MartialTool;
 using DungeonTreasureNS;
+using HitData = MartialTool.HitData;
 
 public class UnitDataBase
 {

@@ -3,6 +3,7 @@ using DataGrid;
 using DataMap;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using GridData = DataGrid.GridData;
 
 public class WorldSpecialMonstAreaTrigger : Il2CppSystem.Object
 {

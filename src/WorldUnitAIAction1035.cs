@@ -1,6 +1,7 @@
 using System;
 using DataProps;
 using DataUnit;
+using MartialData = DataProps.MartialData;
 
 public class WorldUnitAIAction1035 : WorldUnitAIActionBase
 {

@@ -1,5 +1,4 @@
 using System;
-using Il2CppDynamicData;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using Xunit;

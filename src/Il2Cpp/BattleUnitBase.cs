@@ -241,7 +241,7 @@ namespace Il2Cpp
         /// Reference field. A null native pointer yields null, and otherwise a fresh proxy is
         /// returned on each read, so reference equality between two reads does not hold.
         /// </summary>
-        public unsafe Il2Cpp.WorldUnitBase worldUnit
+        public unsafe WorldUnitBase worldUnit
         {
             get
             {
@@ -249,7 +249,7 @@ namespace Il2Cpp
                 System.IntPtr intPtr = *(nint*)value;
                 // Checks for a zero pointer so that an unset field maps to null instead of to a
                 // proxy over address zero.
-                return (intPtr != default(System.IntPtr)) ? new Il2Cpp.WorldUnitBase(intPtr) : null;
+                return (intPtr != default(System.IntPtr)) ? new WorldUnitBase(intPtr) : null;
             }
             set
             {
@@ -265,13 +265,13 @@ namespace Il2Cpp
         /// Same rules as worldUnit: a new proxy on each read, null for an unset field, and a
         /// barriered store on write.
         /// </summary>
-        public unsafe Il2Cpp.UnitCtrlBase battleUnit
+        public unsafe UnitCtrlBase battleUnit
         {
             get
             {
                 System.IntPtr value = (System.IntPtr)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Il2Cpp.BattleUnitBase.NativeFieldInfoPtr_battleUnit));
                 System.IntPtr intPtr = *(nint*)value;
-                return (intPtr != default(System.IntPtr)) ? new Il2Cpp.UnitCtrlBase(intPtr) : null;
+                return (intPtr != default(System.IntPtr)) ? new UnitCtrlBase(intPtr) : null;
             }
             set
             {

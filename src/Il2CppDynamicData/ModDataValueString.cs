@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppDynamicData
-{
 	/// <summary>
 	/// Wrapper over the native ModDataValueString object. Every member forwards to the native
 	/// runtime, and a native exception is rethrown as a managed one.
@@ -157,4 +155,3 @@ namespace Il2CppDynamicData
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

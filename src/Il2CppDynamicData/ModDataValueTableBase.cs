@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppDynamicData
-{
 	/// <summary>
 	/// Wrapper over the native ModDataValueTableBase. It holds the id field, and most of its
 	/// methods are dispatched virtually, so subclass implementations run.
@@ -207,4 +205,3 @@ namespace Il2CppDynamicData
 
 		private static readonly IntPtr NativeMethodInfoPtr_RandomID_Public_Virtual_New_Void_0;
 	}
-}

@@ -5,13 +5,13 @@ namespace TelteTo
 {
     public class ConfSchoolNameBase : ConfBase
     {
-        public List<TelteTo.ConfSchoolNameItem> _allConfList;
+        public List<ConfSchoolNameItem> _allConfList;
 
         /// <summary>
         /// Returns the backing list itself rather than a copy, and stays null until _allConfList is
         /// assigned.
         /// </summary>
-        public IReadOnlyList<TelteTo.ConfSchoolNameItem> allConfList
+        public IReadOnlyList<ConfSchoolNameItem> allConfList
         {
             get
             {

@@ -26,7 +26,7 @@ namespace Hotfix.Config.Conf {
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     
-    public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<Hotfix.Config.Conf.ConfArtifactSpriteItem> allConfList {
+    public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<ConfArtifactSpriteItem> allConfList {
       [CallerCount(1)]
       get {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -37,7 +37,7 @@ namespace Hotfix.Config.Conf {
         IntPtr ptr = val;
         // A zero native pointer becomes null. Otherwise every call wraps the pointer in a new
         // managed object, so two reads never return the same wrapper instance.
-        return ptr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IReadOnlyList<Hotfix.Config.Conf.ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.IReadOnlyList<Hotfix.Config.Conf.ConfArtifactSpriteItem>(ptr);
+        return ptr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IReadOnlyList<ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfArtifactSpriteItem>(ptr);
       }
     }
     
@@ -67,7 +67,7 @@ namespace Hotfix.Config.Conf {
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343912, XrefRangeEnd = 343921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void AddItem(Hotfix.Config.Conf.ConfBaseItem item) {
+    public unsafe void AddItem(ConfBaseItem item) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = IntPtr.Zero;
       // A one-slot argument array on the stack holds the item's native pointer. Unlike this, item
@@ -117,12 +117,12 @@ namespace Hotfix.Config.Conf {
       }
     }
     
-    public unsafe Il2CppSystem.Collections.Generic.List<Hotfix.Config.Conf.ConfArtifactSpriteItem> _allConfList {
+    public unsafe Il2CppSystem.Collections.Generic.List<ConfArtifactSpriteItem> _allConfList {
       get {
         // Reads the field straight from object memory at the offset the runtime reports, without a
         // method call.
         IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int) IL2CPP.il2cpp_field_get_offset(ConfArtifactSpriteBase.NativeFieldInfoPtr__allConfList));
-        return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Hotfix.Config.Conf.ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.List<Hotfix.Config.Conf.ConfArtifactSpriteItem>(num);
+        return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.List<ConfArtifactSpriteItem>(num);
       }
       set {
         IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

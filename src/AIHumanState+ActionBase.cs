@@ -1,0 +1,35 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class AIHumanState
+{
+    public class ActionBase : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Into_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Exit_Public_Virtual_Void_0;
+
+        static ActionBase()
+        {
+            Il2CppClassPointerStore<ActionBase>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIHumanState>.NativeClassPtr, "ActionBase");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionBase>.NativeClassPtr);
+            NativeMethodInfoPtr_Into_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, false, "Into", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Exit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, false, "Exit", "System.Void", new string[0]);
+        }
+
+        public ActionBase(IntPtr pointer) : base(pointer) { }
+
+        public virtual unsafe void Into()
+        {
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Into_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void Exit()
+        {
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+}

@@ -1,0 +1,5 @@
+public enum ActorCamp
+{
+    Friend = 0,
+    Enemy = 1,
+}

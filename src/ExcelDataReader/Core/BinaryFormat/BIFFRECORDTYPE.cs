@@ -1,0 +1,7 @@
+namespace ExcelDataReader.Core.BinaryFormat
+{
+    public enum BIFFRECORDTYPE
+    {
+        FILEPASS = 0,
+    }
+}

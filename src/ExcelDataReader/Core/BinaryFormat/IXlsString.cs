@@ -1,0 +1,6 @@
+namespace ExcelDataReader.Core.BinaryFormat
+{
+    public interface IXlsString
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ExcelDataReader.Core
+{
+    public enum CellError
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ExcelDataReader.Core.CompoundFormat
+{
+    public enum STGTY
+    {
+    }
+}

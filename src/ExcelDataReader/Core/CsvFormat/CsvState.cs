@@ -1,0 +1,6 @@
+namespace ExcelDataReader.Core.CsvFormat
+{
+    public enum CsvState
+    {
+    }
+}

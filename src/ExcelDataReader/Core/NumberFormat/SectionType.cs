@@ -1,0 +1,6 @@
+namespace ExcelDataReader.Core.NumberFormat
+{
+    public enum SectionType
+    {
+    }
+}

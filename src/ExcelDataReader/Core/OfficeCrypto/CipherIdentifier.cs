@@ -1,0 +1,6 @@
+namespace ExcelDataReader.Core.OfficeCrypto
+{
+    public enum CipherIdentifier
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ExcelDataReader.Core.OfficeCrypto
+{
+    public partial class StandardEncryption
+    {
+        public enum EncryptionHeaderFlags
+        {
+        }
+    }
+}

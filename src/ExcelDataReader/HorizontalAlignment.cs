@@ -1,0 +1,6 @@
+namespace ExcelDataReader
+{
+    public enum HorizontalAlignment
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Il2CppICSharpCode.SharpZipLib.Zip
+{
+    public enum UseZip64
+    {
+    }
+}
