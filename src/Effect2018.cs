@@ -6,7 +6,6 @@ using static MartialTool;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using HitData = MartialTool.HitData;
 
 public class Effect2018 : EffectBase
 {

@@ -4,7 +4,6 @@ using DG.Tweening;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
-using ArtifactSpriteData = DataUnit.ArtifactSpriteData;
 public class UIArtifactTalenTip : UIArtifactTalenTipBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr_spriteSoleId;

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using static DataProps;
 using UnityEngine;
-using MartialData = DataProps.MartialData;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object. Every member reads or calls through pointers that the

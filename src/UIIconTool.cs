@@ -4,7 +4,6 @@ using static DataUnit;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using ActionMartialData = DataUnit.ActionMartialData;
 
 public abstract class UIIconTool : Il2CppSystem.Object
 {

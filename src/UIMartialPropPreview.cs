@@ -3,8 +3,6 @@ using static DataProps;
 using static DataUnit;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using MartialData = DataProps.MartialData;
-using ActionMartialData = DataUnit.ActionMartialData;
 
 public class UIMartialPropPreview : UIMartialPropPreviewBase
 {

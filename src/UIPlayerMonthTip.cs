@@ -5,7 +5,6 @@ using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine.UI;
-using MonthTipData = DataWorld.World.MonthTipData;
 
 /// <summary>
 /// Managed proxy for the game's UIPlayerMonthTip; each call forwards to the native method through

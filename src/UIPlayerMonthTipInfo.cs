@@ -3,7 +3,6 @@ using static DataWorld.World;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using MonthTipData = DataWorld.World.MonthTipData;
 
 /// <summary>
 /// Managed proxy for a single month tip entry; the entry's data lives in the native monthTipData

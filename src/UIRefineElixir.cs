@@ -7,7 +7,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
-using PillFormulaData = DataWorld.World.PillFormulaData;
 
 public class UIRefineElixir : UIRefineElixirBase
 {

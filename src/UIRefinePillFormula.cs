@@ -3,7 +3,6 @@ using static DataWorld.World;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using PillFormulaData = DataWorld.World.PillFormulaData;
 
 public class UIRefinePillFormula : UIRefinePillFormulaBase
 {

@@ -3,7 +3,6 @@ using static DataGrid;
 using static DataMap;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using GridData = DataGrid.GridData;
 
 public class WorldSpecialMonstAreaTrigger : Il2CppSystem.Object
 {
