@@ -230,7 +230,7 @@ public class EffectBase : Il2CppSystem.Object
     }
 
     [CallerCount(321)]
-    public unsafe void Create()
+    public virtual unsafe void Create()
     {
         IntPtr intPtr = default(IntPtr);
         // Create, Destroy and DestroyData resolve the override on the object's actual native class
@@ -241,7 +241,7 @@ public class EffectBase : Il2CppSystem.Object
 
     [CallerCount(371)]
     [CachedScanResults(RefRangeStart = 140545, RefRangeEnd = 140916, XrefRangeStart = 140521, XrefRangeEnd = 140545, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void Destroy()
+    public virtual unsafe void Destroy()
     {
         IntPtr intPtr = default(IntPtr);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EffectBase.NativeMethodInfoPtr_Destroy_Public_Virtual_New_Void_0), base.Pointer, null, ref intPtr);

@@ -82,15 +82,15 @@ public partial class SchoolWar : Il2CppSystem.Object
         /// This school and enemySchoolMain are separate fields, so setting one leaves the other
         /// unchanged.
         /// </summary>
-        public unsafe SchoolMainData mySchoolMain
+        public unsafe UnitActionSchoolSetPostType.SchoolMainData mySchoolMain
         {
             get
             {
                 IntPtr value = *(IntPtr*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_mySchoolMain)));
-                SchoolMainData result;
+                UnitActionSchoolSetPostType.SchoolMainData result;
                 if ((long)value != 0L)
                 {
-                    result = new SchoolMainData(value);
+                    result = new UnitActionSchoolSetPostType.SchoolMainData(value);
                 }
                 else
                 {
@@ -108,15 +108,15 @@ public partial class SchoolWar : Il2CppSystem.Object
         /// <summary>
         /// Each read wraps the stored pointer anew, and a zero pointer gives null.
         /// </summary>
-        public unsafe SchoolMainData enemySchoolMain
+        public unsafe UnitActionSchoolSetPostType.SchoolMainData enemySchoolMain
         {
             get
             {
                 IntPtr value = *(IntPtr*)(void*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass36_0.NativeFieldInfoPtr_enemySchoolMain)));
-                SchoolMainData result;
+                UnitActionSchoolSetPostType.SchoolMainData result;
                 if ((long)value != 0L)
                 {
-                    result = new SchoolMainData(value);
+                    result = new UnitActionSchoolSetPostType.SchoolMainData(value);
                 }
                 else
                 {

@@ -18,7 +18,7 @@ public class SkillBase : Il2CppSystem.Object
 	/// instead of the base one.
 	/// </summary>
 	[CallerCount(0)]
-	public unsafe void Destroy()
+	public virtual unsafe void Destroy()
 	{
 		// Fails here if this wrapper has no native object, before any native call is attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

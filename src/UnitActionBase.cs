@@ -278,7 +278,7 @@ public class UnitActionBase : Il2CppSystem.Object
 
 	[CallerCount(34)]
 	[CachedScanResults(RefRangeStart = 2985236, RefRangeEnd = 2985270, XrefRangeStart = 2985232, XrefRangeEnd = 2985236, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Init(WorldUnitBase unit)
+	public virtual unsafe void Init(WorldUnitBase unit)
 	{
 		// Fails early on a collected or null native object before the argument buffer is built.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -308,7 +308,7 @@ public class UnitActionBase : Il2CppSystem.Object
 	}
 
 	[CallerCount(13104)]
-	public unsafe void OnCreate()
+	public virtual unsafe void OnCreate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -165,7 +165,7 @@ public class UnitActionRoleToUnitBase : UnitActionRoleBase
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe bool isComplete
+	public virtual unsafe bool isComplete
 	{
 		[CallerCount(20)]
 		get
@@ -475,7 +475,7 @@ public class UnitActionRoleToUnitBase : UnitActionRoleBase
 
 	[CachedScanResults(RefRangeStart = 3007233L, RefRangeEnd = 3007245L, XrefRangeStart = 3007218L, XrefRangeEnd = 3007233L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(12)]
-	public unsafe void Init(WorldUnitBase unit)
+	public virtual unsafe void Init(WorldUnitBase unit)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
@@ -489,7 +489,7 @@ public class UnitActionRoleToUnitBase : UnitActionRoleBase
 	}
 
 	[CallerCount(13104)]
-	public unsafe void PlayerToNPCAction()
+	public virtual unsafe void PlayerToNPCAction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
@@ -500,7 +500,7 @@ public class UnitActionRoleToUnitBase : UnitActionRoleBase
 	}
 
 	[CallerCount(13104)]
-	public unsafe void NPCToPlayerAction()
+	public virtual unsafe void NPCToPlayerAction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
@@ -510,7 +510,7 @@ public class UnitActionRoleToUnitBase : UnitActionRoleBase
 	}
 
 	[CallerCount(13104)]
-	public unsafe void NPCToNPCAction()
+	public virtual unsafe void NPCToNPCAction()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);

@@ -297,7 +297,7 @@ public class WorldUnitAIGoalBase : Il2CppSystem.Object
 	}
 	
 	[CallerCount(20)]
-	public unsafe bool CreateGoalInit()
+	public virtual unsafe bool CreateGoalInit()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
@@ -426,7 +426,7 @@ public class WorldUnitAIGoalBase : Il2CppSystem.Object
 	}
 
 	[CallerCount(13104)]
-	public unsafe void GoalStartLog()
+	public virtual unsafe void GoalStartLog()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
@@ -435,7 +435,7 @@ public class WorldUnitAIGoalBase : Il2CppSystem.Object
 	}
 
 	[CallerCount(13104)]
-	public unsafe void GoalFailedLog()
+	public virtual unsafe void GoalFailedLog()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;

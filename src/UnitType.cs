@@ -1,0 +1,4 @@
+public enum UnitType
+{
+    None = 0,
+}
