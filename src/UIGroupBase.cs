@@ -6,7 +6,7 @@ using UnityEngine;
 /// <summary>
 /// Holds interface objects in a string-keyed dictionary and returns them by key.
 /// </summary>
-public class UIGroupBase : Il2CppSystem.Object
+public partial class UIGroupBase : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_allObjs;
 

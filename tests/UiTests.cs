@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Xunit;
+
+// The game's windows: a UIBase subclass on a GameObject, its calls into the runtime, and UIMgr's
+// list of the windows it closes for a while.
+[Collection("PlayerLoop")]
+public class UiTests
+{
+    static IntPtr Method(Type wrapper, string field) =>
+        (IntPtr)wrapper.GetField(field, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+
+    [Fact]
+    public void WindowOnAGameObjectReachesItsNativeMethods()
+    {
+        var go = new GameObject("UIPastFilter");
+        var window = go.AddComponent<UIPastFilterBase>();
+        var effect = new GameObject("goEffect");
+        var inits = new List<IntPtr>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIPastFilterBase), "NativeMethodInfoPtr_Init_Public_Virtual_Void_0"),
+            (self, args) => { inits.Add(self); return IntPtr.Zero; });
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIPastFilterBase), "NativeMethodInfoPtr_get_goEffect_Public_get_GameObject_0"),
+            (self, args) => self == window.Pointer ? effect.Pointer : IntPtr.Zero);
+
+        window.Init();
+
+        Assert.Equal(new[] { window.Pointer }, inits);
+        Assert.Equal(effect.Pointer, window.goEffect.Pointer);
+        Assert.Equal("goEffect", window.goEffect.name);
+        Assert.Same(window, go.GetComponent<UIBase>());
+        UnityEngine.Object.Destroy(go);
+        UnityEngine.Object.Destroy(effect);
+    }
+
+    [Fact]
+    public void UIMgrDropsTheTemporarilyClosedWindows()
+    {
+        var first = new GameObject("first").AddComponent<UIPastFilterBase>();
+        var second = new GameObject("second").AddComponent<UIPastFilterBase>();
+        var ui = new UIMgr
+        {
+            allUI = new Dictionary<string, List<UIBase>> { ["PastFilter"] = new List<UIBase> { first, second } },
+            curCloseUI = new List<UIBase> { first, second, first },
+        };
+
+        ui.RemoveTempUI(first);
+        Assert.Equal(new UIBase[] { second, first }, ui.curCloseUI);
+        ui.RemoveTempUI(new GameObject("other").AddComponent<UIPastFilterBase>());
+        Assert.Equal(2, ui.curCloseUI.Count);
+
+        ui.ClearAllTempUI();
+        Assert.Empty(ui.curCloseUI);
+        Assert.Equal(2, ui.allUI["PastFilter"].Count);
+        UnityEngine.Object.Destroy(first.gameObject);
+        UnityEngine.Object.Destroy(second.gameObject);
+    }
+}
