@@ -8,6 +8,8 @@ public partial class UICreatePlayerBase : UIBase
 {
     public partial class Facade : UIGroupBase
     {
+        public Facade(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Read-only wrapper over the native getter; all the component getters below follow this
         /// same invoke, rethrow and null-check sequence.

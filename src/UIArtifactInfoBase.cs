@@ -71,7 +71,7 @@ public class UIArtifactInfoBase : UIBase
 
 	[CachedScanResults(RefRangeStart = 2650600, RefRangeEnd = 2650601, XrefRangeStart = 2650223, XrefRangeEnd = 2650600, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
 	[CallerCount(1)]
-	public unsafe void Init() => InvokeNative(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIArtifactInfoBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0));
+	public override unsafe void Init() => InvokeNative(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIArtifactInfoBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0));
 
 	/// <summary>
 	/// Every native call in this class goes through here. The argument array is passed as null, so

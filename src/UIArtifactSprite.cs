@@ -1,5 +1,56 @@
 public partial class UIArtifactSprite : UIArtifactBase.Sprite
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_canResolve;
+    private static readonly System.IntPtr NativeFieldInfoPtr_coroutine;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isGreenHandCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isShowTalentTree;
+    private static readonly System.IntPtr NativeFieldInfoPtr_isTalk;
+    private static readonly System.IntPtr NativeFieldInfoPtr_lastSoundEffect;
+    private static readonly System.IntPtr NativeFieldInfoPtr_openSoundValue;
+    private static readonly System.IntPtr NativeFieldInfoPtr_recordSoleID;
+    private static readonly System.IntPtr NativeFieldInfoPtr_selSpriteSoleId;
+    private static readonly System.IntPtr NativeFieldInfoPtr_shapeLevelImages;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteDialogueSubItem;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteFuseLevelImages;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteGradeName;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteLevelImages;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteLightImages;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteList;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteModel;
+    private static readonly System.IntPtr NativeFieldInfoPtr_spriteSelImages;
+    private static readonly System.IntPtr NativeFieldInfoPtr_talentTree;
+    private static readonly System.IntPtr NativeFieldInfoPtr_vocalCor;
+    private static readonly System.IntPtr NativeFieldInfoPtr_weaponItemImages;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ContractSprite_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayPlayerSoundVocal_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DestroyUI_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InitData_Public_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnBtnRight_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnGiveClick_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveShape_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ResolveSprite_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetSpriteSound_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowSpriteDialog_Public_Void_Int32_String_Action_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateLove_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateSpriteInfo_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UpdateUI_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_WearSpriteWeapon_Private_Void_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Init_b__21_0_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Init_b__21_1_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Init_b__21_2_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Init_b__21_3_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Init_b__21_4_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnBtnRight_b__26_0_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnBtnRight_b__26_1_Private_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnBtnRight_b__26_2_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnBtnRight_b__26_3_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnBtnRight_b__26_4_Private_Void_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__OnGiveClick_b__31_1_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ResolveSprite_b__30_0_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static UIArtifactSprite()
     {
         // Resolves the native class by assembly and name with an empty namespace. Every field and

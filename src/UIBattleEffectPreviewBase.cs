@@ -23,7 +23,7 @@ public class UIBattleEffectPreviewBase : UIBase
 		get { return default; }
 	}
 
-	public void Init()
+	public override void Init()
 	{
 	}
 }

@@ -150,6 +150,16 @@ public partial class UIBattleInfoBase : UIBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_battleInfo_Public_get_UIBattleInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goMonst_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goMouse_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goPass_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goRootMonst_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goRootPass_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goRootPlayer_Public_get_GameObject_0;
+
 		static Tip()
 		{
 			// Tip is looked up as a nested type of UIBattleInfoBase, so the outer class pointer

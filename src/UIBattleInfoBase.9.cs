@@ -163,6 +163,8 @@ public partial class UIBattleInfoBase : UIBase
 
 	public partial class SpecialBattle63 : UIGroupBase
 	{
+		public SpecialBattle63(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Same getter pattern as RuleSkill: guard the native object, invoke, rethrow any native
         /// exception, and map a zero result to null.

@@ -486,6 +486,8 @@ public partial class UIBattleInfoBase : UIBase
 
 	public partial class AddValue : UIGroupBase
 	{
+		public AddValue(IntPtr pointer) : base(pointer) { }
+
 		public unsafe UIBattleInfo battleInfo
 		{
 			[CallerCount(1)]

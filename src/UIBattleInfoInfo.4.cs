@@ -10,6 +10,8 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	[ObfuscatedName("UIBattleInfoInfo/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Each static handle here is filled in at type setup with the native field or method it
 		/// names, and every accessor below depends on it being set before first use.

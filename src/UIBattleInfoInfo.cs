@@ -611,7 +611,7 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	/// Wraps a native object that already exists and runs no native constructor. This is how
 	/// pointers returned from native code become instances of this class.
 	/// </summary>
-	private UIBattleInfoInfo(IntPtr pointer) : base(pointer)
+	public UIBattleInfoInfo(IntPtr pointer) : base(pointer)
 	{
 	}
 

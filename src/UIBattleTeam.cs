@@ -11,6 +11,8 @@ using UnhollowerBaseLib;
 /// </summary>
 public class UIBattleTeam : UIBattleTeamBase
 {
+	public UIBattleTeam(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Widgets for one fighter, shown in up to three places: a big timer with health bar, a
 	/// right-side head with timer, and a minimap head.

@@ -13,6 +13,52 @@ public partial class UICreatePlayerBase : UIBase
 {
     public partial class Property : UIGroupBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_btnPropertyRandom_En_Private_get_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_btnPropertyRandom_Public_get_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_createPlayer_Public_get_UICreatePlayer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuckIconItem_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuckIconItem_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuckIconRoot_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuckIconRoot_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuckItem_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuckItem_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuck_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goBornLuck_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem1_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem1_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem2_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem2_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem4_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem4_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem5_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem5_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem6_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem6_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem7_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem7_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem8_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goItem8_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goPropertyTip_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goPropertyTip_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goTitle_En_Private_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_goTitle_Public_get_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_imgStand_En_Private_get_Image_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_imgStand_Public_get_Image_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_rimgPlayer1_Public_get_RawImage_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textBornLuck1_En_Private_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textBornLuck1_Public_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textBornLuck2_En_Private_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textBornLuck2_Public_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textBornLuckIconTitle_En_Private_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textBornLuckIconTitle_Public_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textStand1_En_Private_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textStand1_Public_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textStand2_En_Private_get_Text_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_textStand2_Public_get_Text_0;
+
         static Property()
         {
             // The nested class is resolved through the outer class pointer, so the outer type's

@@ -3,6 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public class UIDramaSpriteSubBase : UIDramaBase {
+    public UIDramaSpriteSubBase(System.IntPtr pointer) : base(pointer) { }
+
     public Button btnNext { get; }
     public TextMeshProUGUI ptextInfo { get; }
     public TextMeshProUGUI ptextInfo_En { get; }

@@ -3,6 +3,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public class UIDramaSutraLetterBase : UIDramaBase {
+    public UIDramaSutraLetterBase(System.IntPtr pointer) : base(pointer) { }
+
     public TextMeshProUGUI ptextInfo { get; }
     public Button btnNext { get; }
     /// <summary>

@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public class UIEffectInfoBase : UIBase {
+    public UIEffectInfoBase(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Unity serializes these public fields, so their references can be assigned in the Inspector.
     /// </summary>

@@ -2,6 +2,8 @@ using UnityEngine.UI;
 
 public class UIGhostMountainGameTipBase : UIBase
 	{
+		public UIGhostMountainGameTipBase(System.IntPtr pointer) : base(pointer) { }
+
 	// Fields
 	public Text textInfo;
 	public Button btnOK;

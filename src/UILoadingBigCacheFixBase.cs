@@ -19,6 +19,8 @@ using Il2CppSystem.Net;
 /// </summary>
 public class UILoadingBigCacheFixBase : UIBase
 {
+	public UILoadingBigCacheFixBase(IntPtr pointer) : base(pointer) { }
+
 	public Image imgBG { get; }
 
 	public Text textTip { get; }

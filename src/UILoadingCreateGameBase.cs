@@ -19,6 +19,8 @@ using Il2CppSystem.Net;
 /// </summary>
 public class UILoadingCreateGameBase : UIBase
 {
+	public UILoadingCreateGameBase(IntPtr pointer) : base(pointer) { }
+
 	public Image imgBG;
 
 	public GameObject goBG;

@@ -7,6 +7,12 @@ public partial class UILogin : UILoginBase
 {
     public sealed partial class __c__DisplayClass17_3 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9__13;
+        private static readonly IntPtr NativeFieldInfoPtr_cqFix;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass17_2_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnCacheItemClick_b__11_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnCacheItemClick_b__13_Internal_Void_0;
+
         static __c__DisplayClass17_3()
         {
             // The class pointer must be resolved first, because the class init and every field and

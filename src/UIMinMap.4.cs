@@ -10,6 +10,17 @@ public partial class UIMinMap : UIMinMapBase
 {
 	public sealed partial class __c__DisplayClass32_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_call;
+		private static readonly IntPtr NativeFieldInfoPtr_vec;
+
+		static __c__DisplayClass32_0()
+		{
+			Il2CppClassPointerStore<UIMinMap.__c__DisplayClass32_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIMinMap>.NativeClassPtr, "__c__DisplayClass32_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIMinMap.__c__DisplayClass32_0>.NativeClassPtr);
+			NativeFieldInfoPtr_call = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIMinMap.__c__DisplayClass32_0>.NativeClassPtr, "call");
+			NativeFieldInfoPtr_vec = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIMinMap.__c__DisplayClass32_0>.NativeClassPtr, "vec");
+		}
+
 		public unsafe Il2CppSystem.Action call
 		{
 			get

@@ -12,6 +12,90 @@ public partial class UIMobilePaper : UIMobilePaperBase
 	/// Static constructor resolves the native class once and caches a field or method handle for
 	/// every member, so later accessors only add offsets instead of looking members up by name.
 	/// </summary>
+	private static readonly IntPtr NativeFieldInfoPtr_bgFixHeight;
+	private static readonly IntPtr NativeFieldInfoPtr_bgFixWidth;
+	private static readonly IntPtr NativeFieldInfoPtr_cacheData;
+	private static readonly IntPtr NativeFieldInfoPtr_commonResolutions;
+	private static readonly IntPtr NativeFieldInfoPtr_curAddSpriteId;
+	private static readonly IntPtr NativeFieldInfoPtr_curHeight;
+	private static readonly IntPtr NativeFieldInfoPtr_curItemGo;
+	private static readonly IntPtr NativeFieldInfoPtr_curLayer;
+	private static readonly IntPtr NativeFieldInfoPtr_curPlayerModelDir;
+	private static readonly IntPtr NativeFieldInfoPtr_curPlayerModelScale;
+	private static readonly IntPtr NativeFieldInfoPtr_curSpriteId;
+	private static readonly IntPtr NativeFieldInfoPtr_curSpriteModel;
+	private static readonly IntPtr NativeFieldInfoPtr_curSpriteModelDir;
+	private static readonly IntPtr NativeFieldInfoPtr_curSpriteModelFace;
+	private static readonly IntPtr NativeFieldInfoPtr_curWidth;
+	private static readonly IntPtr NativeFieldInfoPtr_dataObj;
+	private static readonly IntPtr NativeFieldInfoPtr_dataUnit;
+	private static readonly IntPtr NativeFieldInfoPtr_dataWorld;
+	private static readonly IntPtr NativeFieldInfoPtr_delayUpdateResolution;
+	private static readonly IntPtr NativeFieldInfoPtr_isInit;
+	private static readonly IntPtr NativeFieldInfoPtr_layerUnitNum;
+	private static readonly IntPtr NativeFieldInfoPtr_mapTex;
+	private static readonly IntPtr NativeFieldInfoPtr_maxHeight;
+	private static readonly IntPtr NativeFieldInfoPtr_maxWidth;
+	private static readonly IntPtr NativeFieldInfoPtr_minHeight;
+	private static readonly IntPtr NativeFieldInfoPtr_minWidth;
+	private static readonly IntPtr NativeFieldInfoPtr_playerModel;
+	private static readonly IntPtr NativeFieldInfoPtr_playerModelData;
+	private static readonly IntPtr NativeFieldInfoPtr_playerModelFixScale;
+	private static readonly IntPtr NativeFieldInfoPtr_playerUnitData;
+	private static readonly IntPtr NativeFieldInfoPtr_rimgMaxHeight;
+	private static readonly IntPtr NativeFieldInfoPtr_rimgMaxWidth;
+	private static readonly IntPtr NativeFieldInfoPtr_rootScale;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteBG;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteBGList;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteBgName;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteIdModelDic;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteList;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteModelFixScale;
+	private static readonly IntPtr NativeFieldInfoPtr_spriteModelParamDic;
+	private static readonly IntPtr NativeFieldInfoPtr_timeScale;
+	private static readonly IntPtr NativeMethodInfoPtr_AddSpriteModel_Private_Void_Sprite_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DestroyUI_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetBgSpriteScale_Private_Single_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetRImgSize_Private_Vector2_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetStandarScale_Private_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Void_CacheData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAddSprite_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBtnSavePaper_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnLayerDownClick_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnLayerUpClick_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnRemoveSpriteModel_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSpriteModelPlayFace_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSpriteModelStopFace_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ScreenShotCamera_Private_IEnumerator_Rect_Action_1_Texture2D_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAllSpriteModel_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAxis_Private_Void_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateBg_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLayer_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayerModel_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateResolution_Private_Void_Action_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSpriteModelParamUI_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSpriteModel_Private_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSpriteModel_Private_Void_SpriteModelParam_SpriteModel_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateUI_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitData_b__46_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitData_b__46_1_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitData_b__46_5_Private_Void_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_10_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_11_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_13_Private_Void_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_14_Private_Void_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_1_Private_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_4_Private_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_5_Private_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_6_Private_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Init_b__44_7_Private_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnAddSprite_b__64_0_Private_Boolean_Sprite_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_root;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static UIMobilePaper()
 	{
 		// The lookup is by assembly file, empty namespace and class name; if any of these stops

@@ -26,6 +26,10 @@ public partial class UIMobilePaper : UIMobilePaperBase
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_spriteModel;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdateSpriteModel_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass57_0()
 		{
 			// The nested type is looked up by its native name under the outer class pointer, so

@@ -7,6 +7,8 @@ using UnityEngine.UI;
 /// can read and wire them but only this class can assign them.
 /// </summary>
 public class UIMobilePaperBase : UIBase {
+	public UIMobilePaperBase(System.IntPtr pointer) : base(pointer) { }
+
 	public Button btnClose { get; private set; }
 
 	/// <summary>

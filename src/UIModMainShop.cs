@@ -6,4 +6,6 @@ using UnityEngine.UI;
 
 public partial class UIModMainShop : UIModMainShopBase
 {
+    public UIModMainShop(System.IntPtr pointer) : base(pointer) { }
+
 }

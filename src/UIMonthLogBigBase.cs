@@ -7,6 +7,8 @@ using UnityEngine.UI;
 /// </summary>
 public class UIMonthLogBigBase : UIBase
 {
+    public UIMonthLogBigBase(System.IntPtr pointer) : base(pointer) { }
+
     public GameObject goMonthInfo;
     public Image imgInfoIcon;
     public TextMeshProUGUI ptextInfo;

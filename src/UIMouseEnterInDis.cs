@@ -7,6 +7,8 @@ using UnityEngine.Events;
 /// </summary>
 public class UIMouseEnterInDis : MonoBehaviour
 {
+	public UIMouseEnterInDis(IntPtr pointer) : base(pointer) { }
+
 	public float dis;
 
 	public UnityEvent onMouseEnter;

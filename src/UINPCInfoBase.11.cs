@@ -98,6 +98,8 @@ public partial class UINPCInfoBase : UIBase
 
     public partial class Relation2 : UIGroupBase
     {
+        public Relation2(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Each getter below calls into native code with no arguments and wraps the pointer it gets
         /// back; a native null comes back as C# null, never as a wrapper around a zero pointer.

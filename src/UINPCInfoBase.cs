@@ -31,6 +31,39 @@ public partial class UINPCInfoBase : UIBase
     /// class pointer must be found and the class initialized before any field or method lookup,
     /// because each lookup takes that pointer.
     /// </summary>
+    private static readonly IntPtr NativeFieldInfoPtr_heart;
+    private static readonly IntPtr NativeFieldInfoPtr_log;
+    private static readonly IntPtr NativeFieldInfoPtr_prop;
+    private static readonly IntPtr NativeFieldInfoPtr_property;
+    private static readonly IntPtr NativeFieldInfoPtr_relation1;
+    private static readonly IntPtr NativeFieldInfoPtr_relation2;
+    private static readonly IntPtr NativeFieldInfoPtr_skill;
+    private static readonly IntPtr NativeFieldInfoPtr_unitInfo;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_btnClose_Public_get_Button_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_btnTitle3Mask_Public_get_Button_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_goGuang_Public_get_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_goLongyan_Public_get_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_goNpc_Public_get_GameObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_imgHeroes_Public_get_Image_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_imgNoHeroes_Public_get_Image_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textTitle3_Public_get_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textTitle4_Public_get_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textTitle5_Public_get_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textTitle6_Public_get_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textTitle7_Public_get_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_tglTitle3_Public_get_Toggle_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_tglTitle4_Public_get_Toggle_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_tglTitle5_Public_get_Toggle_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_tglTitle6_Public_get_Toggle_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_tglTitle7_Public_get_Toggle_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textTitle1_Public_get_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textTitle2_Public_get_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_tglTitle1_Public_get_Toggle_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_tglTitle2_Public_get_Toggle_0;
+
     static UINPCInfoBase()
     {
         Il2CppClassPointerStore<UINPCInfoBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UINPCInfoBase");

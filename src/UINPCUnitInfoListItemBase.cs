@@ -7,6 +7,8 @@ using Newtonsoft.Json;
 /// </summary>
 public class UINPCUnitInfoListItemBase : UIBaseItem
 {
+	public UINPCUnitInfoListItemBase(System.IntPtr pointer) : base(pointer) { }
+
 	// Fields
 	private InputField iptFindUnit;
 	private ScrollRect srRoot;

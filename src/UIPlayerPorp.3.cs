@@ -22,6 +22,8 @@ public partial class UIPlayerPorp : global::UIPlayerInfoBase.Prop
     [global::UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UIPlayerPorp/<>c__DisplayClass15_0")]
     public sealed partial class __c__DisplayClass15_0 : Il2CppSystemObject
     {
+        public __c__DisplayClass15_0(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// These handles are filled in by the static constructor. Until it runs they are zero, and
         /// any property or method that uses them fails.
@@ -87,6 +89,12 @@ public partial class UIPlayerPorp : global::UIPlayerInfoBase.Prop
 
     public sealed partial class __c__DisplayClass11_0 : Il2CppSystemObject
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr_drag;
+        private static readonly System.IntPtr NativeFieldInfoPtr_index;
+        private static readonly System.IntPtr NativeFieldInfoPtr_propsData;
+        private static readonly System.IntPtr NativeMethodInfoPtr__UpdateUI_b__1_Internal_Void_0;
+
         static __c__DisplayClass11_0()
         {
             // The native class pointer must be stored before anything else runs, because the

@@ -6,6 +6,75 @@ using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 public partial class UIPortraitHeadAnim : MonoBehaviour
 {
+    public UIPortraitHeadAnim(IntPtr pointer) : base(pointer) { }
+
+    private static readonly IntPtr NativeFieldInfoPtr__emotionValueSum_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__eyeLookWeight;
+    private static readonly IntPtr NativeFieldInfoPtr__groupValueFields;
+    private static readonly IntPtr NativeFieldInfoPtr__pronounceCoroutine;
+    private static readonly IntPtr NativeFieldInfoPtr__valueCache;
+    private static readonly IntPtr NativeFieldInfoPtr_angry;
+    private static readonly IntPtr NativeFieldInfoPtr_angry1;
+    private static readonly IntPtr NativeFieldInfoPtr_angry2;
+    private static readonly IntPtr NativeFieldInfoPtr_angry3;
+    private static readonly IntPtr NativeFieldInfoPtr_enableLookControl;
+    private static readonly IntPtr NativeFieldInfoPtr_enableSyncEyeClose;
+    private static readonly IntPtr NativeFieldInfoPtr_eyeCloseL;
+    private static readonly IntPtr NativeFieldInfoPtr_eyeCloseR;
+    private static readonly IntPtr NativeFieldInfoPtr_eyeLookX;
+    private static readonly IntPtr NativeFieldInfoPtr_eyeLookY;
+    private static readonly IntPtr NativeFieldInfoPtr_happy;
+    private static readonly IntPtr NativeFieldInfoPtr_happy1;
+    private static readonly IntPtr NativeFieldInfoPtr_happy2;
+    private static readonly IntPtr NativeFieldInfoPtr_happy3;
+    private static readonly IntPtr NativeFieldInfoPtr_happy4;
+    private static readonly IntPtr NativeFieldInfoPtr_lookToAngle;
+    private static readonly IntPtr NativeFieldInfoPtr_playPronounce;
+    private static readonly IntPtr NativeFieldInfoPtr_pronounceContent;
+    private static readonly IntPtr NativeFieldInfoPtr_scare;
+    private static readonly IntPtr NativeFieldInfoPtr_shy;
+    private static readonly IntPtr NativeFieldInfoPtr_shy1;
+    private static readonly IntPtr NativeFieldInfoPtr_shy2;
+    private static readonly IntPtr NativeFieldInfoPtr_syncEyeClose;
+    private static readonly IntPtr NativeFieldInfoPtr_worry;
+    private static readonly IntPtr NativeFieldInfoPtr_worry2;
+
+    static UIPortraitHeadAnim()
+    {
+        Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIPortraitHeadAnim");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr);
+        NativeFieldInfoPtr__emotionValueSum_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "<emotionValueSum>k__BackingField");
+        NativeFieldInfoPtr__eyeLookWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "_eyeLookWeight");
+        NativeFieldInfoPtr__groupValueFields = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "_groupValueFields");
+        NativeFieldInfoPtr__pronounceCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "_pronounceCoroutine");
+        NativeFieldInfoPtr__valueCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "_valueCache");
+        NativeFieldInfoPtr_angry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "angry");
+        NativeFieldInfoPtr_angry1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "angry1");
+        NativeFieldInfoPtr_angry2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "angry2");
+        NativeFieldInfoPtr_angry3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "angry3");
+        NativeFieldInfoPtr_enableLookControl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "enableLookControl");
+        NativeFieldInfoPtr_enableSyncEyeClose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "enableSyncEyeClose");
+        NativeFieldInfoPtr_eyeCloseL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "eyeCloseL");
+        NativeFieldInfoPtr_eyeCloseR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "eyeCloseR");
+        NativeFieldInfoPtr_eyeLookX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "eyeLookX");
+        NativeFieldInfoPtr_eyeLookY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "eyeLookY");
+        NativeFieldInfoPtr_happy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "happy");
+        NativeFieldInfoPtr_happy1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "happy1");
+        NativeFieldInfoPtr_happy2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "happy2");
+        NativeFieldInfoPtr_happy3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "happy3");
+        NativeFieldInfoPtr_happy4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "happy4");
+        NativeFieldInfoPtr_lookToAngle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "lookToAngle");
+        NativeFieldInfoPtr_playPronounce = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "playPronounce");
+        NativeFieldInfoPtr_pronounceContent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "pronounceContent");
+        NativeFieldInfoPtr_scare = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "scare");
+        NativeFieldInfoPtr_shy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "shy");
+        NativeFieldInfoPtr_shy1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "shy1");
+        NativeFieldInfoPtr_shy2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "shy2");
+        NativeFieldInfoPtr_syncEyeClose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "syncEyeClose");
+        NativeFieldInfoPtr_worry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "worry");
+        NativeFieldInfoPtr_worry2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPortraitHeadAnim>.NativeClassPtr, "worry2");
+    }
+
   /// <summary>
   /// Every property below reads or writes the native object's field in place, at an offset looked
   /// up from the field-info pointer on each access. Nothing is cached on the managed side, so a

@@ -7,6 +7,15 @@ public partial class UIPropInfo : UIPropInfoBase
 {
     public sealed partial class __c__DisplayClass9_6 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass9_0_0;
+
+        static __c__DisplayClass9_6()
+        {
+            Il2CppClassPointerStore<UIPropInfo.__c__DisplayClass9_6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, "__c__DisplayClass9_6");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIPropInfo.__c__DisplayClass9_6>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public___c__DisplayClass9_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPropInfo.__c__DisplayClass9_6>.NativeClassPtr, "field_Public___c__DisplayClass9_0_0");
+        }
+
         /// <summary>
         /// Returns a new wrapper around the outer closure on each read, or null when the native
         /// reference is zero.

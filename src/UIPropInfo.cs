@@ -3,6 +3,8 @@ using UnhollowerBaseLib;
 
 public partial class UIPropInfo : UIPropInfoBase
 {
+    public UIPropInfo(IntPtr pointer) : base(pointer) { }
+
     private static readonly IntPtr NativeFieldInfoPtr_onOptionCall;
     private static readonly IntPtr NativeFieldInfoPtr_propData;
     private static readonly IntPtr NativeFieldInfoPtr_unit;

@@ -445,6 +445,8 @@ public partial class UIRefineElixirStart : UIRefineElixirStartBase
 	[ObfuscatedName("UIRefineElixirStart/<>c__DisplayClass14_2")]
 	public sealed partial class __c__DisplayClass14_2 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass14_2(IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeFieldInfoPtr_drag;
 
 		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass14_1_0;

@@ -208,6 +208,19 @@ public partial class UIRefineElixirStart : UIRefineElixirStartBase
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__14_11;
+		private static readonly IntPtr NativeFieldInfoPtr___9__14_12;
+		private static readonly IntPtr NativeFieldInfoPtr___9__14_3;
+		private static readonly IntPtr NativeFieldInfoPtr___9__14_4;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdatePropsList_b__14_0_Internal_Single_PropsData_0;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdatePropsList_b__14_11_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdatePropsList_b__14_12_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdatePropsList_b__14_3_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdatePropsList_b__14_4_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// The nested type is looked up by its native name under the outer class, so the outer

@@ -17,6 +17,18 @@ public partial class UISchoolAdmin : UISchoolAdminBase
 		/// Resolves the native nested class and every field and method handle once, before any
 		/// instance member can run; every accessor below depends on these handles being set.
 		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr___9__1;
+		private static readonly IntPtr NativeFieldInfoPtr_confmarkItem;
+		private static readonly IntPtr NativeFieldInfoPtr_curV;
+		private static readonly IntPtr NativeFieldInfoPtr_isMark;
+		private static readonly IntPtr NativeFieldInfoPtr_markItem;
+		private static readonly IntPtr NativeFieldInfoPtr_member;
+		private static readonly IntPtr NativeFieldInfoPtr_uieve;
+		private static readonly IntPtr NativeMethodInfoPtr__MarkMember_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__MarkMember_b__1_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass25_0()
 		{
 			Il2CppClassPointerStore<UISchoolAdmin.__c__DisplayClass25_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, "<>c__DisplayClass25_0");

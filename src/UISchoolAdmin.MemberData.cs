@@ -14,6 +14,8 @@ public partial class UISchoolAdmin : UISchoolAdminBase
         [ObfuscatedName("UISchoolAdmin/MemberData/<>c__DisplayClass15_0")]
         public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
         {
+            public __c__DisplayClass15_0(IntPtr pointer) : base(pointer) { }
+
             /// <summary>
             /// Handles for the captured variables of the closure used while exchanging two members;
             /// the lambda bodies themselves run in the game.

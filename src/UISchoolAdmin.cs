@@ -6,6 +6,8 @@ using UnityEngine;
 
 public partial class UISchoolAdmin : UISchoolAdminBase
 {
+    public UISchoolAdmin(IntPtr pointer) : base(pointer) { }
+
     // Fields
     private static readonly IntPtr NativeFieldInfoPtr_school;
 

@@ -7,6 +7,8 @@ using UnityEngine.UI;
 /// </summary>
 public class UISchoolAdminBase : UIBase
 {
+    public UISchoolAdminBase(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Fills the static labels from localisation keys. The Text references must already be
     /// assigned, or each line throws.
@@ -56,6 +58,8 @@ public class UISchoolAdminBase : UIBase
 
     public class SchoolMainItem : UIGroupBase
     {
+        public SchoolMainItem(System.IntPtr pointer) : base(pointer) { }
+
         public UISchoolAdmin schoolAdmin { get; set; }
 
         public GameObject goGroupRoot { get; set; }
@@ -149,6 +153,8 @@ public class UISchoolAdminBase : UIBase
     /// </summary>
     public class BigElderItem : UIGroupBase
     {
+        public BigElderItem(System.IntPtr pointer) : base(pointer) { }
+
         public UISchoolAdmin schoolAdmin { get; set; }
 
         public GameObject goGroupRoot { get; set; }
@@ -203,6 +209,8 @@ public class UISchoolAdminBase : UIBase
     /// </summary>
     public class ElderItem : UIGroupBase
     {
+        public ElderItem(System.IntPtr pointer) : base(pointer) { }
+
         public UISchoolAdmin schoolAdmin { get; set; }
 
         public GameObject goGroupRoot { get; set; }
@@ -238,6 +246,8 @@ public class UISchoolAdminBase : UIBase
     /// </summary>
     public class StudentGroup : UIGroupBase
     {
+        public StudentGroup(System.IntPtr pointer) : base(pointer) { }
+
         public UISchoolAdmin schoolAdmin { get; set; }
 
         public GameObject goGroupRoot { get; set; }

@@ -134,6 +134,34 @@ public partial class UISchoolAdmin : UISchoolAdminBase
 		/// Every native handle below is resolved once, when the type is first touched. Every
 		/// accessor and method in the class depends on these handles being set.
 		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr_cliclAbility;
+		private static readonly IntPtr NativeFieldInfoPtr_goCripple;
+		private static readonly IntPtr NativeFieldInfoPtr_hate;
+		private static readonly IntPtr NativeFieldInfoPtr_heroImg;
+		private static readonly IntPtr NativeFieldInfoPtr_imgPos;
+		private static readonly IntPtr NativeFieldInfoPtr_imgUnit;
+		private static readonly IntPtr NativeFieldInfoPtr_itemGo;
+		private static readonly IntPtr NativeFieldInfoPtr_itemHeadGo;
+		private static readonly IntPtr NativeFieldInfoPtr_luckPos;
+		private static readonly IntPtr NativeFieldInfoPtr_markItem;
+		private static readonly IntPtr NativeFieldInfoPtr_memberData;
+		private static readonly IntPtr NativeFieldInfoPtr_nullText;
+		private static readonly IntPtr NativeFieldInfoPtr_reserveHero;
+		private static readonly IntPtr NativeFieldInfoPtr_textName;
+		private static readonly IntPtr NativeFieldInfoPtr_textPost;
+		private static readonly IntPtr NativeFieldInfoPtr_toggle;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateItem_Public_Void_MemberData_GameObject_Transform_UISchoolAdmin_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DestoryItem_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetItemGo_Public_Static_GameObject_MemberData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUI_Public_Static_UIItem_MemberData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InitUI_Public_Void_GameObject_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ItemOperation_Public_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetItem_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateItem_Public_Void_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_schoolAdmin;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static UIItem()
 		{
 			// The nested type is found through the outer class's native pointer, so it only

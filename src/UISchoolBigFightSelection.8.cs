@@ -47,6 +47,16 @@ public sealed partial class UISchoolBigFightSelection : UISchoolBigFightSelectio
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__42_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__42_1;
+		private static readonly IntPtr NativeFieldInfoPtr___9__42_2;
+		private static readonly IntPtr NativeFieldInfoPtr___9__43_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AddSortOrderObject_b__42_0_Internal_Renderer_ParticleSystem_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AddSortOrderObject_b__42_1_Internal_Single_SpriteRenderer_0;
+		private static readonly IntPtr NativeMethodInfoPtr__AddSortOrderObject_b__42_2_Internal_Int32_Renderer_0;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdateSortingGroups_b__43_0_Internal_Boolean_SortingGroup_0;
+
 		static __c()
 		{
 			// The class pointer has to be resolved first, because every field and method lookup

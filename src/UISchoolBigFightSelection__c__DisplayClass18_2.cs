@@ -1,6 +1,8 @@
 public sealed partial class UISchoolBigFightSelection : UISchoolBigFightSelectionBase {
 [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UISchoolBigFightSelection/<>c__DisplayClass18_2")]
 public sealed partial class __c__DisplayClass18_2 : Il2CppSystem.Object {
+	public __c__DisplayClass18_2(System.IntPtr pointer) : base(pointer) { }
+
 	[UnhollowerBaseLib.Attributes.CallerCountAttribute(20990)]
 	public unsafe __c__DisplayClass18_2() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<__c__DisplayClass18_2>.NativeClassPtr)) {
 		System.IntPtr __exception_ptr = default;

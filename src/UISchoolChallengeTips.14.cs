@@ -9,6 +9,19 @@ public sealed partial class UISchoolChallengeTips : UISchoolChallengeTipsBase
 {
     public sealed partial class __c__DisplayClass92_0 : global::Il2CppSystem.Object
     {
+        public __c__DisplayClass92_0(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_handler;
+
+        static __c__DisplayClass92_0()
+        {
+            Il2CppClassPointerStore<UISchoolChallengeTips.__c__DisplayClass92_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolChallengeTips>.NativeClassPtr, "__c__DisplayClass92_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolChallengeTips.__c__DisplayClass92_0>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.__c__DisplayClass92_0>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_handler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.__c__DisplayClass92_0>.NativeClassPtr, "handler");
+        }
+
         public unsafe UISchoolChallengeTips __4__this
         {
             get

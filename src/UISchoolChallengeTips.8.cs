@@ -82,6 +82,8 @@ public sealed partial class UISchoolChallengeTips : UISchoolChallengeTipsBase
 
 	public partial class TopBattleUnitItem : Il2CppSystem.Object
 	{
+		public TopBattleUnitItem(IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeFieldInfoPtr__goBgOther;
 
 		private static readonly IntPtr NativeFieldInfoPtr__goBgPlayer;

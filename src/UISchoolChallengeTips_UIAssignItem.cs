@@ -81,6 +81,22 @@ public sealed partial class UISchoolChallengeTips : UISchoolChallengeTipsBase
         /// Runs once, before first use of the type: resolves the native nested class, then caches
         /// field and method handles so each call skips lookups by name.
         /// </summary>
+        private static readonly IntPtr NativeFieldInfoPtr__isAssigned;
+        private static readonly IntPtr NativeFieldInfoPtr__toggle_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__unit;
+        private static readonly IntPtr NativeMethodInfoPtr_InitData_Public_Void_WorldUnitBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnValueChanged_Private_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateUI_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateUnitBorder_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_isAssigned_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_isBattling_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_toggle_Internal_get_Toggle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_isAssigned_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_isBattling_Public_set_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_toggle_Private_set_Void_Toggle_0;
+
         static UIAssignItem()
         {
             // The outer class pointer must be resolved first, because the nested type is looked up

@@ -2,6 +2,107 @@ public partial class UISchoolLibraryBase : UIBase
 {
 	public partial class MartialFilter : UIGroupBase
 	{
+		public MartialFilter(System.IntPtr pointer) : base(pointer) { }
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_goFilterItemRoot_Public_get_GameObject_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter11_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter12_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter13_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter14_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter15_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter16_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter1_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter2_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter3_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter4_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter5_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilter6_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilterAbility_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ptextFilterAll_Public_get_TextMeshProUGUI_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter11_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter12_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter13_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter14_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter15_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter16_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter1_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter2_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter3_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter4_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter5_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilter6_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilterAbility_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilterAll_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_textFilterTitle_Public_get_Text_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter11_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter12_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter13_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter14_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter15_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter16_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter1_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter2_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter3_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter4_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter5_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilter6_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilterAbility_Public_get_Toggle_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_tglFilterAll_Public_get_Toggle_0;
+
+		static MartialFilter()
+		{
+			Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolLibraryBase>.NativeClassPtr, "MartialFilter");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr);
+			NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "Init", "System.Void", "UnityEngine.Transform");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			NativeMethodInfoPtr_get_goFilterItemRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_goFilterItemRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter11_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter11", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter12_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter12", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter13_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter13", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter14_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter14", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter15_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter15", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter16_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter16", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter1_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter1", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter2_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter2", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter3_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter3", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter4_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter4", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter5_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter5", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilter6_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilter6", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilterAbility_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilterAbility", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_ptextFilterAll_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_ptextFilterAll", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_textFilter11_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter11", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter12_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter12", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter13_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter13", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter14_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter14", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter15_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter15", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter16_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter16", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter1_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter1", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter2_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter2", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter3_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter3", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter4_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter4", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter5_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter5", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilter6_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilter6", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilterAbility_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilterAbility", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilterAll_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilterAll", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textFilterTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_textFilterTitle", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter11_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter11", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter12_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter12", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter13_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter13", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter14_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter14", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter15_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter15", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter16_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter16", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter1_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter1", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter2_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter2", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter3_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter3", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter4_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter4", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter5_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter5", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilter6_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilter6", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilterAbility_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilterAbility", "UnityEngine.UI.Toggle", new string[0]);
+			NativeMethodInfoPtr_get_tglFilterAll_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.MartialFilter>.NativeClassPtr, false, "get_tglFilterAll", "UnityEngine.UI.Toggle", new string[0]);
+		}
+
 		/// <summary>
 		/// Calls a parameterless native getter on this object and returns the raw IL2CPP pointer it
 		/// yields. The method info pointer must belong to a getter on this class, because this

@@ -87,6 +87,59 @@ public partial class UISchoolLibraryBase : UIBase
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_layerItem;
+	private static readonly IntPtr NativeFieldInfoPtr_martialFilter;
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_btnChangeMartial_Public_get_Button_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_btnClose1_Public_get_Button_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_btnClose2_Public_get_Button_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_btnCloseChange_Public_get_Button_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goCanSelectItem_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goCanSelectRoot_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goChangeMaterial_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goDiscount_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goMonthTip_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goReputationGroup_En_Private_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goReputationGroup_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goSelectedItem_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goSelectedRoot_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goSelectedTip_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goTopItemRoot_En_Private_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goTopItemRoot_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goTopPropItem_En_Private_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goTopPropItem_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_imgChangeTip_Public_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_imgTopGrade_Public_get_Image_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ptextBasTypeTipRoot_Public_get_TextMeshProUGUI_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ptextMonthTip1_Public_get_TextMeshProUGUI_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_sliActionMartialRoot_Public_get_Slider_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_srCanSelect_Public_get_ScrollRect_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_srSelected_Public_get_ScrollRect_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_srTopItemRoot_En_Private_get_ScrollRect_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_srTopItemRoot_Public_get_ScrollRect_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textChangeMartial_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textChangeTip2_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textChangeTip_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textChangeTitle2_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textChangeTitleTip_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textChangeTitle_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textMoneyTitle_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textMoney_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textMonthTip3_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textMonthTip_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textPostDiscount_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textReputationTitle_En_Private_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textReputationTitle_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textReputation_En_Private_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textReputation_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textSchoolDiscount_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textTopFilterFail_Public_get_Text_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_textTotalMoney_Public_get_Text_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_goItemRoot_Public_get_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_srItemRoot_Public_get_ScrollRect_0;
+
 	static UISchoolLibraryBase()
 	{
 		// The class pointer must be resolved before any field or method handle below, since every
@@ -229,6 +282,8 @@ public partial class UISchoolLibraryBase : UIBase
 
 	public partial class LayerItem : UIGroupBase
 	{
+		public LayerItem(IntPtr pointer) : base(pointer) { }
+
 		public unsafe UISchoolLibrary schoolLibrary
 		{
 			[CallerCount(15)]

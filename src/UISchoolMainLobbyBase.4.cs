@@ -131,6 +131,8 @@ public partial class UISchoolMainLobbyBase : UIBase
 
 	public partial class Member : UIGroupBase
 	{
+		public Member(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// This holds the native method handle used by the getter below. Each property reads only
 		/// its own handle.

@@ -43,6 +43,14 @@ public partial class UISchoolMainLobbyBase : UIBase
 			}
 		}
 
+		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goAllLogItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goAllLog_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_schoolMainLobby_Public_get_UISchoolMainLobby_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_srAllLog_Public_get_ScrollRect_0;
+
 		static LogDesc()
 		{
 			// Same order as in ForeignAffairs. The nested class pointer is resolved from the

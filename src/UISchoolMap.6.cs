@@ -346,6 +346,8 @@ public partial class UISchoolMap : UISchoolMapBase
 	[UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UISchoolMap/<>c__DisplayClass50_0")]
 	public sealed partial class __c__DisplayClass50_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass50_0(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Same two-step construction: native allocation, then the native constructor through
 		/// runtime invoke.

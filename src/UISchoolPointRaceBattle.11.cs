@@ -313,6 +313,8 @@ public sealed partial class UISchoolPointRaceBattle : UISchoolPointRaceBattleBas
 	[ObfuscatedName("UISchoolPointRaceBattle/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Cache class for the stateless lambdas of UISchoolPointRaceBattle. The native side keeps
 		/// one instance in the field behind NativeFieldInfoPtr___9 and caches each delegate in the

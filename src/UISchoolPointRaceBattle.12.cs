@@ -98,6 +98,11 @@ public sealed partial class UISchoolPointRaceBattle : UISchoolPointRaceBattleBas
 		/// pointer must be resolved and the class initialized before field and method handles can
 		/// be looked up on it.
 		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_callback;
+		private static readonly IntPtr NativeMethodInfoPtr__PlaySelectingTipsAnim_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass17_0() {
 			// The nested name must match the native type name exactly, including its angle
 			// brackets; a mismatch leaves the class pointer unresolved and every later lookup

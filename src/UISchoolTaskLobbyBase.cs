@@ -6,6 +6,8 @@ using UnityEngine.UI;
 
 public partial class UISchoolTaskLobbyBase : UIBase
 {
+	public UISchoolTaskLobbyBase(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// These handles are filled in by the static setup of the class before any member below is
 	/// used. Every getter invokes through its handle, so a zero handle fails at the native call and

@@ -3,6 +3,8 @@
 /// </summary>
 public class UISchoolWarInfo : UISchoolWarInfoBase
 {
+	public UISchoolWarInfo(System.IntPtr pointer) : base(pointer) { }
+
 	public SpecialBattle65 battle {get; set;}
 	public UIBattleInfo uiBattleInfo {get; set;}
 	public UISchoolWarInfoHome uiHome {get; set;}

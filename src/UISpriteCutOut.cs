@@ -4,6 +4,8 @@ using UnityEngine.UI;
 
 public class UISpriteCutOut : MonoBehaviour
 {
+	public UISpriteCutOut(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Setter is private, so only this class assigns the camera other components read.
 	/// </summary>

@@ -8,6 +8,8 @@ using UnityEngine.UI;
 /// </summary>
 public class UITaoistHeartBase : UIBase
 {
+	public UITaoistHeartBase(System.IntPtr pointer) : base(pointer) { }
+
 	public Button btnClose
 	{
 		// "as" yields null instead of throwing when the stored object is not a Button, so a

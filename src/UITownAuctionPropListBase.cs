@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 public class UITownAuctionPropListBase : UIBase
 {
+    public UITownAuctionPropListBase(System.IntPtr pointer) : base(pointer) { }
+
  // Methods
 
     public virtual void Init() { }

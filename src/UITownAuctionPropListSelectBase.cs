@@ -5,6 +5,8 @@ using UnityEngine.UI;
 /// </summary>
 public class UITownAuctionPropListSelectBase : UIBase
 {
+    public UITownAuctionPropListSelectBase(System.IntPtr pointer) : base(pointer) { }
+
  // Methods
 
     public virtual void Init() { }

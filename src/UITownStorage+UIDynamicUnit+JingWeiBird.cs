@@ -236,6 +236,8 @@ public partial class UITownStorage : UITownStorageBase
 			[ObfuscatedName("UITownStorage/UIDynamicUnit/JingWeiBird/<>c__DisplayClass25_0")]
 			public sealed partial class __c__DisplayClass25_0 : Il2CppSystem.Object
 			{
+				public __c__DisplayClass25_0(IntPtr pointer) : base(pointer) { }
+
 				/// <summary>
 				/// This attribute records a caller count and does not change behaviour.
 				/// </summary>

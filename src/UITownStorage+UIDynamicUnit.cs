@@ -11,6 +11,19 @@ public partial class UITownStorage : UITownStorageBase
 	{
 		public partial class UnitAnimation : Il2CppSystem.Object
 		{
+			public UnitAnimation(IntPtr pointer) : base(pointer) { }
+
+			private static readonly IntPtr NativeFieldInfoPtr__processor;
+			private static readonly IntPtr NativeFieldInfoPtr_onCompleted;
+
+			static UnitAnimation()
+			{
+				Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.UnitAnimation>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit>.NativeClassPtr, "UnitAnimation");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.UnitAnimation>.NativeClassPtr);
+				NativeFieldInfoPtr__processor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.UnitAnimation>.NativeClassPtr, "_processor");
+				NativeFieldInfoPtr_onCompleted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.UnitAnimation>.NativeClassPtr, "onCompleted");
+			}
+
 			public sealed class ProcessorCompletedAction : Il2CppSystem.MulticastDelegate
 			{
 				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;

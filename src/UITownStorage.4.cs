@@ -14,6 +14,15 @@ public partial class UITownStorage : UITownStorageBase
 		{
 			public sealed partial class __c__DisplayClass30_0 : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+				static __c__DisplayClass30_0()
+				{
+					Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass30_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird>.NativeClassPtr, "__c__DisplayClass30_0");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass30_0>.NativeClassPtr);
+					NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass30_0>.NativeClassPtr, "<>4__this");
+				}
+
 				public unsafe JingWeiBird __4__this
 				{
 					get
@@ -278,6 +287,8 @@ public partial class UITownStorage : UITownStorageBase
 
 		public sealed partial class JingWeiHuman : MonoBehaviour
 		{
+			public JingWeiHuman(IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// Every member of this class forwards to a native method; the wrapper keeps no state
 			/// of its own.

@@ -12,6 +12,8 @@ public partial class UITownStorage : UITownStorageBase
 		[ObfuscatedName("UITownStorage/UIDynamicUnit/<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			public __c(IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// Each pointer is assigned once in the static constructor and read on every access. A
 			/// zero value makes the matching member unusable.
@@ -158,6 +160,18 @@ public partial class UITownStorage : UITownStorageBase
 
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 			public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr));
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr___9__4;
+			private static readonly IntPtr NativeFieldInfoPtr___9__5;
+			private static readonly IntPtr NativeFieldInfoPtr_enterAction;
+			private static readonly IntPtr NativeFieldInfoPtr_queue;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__0_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__1_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__2_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__3_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__4_Internal_Void_GameObject_0;
+			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__5_Internal_Void_GameObject_0;
 
 			static __c__DisplayClass12_0()
 			{

@@ -88,6 +88,11 @@ public partial class UITownStorage : UITownStorageBase
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass6_1>.NativeClassPtr));
 
+		private static readonly IntPtr NativeFieldInfoPtr_dataProps;
+		private static readonly IntPtr NativeFieldInfoPtr_totalWorth;
+		private static readonly IntPtr NativeFieldInfoPtr_units;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__4_Internal_Void_0;
+
 		static __c__DisplayClass6_1()
 		{
 			// The nested type must be resolved from the outer class pointer, so UITownStorage's

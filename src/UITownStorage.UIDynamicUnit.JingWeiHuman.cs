@@ -346,6 +346,8 @@ public partial class UITownStorage : UITownStorageBase
             [ObfuscatedName("UITownStorage/UIDynamicUnit/JingWeiHuman/<>c__DisplayClass36_0")]
             public sealed partial class __c__DisplayClass36_0 : Il2CppSystem.Object
             {
+                public __c__DisplayClass36_0(IntPtr pointer) : base(pointer) { }
+
                 /// <summary>
                 /// Field and method pointers stay zero until the static constructor binds them;
                 /// using a member before that passes zero handles to the runtime.

@@ -7,6 +7,8 @@ using UnityEngine.UI;
 /// </summary>
 public class UITownStorageBase : UIBase
 {
+	public UITownStorageBase(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Holds the two-character group; any setup it needs comes through its own Init(Transform),
 	/// which this class's parameterless Init does not take.
@@ -139,6 +141,8 @@ public class UITownStorageBase : UIBase
 	/// </summary>
 	public class DynamicUnit : UIGroupBase
 	{
+		public DynamicUnit(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// The screen this group belongs to, typed as UITownStorage rather than this base class.
 		/// </summary>

@@ -196,6 +196,8 @@ public partial class UI_EditorTest1Cmd : UI_EditorTest1Base.Cmd
         [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UI_EditorTest1Cmd/Cmd/<>c__DisplayClass15_0")]
         public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
         {
+            public __c__DisplayClass15_0(System.IntPtr pointer) : base(pointer) { }
+
             /// <summary>
             /// Same allocate-then-construct pattern as the Cmd constructor.
             /// </summary>

@@ -264,6 +264,25 @@ public partial class UI_EditorTest1Cmd : UI_EditorTest1Base.Cmd
 
 		public sealed partial class __c__DisplayClass26_0 : Il2CppSystem.Object
 		{
+			public __c__DisplayClass26_0(IntPtr pointer) : base(pointer) { }
+
+			private static readonly IntPtr NativeFieldInfoPtr___9__2;
+			private static readonly IntPtr NativeFieldInfoPtr_attackSchool;
+			private static readonly IntPtr NativeFieldInfoPtr_isCounterattack;
+			private static readonly IntPtr NativeFieldInfoPtr_res;
+			private static readonly IntPtr NativeFieldInfoPtr_values;
+
+			static __c__DisplayClass26_0()
+			{
+				Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass26_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd>.NativeClassPtr, "__c__DisplayClass26_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass26_0>.NativeClassPtr);
+				NativeFieldInfoPtr___9__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass26_0>.NativeClassPtr, "<>9__2");
+				NativeFieldInfoPtr_attackSchool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass26_0>.NativeClassPtr, "attackSchool");
+				NativeFieldInfoPtr_isCounterattack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass26_0>.NativeClassPtr, "isCounterattack");
+				NativeFieldInfoPtr_res = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass26_0>.NativeClassPtr, "res");
+				NativeFieldInfoPtr_values = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass26_0>.NativeClassPtr, "values");
+			}
+
 			public unsafe MapBuildSchool attackSchool
 			{
 				get

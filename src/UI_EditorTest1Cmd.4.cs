@@ -6,6 +6,15 @@ public partial class UI_EditorTest1Cmd : UI_EditorTest1Base.Cmd
 {
 	public sealed partial class __c__DisplayClass9_1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_values;
+
+		static __c__DisplayClass9_1()
+		{
+			Il2CppClassPointerStore<UI_EditorTest1Cmd.__c__DisplayClass9_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_EditorTest1Cmd>.NativeClassPtr, "__c__DisplayClass9_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UI_EditorTest1Cmd.__c__DisplayClass9_1>.NativeClassPtr);
+			NativeFieldInfoPtr_values = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UI_EditorTest1Cmd.__c__DisplayClass9_1>.NativeClassPtr, "values");
+		}
+
 		/// <summary>
 		/// Exposes the captured string array; null when the native slot is zero, and a set goes
 		/// through the GC write barrier.

@@ -140,6 +140,21 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
 		{
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_18;
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_19;
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_6;
+		private static readonly IntPtr NativeFieldInfoPtr___9__7_7;
+		private static readonly IntPtr NativeFieldInfoPtr___9__8_1;
+		private static readonly IntPtr NativeMethodInfoPtr__OnCreateBattle_b__6_0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__StartBattle_b__7_18_Internal_Int32_Effect3017_0;
+		private static readonly IntPtr NativeMethodInfoPtr__StartBattle_b__7_19_Internal_Int32_Effect3017_0;
+		private static readonly IntPtr NativeMethodInfoPtr__StartBattle_b__7_6_Internal_Int32_Effect3017_0;
+		private static readonly IntPtr NativeMethodInfoPtr__StartBattle_b__7_7_Internal_Int32_Effect3017_0;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdateEffectUnit_b__8_1_Internal_String_DataStruct_3_Int32_List_1_EffectLayer_EffectBase_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
 		{
 			// Resolves the nested native type by its runtime name "<>c" under the outer class, so
@@ -173,6 +188,8 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
 	[ObfuscatedName("UI_EditorTest3/<>c__DisplayClass7_0")]
 	public sealed partial class __c__DisplayClass7_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass7_0(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Each field pointer is resolved once in the static constructor and reused for every read
 		/// and write of that field.

@@ -7,6 +7,13 @@ public partial class UIPortraitHeadAnim : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass35_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_content;
+		private static readonly IntPtr NativeFieldInfoPtr_timeout;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
 		static __c__DisplayClass35_0()
 		{
 			// Resolves the native nested class by its runtime name, which differs from the managed

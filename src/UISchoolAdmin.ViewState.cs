@@ -1,0 +1,6 @@
+public partial class UISchoolAdmin
+{
+    public enum ViewState
+    {
+    }
+}
