@@ -6,6 +6,15 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 {
 	public sealed partial class __c__DisplayClass13_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_callback;
+
+		static __c__DisplayClass13_0()
+		{
+			Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolPointRace>.NativeClassPtr, "__c__DisplayClass13_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass13_0>.NativeClassPtr);
+			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass13_0>.NativeClassPtr, "callback");
+		}
+
 		/// <summary>
 		/// Holds the callback as a native reference field; reads and writes go straight to the
 		/// native object's memory at the offset the runtime reports.

@@ -39,6 +39,15 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_callback;
+		private static readonly IntPtr NativeFieldInfoPtr_count;
+		private static readonly IntPtr NativeFieldInfoPtr_playerSchool;
+		private static readonly IntPtr NativeFieldInfoPtr_queue;
+		private static readonly IntPtr NativeMethodInfoPtr__OnTreasureBuyAll_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__OnTreasureBuyAll_b__1_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass26_0()
 		{
 			// The nested type is looked up by its runtime name under the outer class, so the class

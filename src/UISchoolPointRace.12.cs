@@ -115,6 +115,19 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr___9__7;
+        private static readonly IntPtr NativeFieldInfoPtr_isPromoted;
+        private static readonly IntPtr NativeFieldInfoPtr_queue;
+        private static readonly IntPtr NativeFieldInfoPtr_scores;
+        private static readonly IntPtr NativeMethodInfoPtr__OnRaceOver_b__2_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnRaceOver_b__3_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnRaceOver_b__4_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnRaceOver_b__5_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnRaceOver_b__6_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnRaceOver_b__7_Internal_Void_Condition_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static __c__DisplayClass46_0()
         {
             // The native class pointer must be resolved before any field or method lookup below,

@@ -67,6 +67,11 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 		/// handles; the accessors above depend on these handles, so this must finish before any
 		/// field access.
 		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_action;
+		private static readonly IntPtr NativeMethodInfoPtr__AddBattleBeforeAction_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass59_0()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolPointRace>.NativeClassPtr, "<>c__DisplayClass59_0");

@@ -22,6 +22,18 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
         /// method handles once per process; every accessor below depends on these handles being
         /// non-zero.
         /// </summary>
+        private static readonly IntPtr NativeFieldInfoPtr__root_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_goBg;
+        private static readonly IntPtr NativeFieldInfoPtr_goBgEmpty;
+        private static readonly IntPtr NativeFieldInfoPtr_textRound;
+        private static readonly IntPtr NativeFieldInfoPtr_textTips;
+        private static readonly IntPtr NativeMethodInfoPtr_EnableList_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetEmpty_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTips_Public_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTitle_Public_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_root_Public_get_Transform_0;
+
         static unsafe BattleGroupItem()
         {
             // The nested type is looked up under the outer class pointer, so UISchoolPointRace's

@@ -9,6 +9,35 @@ public partial class UISchoolWarCommendation : UISchoolWarCommendationBase
 {
     public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9__13;
+        private static readonly IntPtr NativeFieldInfoPtr___9__16;
+        private static readonly IntPtr NativeFieldInfoPtr___9__21;
+        private static readonly IntPtr NativeFieldInfoPtr___9__22;
+        private static readonly IntPtr NativeFieldInfoPtr___9__23;
+        private static readonly IntPtr NativeFieldInfoPtr___9__29;
+        private static readonly IntPtr NativeFieldInfoPtr___9__30;
+        private static readonly IntPtr NativeFieldInfoPtr_baseTime;
+        private static readonly IntPtr NativeFieldInfoPtr_dialogueTime;
+        private static readonly IntPtr NativeFieldInfoPtr_rewardStr1;
+        private static readonly IntPtr NativeFieldInfoPtr_rewardStr2;
+
+        static __c__DisplayClass24_0()
+        {
+            Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolWarCommendation>.NativeClassPtr, "__c__DisplayClass24_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr);
+            NativeFieldInfoPtr___9__13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "<>9__13");
+            NativeFieldInfoPtr___9__16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "<>9__16");
+            NativeFieldInfoPtr___9__21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "<>9__21");
+            NativeFieldInfoPtr___9__22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "<>9__22");
+            NativeFieldInfoPtr___9__23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "<>9__23");
+            NativeFieldInfoPtr___9__29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "<>9__29");
+            NativeFieldInfoPtr___9__30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "<>9__30");
+            NativeFieldInfoPtr_baseTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "baseTime");
+            NativeFieldInfoPtr_dialogueTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "dialogueTime");
+            NativeFieldInfoPtr_rewardStr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "rewardStr1");
+            NativeFieldInfoPtr_rewardStr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass24_0>.NativeClassPtr, "rewardStr2");
+        }
+
         public unsafe Il2CppStringArray rewardStr1
         {
             get

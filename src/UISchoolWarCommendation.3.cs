@@ -26,6 +26,10 @@ public partial class UISchoolWarCommendation : UISchoolWarCommendationBase
 		/// initialises it, then caches the field and method handles that the members below read.
 		/// The nested class pointer must be stored first, since every later lookup uses it.
 		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr_box;
+		private static readonly IntPtr NativeMethodInfoPtr__EndCommendation_b__5_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass26_2()
 		{
 			Il2CppClassPointerStore<UISchoolWarCommendation.__c__DisplayClass26_2>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolWarCommendation>.NativeClassPtr, "<>c__DisplayClass26_2");

@@ -7,6 +7,15 @@ using UnityEngine.UI;
     {
         public partial class Talent : UIGroupBase
         {
+            private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_artifact_Public_get_UIArtifact_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_goTalenItem_Public_get_GameObject_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_goTalentItemRoot_Public_get_GameObject_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_textTalentNum_Public_get_Text_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_textTalent_En_Private_get_Text_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_textTalent_Public_get_Text_0;
+
             static Talent()
             {
                 // The outer class's pointer must already be resolved, because the nested type is
