@@ -365,6 +365,8 @@ public partial class UIArtifactBase : UIBase
 
 	public partial class Shape : UIGroupBase
 	{
+		public Shape(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Section accessors all call native getters by cached handle; each one returns null when
 		/// the native side holds no object.

@@ -6,6 +6,8 @@ public partial class UIArtifactBase : UIBase
 {
 	public partial class Sprite : UIGroupBase
 	{
+		public Sprite(IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_btnCloseStory_Public_get_Button_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_btnJingli_Public_get_Button_0;

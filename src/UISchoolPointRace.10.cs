@@ -356,6 +356,8 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 	[ObfuscatedName("UISchoolPointRace/<>c__DisplayClass20_0")]
 	public sealed partial class __c__DisplayClass20_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass20_0(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// The captured outer instance, the queue and the battle are shared by the group sequencing
 		/// lambdas; their native handles are kept for field access.

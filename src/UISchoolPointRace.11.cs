@@ -337,6 +337,8 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 	[ObfuscatedName("UISchoolPointRace/<>c__DisplayClass29_0")]
 	public sealed partial class __c__DisplayClass29_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass29_0(IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeFieldInfoPtr_builder;
 
 		private static readonly IntPtr NativeFieldInfoPtr___9__1;

@@ -240,6 +240,8 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 
     public partial class SchoolRankItem : Il2CppSystem.Object
     {
+        public SchoolRankItem(IntPtr pointer) : base(pointer) { }
+
 
         private static readonly IntPtr NativeFieldInfoPtr_listRankStrings;
         private static readonly IntPtr NativeFieldInfoPtr_colorRankSchoolNameOther;

@@ -8,6 +8,8 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 	[UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UISchoolPointRace/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Wraps the native singleton-holder class that owns this screen's non-capturing lambdas.
 		/// Each method below forwards one lambda call to the native runtime and converts its result

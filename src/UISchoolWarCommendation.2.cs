@@ -9,6 +9,8 @@ public partial class UISchoolWarCommendation : UISchoolWarCommendationBase
 {
     public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass24_0(IntPtr pointer) : base(pointer) { }
+
         private static readonly IntPtr NativeFieldInfoPtr___9__13;
         private static readonly IntPtr NativeFieldInfoPtr___9__16;
         private static readonly IntPtr NativeFieldInfoPtr___9__21;
