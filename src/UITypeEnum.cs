@@ -1,8 +1,7 @@
 using System;
 using UnhollowerBaseLib;
-using UnityEngine;
 
-public class UITypeEnum : MonoBehaviour
+public class UITypeEnum : Il2CppSystem.Object
 {
     static UITypeEnum()
     {

@@ -7,7 +7,7 @@ using Xunit;
 // The game's windows: a UIBase subclass on a GameObject, its calls into the runtime, and UIMgr's
 // list of the windows it closes for a while.
 [Collection("PlayerLoop")]
-public class UiTests
+public unsafe class UiTests
 {
     static IntPtr Method(Type wrapper, string field) =>
         (IntPtr)wrapper.GetField(field, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
