@@ -353,7 +353,7 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 3009292, RefRangeEnd = 3009316, XrefRangeStart = 3009061, XrefRangeEnd = 3009292, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	private unsafe void UpdateUnitGo(Il2CppSystem.Collections.Generic.List<UnitCtrlBase> cur, UIBattleInfoInfo.ReturnAction<GameObject, UnitCtrlBase> getGo, Il2CppSystem.Action<UnitCtrlBase, GameObject> forEachCallback)
+	private unsafe void UpdateUnitGo(Il2CppSystem.Collections.Generic.List<UnitCtrlBase> cur, ReturnAction<GameObject, UnitCtrlBase> getGo, Il2CppSystem.Action<UnitCtrlBase, GameObject> forEachCallback)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
