@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-public class AIFSMData
+public class AIFSMData : Il2CppSystem.Object
 {
+	public AIFSMData(IntPtr pointer) : base(pointer) { }
+
 	public AIFSMData()
 	{
 		this.allPareseKey = new List<string>();

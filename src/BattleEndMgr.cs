@@ -21,14 +21,14 @@ public class BattleEndMgr
 		this.isWin = false;
 		if (this.corBattleEnd != null)
 		{
-			this.corBattleEnd.Destroy();
+			this.corBattleEnd.Stop();
 			this.corBattleEnd = null;
 		}
 		this.openBattleEndUI = false;
 		this.battleDownTime = 0;
 		if (this.corBattleDownTime != null)
 		{
-			this.corBattleDownTime.Destroy();
+			this.corBattleDownTime.Stop();
 			this.corBattleDownTime = null;
 		}
 		// Victory and defeat effects are pooled, so they are returned to the EFFECT pool rather

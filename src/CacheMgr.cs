@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using Assets.Scripts.Com.Game.Module.Item;
-using Assets.Scripts.Func.Home.Part;
 using UnityEngine;
 
 public partial class CacheMgr
@@ -418,8 +416,12 @@ public partial class CacheMgr
 
 	public CacheMgr.CacheData curCache;
 
-	public class CacheData
+	public class CacheData : Il2CppSystem.Object
 	{
+		public CacheData() { }
+
+		public CacheData(IntPtr pointer) : base(pointer) { }
+
 		public void Save()
 		{
 			// Saving stamps fresh server ticks; DelCache uses these ticks to tell saves apart.

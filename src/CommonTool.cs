@@ -7,10 +7,6 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using MidaVik.Main;
-using MidaVik.Framework;
-using MidaVik.Data;
-using MidaVik.UI;
 /// <summary>
 /// 公共函数工具
 /// </summary>
@@ -192,7 +188,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         int totalRate = 0;
         for (int i = 0; i < rate.Count; i++)
         {
-            totalRate += weightCall(rate[i]);
+            totalRate += weightCall.Invoke(rate[i]);
         }
         // The roll starts at 100, not 0, then is folded into [0, totalRate) by the modulo; with
         // total 10 a roll of 123 becomes 3, selecting the item whose running sum first exceeds 3.
@@ -203,7 +199,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         totalRate = 0;
         for (int i = 0; i < rate.Count; i++)
         {
-            totalRate += weightCall(rate[i]);
+            totalRate += weightCall.Invoke(rate[i]);
             if (totalMoveLen < totalRate)
             {
                 return rate[i];
@@ -225,7 +221,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         int totalRate = 0;
         for (int i = 0; i < rate.Count; i++)
         {
-            totalRate += weightCall(rate[i]);
+            totalRate += weightCall.Invoke(rate[i]);
         }
         float totalMoveLen = Random(100, 2147483647, seed);
         // Same fold as the generic RandomRate: a zero total yields NaN and the method falls
@@ -234,7 +230,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         totalRate = 0;
         for (int i = 0; i < rate.Count; i++)
         {
-            totalRate += weightCall(rate[i]);
+            totalRate += weightCall.Invoke(rate[i]);
             if (totalMoveLen < totalRate)
             {
                 return i;
@@ -555,7 +551,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         System.String result = "";
         for (int i = 0; i < values.Count; i++)
         {
-            result += getStrCall(values[i]);
+            result += getStrCall.Invoke(values[i]);
             result += str;
         }
         return result;
@@ -635,7 +631,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         System.Text.RegularExpressions.MatchCollection mc = Regex.Matches(str, @"{.*?}");
         for (int i = 0; i < mc.Count; i++)
         {
-            result.Add(getItemCall(i));
+            result.Add(getItemCall.Invoke(i));
         }
 
 
@@ -762,11 +758,11 @@ public abstract class CommonTool : Il2CppSystem.Object
     }
     public static float GetMinValue(Il2CppSystem.Collections.Generic.IReadOnlyList<float> ts)
     {
-        return GetMinValue(ts, x => x);
+        return GetMinValue(ts, new Func<float, float>(x => x));
     }
     public static int GetMinValue(Il2CppSystem.Collections.Generic.IReadOnlyList<int> ts)
     {
-        return GetMinValue(ts, x => x);
+        return GetMinValue(ts, new Func<int, float>(x => x));
     }
     /// <summary>
     /// 获取比较值的最小值
@@ -781,7 +777,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         T t = ts[0];
         for (int i = 1; i < ts.Count; ++i)
         {
-            if (getV(ts[i]) < getV(t))
+            if (getV.Invoke(ts[i]) < getV.Invoke(t))
             {
                 t = ts[i];
             }
@@ -791,11 +787,11 @@ public abstract class CommonTool : Il2CppSystem.Object
     public static float GetMaxValue(Il2CppSystem.Collections.Generic.IReadOnlyList<float> ts)
     {
 
-        return GetMaxValue(ts, x => x);
+        return GetMaxValue(ts, new Func<float, float>(x => x));
     }
     public static int GetMaxValue(Il2CppSystem.Collections.Generic.IReadOnlyList<int> ts)
     {
-        return GetMaxValue(ts, x => x);
+        return GetMaxValue(ts, new Func<int, float>(x => x));
     }
     /// <summary>
     /// 获取比较值的最大值
@@ -810,7 +806,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         T t = ts[0];
         for (int i = 1; i < ts.Count; ++i)
         {
-            if (getV(ts[i]) > getV(t))
+            if (getV.Invoke(ts[i]) > getV.Invoke(t))
             {
                 t = ts[i];
             }
@@ -910,8 +906,8 @@ public abstract class CommonTool : Il2CppSystem.Object
             {
                 // Each pass removes the entry with the highest getV value and converts the whole
                 // dictionary to a list again, which costs O(n²) overall.
-                DataStruct<T1, T2> curData = GetMaxValue(arr.ToList(), x => getV(x));
-                arr.Remove(curData.A);
+                DataStruct<T1, T2> curData = GetMaxValue(arr.ToList(), new Func<DataStruct<T1, T2>, float>(x => getV.Invoke(x)));
+                arr.Remove(curData.t1);
                 if (arr.Count <= 0) break;
             }
         }
@@ -1118,7 +1114,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         {
             weighte.Add(m.Value);
         }
-        string cur = CommonTool.RandomRate<string>(weighte, x => int.Parse(x), null);
+        string cur = CommonTool.RandomRate<string>(weighte, new Func<string, int>(x => int.Parse(x)), null);
         return cur == null ? 0 : int.Parse(cur);
     }
     /// <summary>
@@ -1149,7 +1145,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         for (int i = 0; i < levels.Count; i++)
         {
             cur = levels[i];
-            int maxExp = call(cur);
+            int maxExp = call.Invoke(cur);
             // Levels use 1-based numbers; curExp is the experience left within the level that was
             // found.
             if (curExp < maxExp)
@@ -1179,7 +1175,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         for (int i = 0; i < ts.Count; i++)
         {
             T t = ts[i];
-            su += call(t);
+            su += call.Invoke(t);
         }
         // Sums in a float and truncates at the end, so very large totals lose precision.
         return (int)su;
@@ -1196,7 +1192,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         for (int i = 0; i < ts.Count; i++)
         {
             T t = ts[i];
-            su += call(t);
+            su += call.Invoke(t);
         }
         return su;
     }

@@ -11,6 +11,6 @@ public class ConfNpcFortuitous : ConfNpcFortuitousBase
 	public ConfNpcFortuitousItem RandomItem()
     {
 		// Each entry's v1 is its pick weight; v2 is the encounter returned when chosen.
-		return FloatUtil.GetItem(allItems, (DataStruct<int, ConfNpcFortuitousItem> v) => v.v1).v2;
+		return FloatUtil.GetItem(allItems, (DataStruct<int, ConfNpcFortuitousItem> v) => v.t1).t2;
 	}
 }

@@ -90,7 +90,7 @@ public class ConfRoleLogLocal : ConfRoleLogLocalBase
                 list2.Add(new DataStruct<ConfRoleLogLocalItem, UnitCondition>(confRoleLogLocalItem, unitCondition));
             }
         }
-        list2.RemoveAll((DataStruct<ConfRoleLogLocalItem, UnitCondition> v) => num > v.B.priority);
+        list2.RemoveAll((DataStruct<ConfRoleLogLocalItem, UnitCondition> v) => num > v.t2.priority);
         if (list2.Count <= 0)
         {
             return null;
@@ -128,22 +128,22 @@ public class ConfRoleLogLocal : ConfRoleLogLocalBase
         // weight, and any other group takes the highest priority.
         if (group == 1)
         {
-            return list2.MaxBy((DataStruct<ConfRoleLogLocalItem, UnitCondition> v) => v.A.weight[0]);
+            return list2.MaxBy((DataStruct<ConfRoleLogLocalItem, UnitCondition> v) => v.t1.weight[0]);
         }
         if (group != 2)
         {
-            return list2.MaxBy((DataStruct<ConfRoleLogLocalItem, UnitCondition> v) => v.A.priority);
+            return list2.MaxBy((DataStruct<ConfRoleLogLocalItem, UnitCondition> v) => v.t1.priority);
         }
         float n = 0f;
         foreach (DataStruct<ConfRoleLogLocalItem, UnitCondition> dataStruct2 in list2)
         {
             // In weighted mode, an entry with priority 20000 or more is returned at once, ahead of
             // the weighted draw.
-            if (dataStruct2.A.priority >= 20000)
+            if (dataStruct2.t1.priority >= 20000)
             {
                 return dataStruct2;
             }
-            float num3 = dataStruct2.A.weight[0];
+            float num3 = dataStruct2.t1.weight[0];
             n += num3;
         }
         int i;
@@ -152,7 +152,7 @@ public class ConfRoleLogLocal : ConfRoleLogLocalBase
         for (i = 0; i < 10000; i++)
         {
             dataStruct = list2[Ins.RandomIdx[0]];
-            float num3 = dataStruct.A.weight[0];
+            float num3 = dataStruct.t1.weight[0];
             bool flag = num3.CanRdi();
             // Each examined index is requeued in proportion to its share of the total weight,
             // scaled to 10000. Weight 2 out of a total of 8 appends 2500 copies.

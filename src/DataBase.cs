@@ -5,7 +5,7 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.Events;
 
-public class DataBase : Il2CppSystem.Object
+public partial class DataBase : Il2CppSystem.Object
 {
 
 	[CallerCount(0)]

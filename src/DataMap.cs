@@ -4,14 +4,18 @@ using UnityEngine;
 /// <summary>
 /// Saved map state keyed by grid cell, persisted through DataBase with Map as its payload.
 /// </summary>
-public class DataMap : DataBase<DataMap.Map>
+public partial class DataMap : DataBase<DataMap.Map>
 {
 
     /// <summary>
     /// Per-cell monster record stored in Map.allGridMonst.
     /// </summary>
-    public class MonstData
+    public class MonstData : Il2CppSystem.Object
     {
+        public MonstData() { }
+
+        public MonstData(System.IntPtr pointer) : base(pointer) { }
+
         public int id;
         public int level;
         public int duration;
@@ -33,8 +37,12 @@ public class DataMap : DataBase<DataMap.Map>
     /// Per-cell event record. soleID identifies one event instance, while id is shared by all
     /// events of the same kind.
     /// </summary>
-    public class EventData
+    public class EventData : Il2CppSystem.Object
     {
+        public EventData() { }
+
+        public EventData(System.IntPtr pointer) : base(pointer) { }
+
         public string soleID;
         public int id;
         public int duration;
@@ -63,7 +71,7 @@ public class DataMap : DataBase<DataMap.Map>
             /// makes the new value stack on top of the current total. Otherwise a percentage type
             /// is forced to 1, and any other type still adds whatever GetValue reports.
             /// </summary>
-            protected override void AddPropsItem(DataProps.PropsData propsData)
+            public override void AddPropsItem(DataProps.PropsData propsData)
             {
                 // Looked up first so a repeated type takes the stacking branch rather than the
                 // reset branch.

@@ -9,9 +9,8 @@ public partial class DataMgr
     {
         get
         {
-            // Each accessor casts the table's current record with 'as', so it returns null when
-            // current is not of that type.
-            return this.dataGloble.current as DataGloble.Globle;
+            // Each accessor returns the table's record (its data), null while the table has none.
+            return this.dataGloble.data as DataGloble.Globle;
         }
     }
 
@@ -19,7 +18,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataWorld.current as DataWorld.World;
+            return this.dataWorld.data as DataWorld.World;
         }
     }
 
@@ -27,7 +26,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataObj.current as DataObject.Object;
+            return this.dataObj.data as DataObject.Object;
         }
     }
 
@@ -35,7 +34,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataGrid.current as DataGrid.Grid;
+            return this.dataGrid.data as DataGrid.Grid;
         }
     }
 
@@ -43,7 +42,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataMap.current as DataMap.Map;
+            return this.dataMap.data as DataMap.Map;
         }
     }
 
@@ -51,7 +50,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataTerr.current as DataTerr.Terr;
+            return this.dataTerr.data as DataTerr.Terr;
         }
     }
 
@@ -59,7 +58,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataUnit.current as DataUnit.Unit;
+            return this.dataUnit.data as DataUnit.Unit;
         }
     }
 
@@ -67,7 +66,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataUnitLog.current as DataUnitLog.UnitLog;
+            return this.dataUnitLog.data as DataUnitLog.UnitLog;
         }
     }
 
@@ -75,7 +74,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataUnitDie.current as DataUnitDie.UnitDie;
+            return this.dataUnitDie.data as DataUnitDie.UnitDie;
         }
     }
 
@@ -83,7 +82,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataBuildSchool.current as DataBuildSchool.School;
+            return this.dataBuildSchool.data as DataBuildSchool.School;
         }
     }
 
@@ -91,7 +90,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataBuildTown.current as DataBuildTown.Town;
+            return this.dataBuildTown.data as DataBuildTown.Town;
         }
     }
 
@@ -99,7 +98,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataBuildHonorHill.current as DataBuildHonorHill.HonorHill;
+            return this.dataBuildHonorHill.data as DataBuildHonorHill.HonorHill;
         }
     }
 
@@ -107,7 +106,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataBuildHonorVillage.current as DataBuildHonorVillage.HonorVillage;
+            return this.dataBuildHonorVillage.data as DataBuildHonorVillage.HonorVillage;
         }
     }
 
@@ -115,7 +114,7 @@ public partial class DataMgr
     {
         get
         {
-            return this.dataBuildCommon.current as DataBuildCommon.Common;
+            return this.dataBuildCommon.data as DataBuildCommon.Common;
         }
     }
 
@@ -230,7 +229,7 @@ public partial class DataMgr
         var isSaveEnd = false;
         var data = new List<DataBase>() { this.dataWorld }.ToList();
         // The world record's Save runs before the table's SaveData.
-        data.ForEach(dataItem => (dataItem.current as C).Save());
+        data.ForEach(dataItem => dataItem.Save());
         dataWorld.SaveData(() =>
         {
             saveCount++;

@@ -385,7 +385,7 @@ public partial class DataProps : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 2426388, RefRangeEnd = 2426390, XrefRangeStart = 2426337, XrefRangeEnd = 2426388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void AddPropsItem(DataProps.PropsData propsData)
+	public unsafe virtual void AddPropsItem(DataProps.PropsData propsData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);

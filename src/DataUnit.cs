@@ -227,7 +227,7 @@ public partial class DataUnit : DataBase<global::DataUnit.Unit>
 /// A luck effect. It has an id, a duration, a creation time and an attached object; all but the
 /// last are plain ints.
 /// </summary>
-public class LuckData : global::Il2CppSystem.Object
+public partial class LuckData : global::Il2CppSystem.Object
     {
         [CallerCount(19)]
         [CachedScanResults(RefRangeStart = 2432929, RefRangeEnd = 2432948, XrefRangeStart = 2432923, XrefRangeEnd = 2432929, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

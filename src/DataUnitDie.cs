@@ -16,7 +16,7 @@ using TMPro;
 /// Wrapper over the native DataUnitDie object; every member reads or writes native memory or calls
 /// into the IL2CPP runtime, so the managed object holds no state of its own beyond its pointer.
 /// </summary>
-public class DataUnitDie : DataBase<DataUnitDie.UnitDie>
+public partial class DataUnitDie : DataBase<DataUnitDie.UnitDie>
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2438039, XrefRangeEnd = 2438044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -21,7 +21,7 @@ public class Effect1143 : EffectBase
 	{
 		if (this.cor != null)
 		{
-			this.cor.Remove();
+			this.cor.Stop();
 		}
 		this.cor = null;
 	}

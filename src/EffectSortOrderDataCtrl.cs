@@ -42,7 +42,7 @@ public class EffectSortOrderDataCtrl : MonoBehaviour
         {
             // Drop entries whose component has been destroyed, since Unity's null check is true
             // for those, before new components are added.
-            if (allRender[i].g == null||allRender[i].setCall ==null||allRender[i].getCall==null)
+            if (allRender[i].t1 == null||allRender[i].t2 ==null||allRender[i].t3==null)
             {
                 allRender.RemoveAt(i);
             }
@@ -50,25 +50,25 @@ public class EffectSortOrderDataCtrl : MonoBehaviour
 
         foreach (var r in renderers)
         {
-            AddRender(r,g=>(g as Renderer).sortingOrder,
+            AddRender(r,new Func<Component,int>(g=>(g as Renderer).sortingOrder),
                 (g,n)=>(g as Renderer).sortingOrder = n);
         }
 
         foreach (var w in weaponTrail)
         {
-            AddRender(w,g=>(g as Xft.XWeaponTrail).sortingOrder,
+            AddRender(w,new Func<Component,int>(g=>(g as Xft.XWeaponTrail).sortingOrder),
                 (g,n)=>(g as Xft.XWeaponTrail).sortingOrder = n);
         }
         
         foreach (var c in anvas)
         {
-            AddRender(c,g=>(g as Canvas).sortingOrder,
+            AddRender(c,new Func<Component,int>(g=>(g as Canvas).sortingOrder),
                 (g,n)=>(g as Canvas).sortingOrder = n);
         }
         
         foreach (var s in sortingGroups)
         {
-            AddRender(s,g=>(g as SortingGroup).sortingOrder,
+            AddRender(s,new Func<Component,int>(g=>(g as SortingGroup).sortingOrder),
                 (g,n)=>(g as SortingGroup).sortingOrder = n);
         }
 
@@ -78,7 +78,7 @@ public class EffectSortOrderDataCtrl : MonoBehaviour
     {
         // An already listed component is skipped, so calling Init again keeps the order recorded
         // the first time.
-        if (allRender.Exists(v => v.g == g))
+        if (allRender.Exists(v => v.t1 == g))
         {
             return;
         }
@@ -93,7 +93,7 @@ public class EffectSortOrderDataCtrl : MonoBehaviour
     /// </summary>
     public void AddRender(Component compoent,int sortingOrder, Action<Component,int> set)
     {
-        if (allRender.Exists(v => v.g == compoent))
+        if (allRender.Exists(v => v.t1 == compoent))
         {
             return;
         }

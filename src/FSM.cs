@@ -1,8 +1,12 @@
 using System.Collections.Generic;
 using System;
 using UnityEngine;
-public class FSM
+public class FSM : Il2CppSystem.Object
 {
+	public FSM() { }
+
+	public FSM(IntPtr pointer) : base(pointer) { }
+
 	//当前状态
 	public FSMState mCurState = null;
 	public FSMState curState

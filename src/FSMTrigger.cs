@@ -25,7 +25,7 @@ public partial class FSMTrigger : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     [CallerCount(16), CachedScanResults(RefRangeStart = 2490219, RefRangeEnd = 2490235, XrefRangeStart = 2490219, XrefRangeEnd = 2490219, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void Enable()
+    public unsafe virtual void Enable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
@@ -37,7 +37,7 @@ public partial class FSMTrigger : Il2CppSystem.Object
     }
 
     [CallerCount(16), CachedScanResults(RefRangeStart = 2490235, RefRangeEnd = 2490251, XrefRangeStart = 2490235, XrefRangeEnd = 2490235, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void Disable()
+    public unsafe virtual void Disable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

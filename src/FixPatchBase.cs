@@ -85,7 +85,7 @@ public class FixPatchBase : Object
 	}
 
 	[CallerCount(62)]
-	public unsafe bool IsCacheUpdateData()
+	public unsafe virtual bool IsCacheUpdateData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -106,7 +106,7 @@ public class FixPatchBase : Object
 	}
 
 	[CallerCount(13104)]
-	public unsafe void CacheUpdateDataBack()
+	public unsafe virtual void CacheUpdateDataBack()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -76,7 +76,7 @@ public abstract partial class GameEffectTool
     /// <param name="updateCall">更新时执行的方法</param>
     public static void CacheChild<T>(GameObject goItem, GameObject goRoot, List<T> objects, ReturnAction<string, T> getKeyCall, Action<GameObject, T> oneCreateCall = null, Action<GameObject, T> updateCall = null, ReturnAction<string, T> customDataKeyCall = null)
     {
-        CacheChild((t) => GameObject.Instantiate(goItem, goRoot.transform), goRoot, objects, getKeyCall, oneCreateCall, updateCall, customDataKeyCall);
+        CacheChild(new Func<T, GameObject>((t) => GameObject.Instantiate(goItem, goRoot.transform)), goRoot, objects, getKeyCall, oneCreateCall, updateCall, customDataKeyCall);
     }
 
     /// <summary>
@@ -96,11 +96,11 @@ public abstract partial class GameEffectTool
             ids.Add(goChild.name);
         }
         //获取改变之前的物体（包括冻结的）的内容和个数
-        var call = new ReturnAction<bool, T>((t) =>
+        var call = new Func<T, bool>((t) =>
         {
             // Each existing name is consumed at most once: two items with the same key match only
             // one child, and the second item goes through oneCreateCall.
-            var customKey = getKeyCall(t);
+            var customKey = getKeyCall.Invoke(t);
             for (var i = 0; i < ids.Count; i++)
             {
                     if (ids[i] == customKey)
@@ -125,7 +125,7 @@ public abstract partial class GameEffectTool
             }
             // goItemCall runs for every non-null item, even when a child with a matching key
             // already exists, so matched items also get a fresh object.
-            var goItem = goItemCall(objects[i]);
+            var goItem = goItemCall.Invoke(objects[i]);
             // This name check only works before the "(Clone)" suffix is stripped, which is why it
             // comes before the rename further down.
             if (goItem.name == "GoldChangeInfo(Clone)")

@@ -61,12 +61,12 @@ public partial class MapEvent7 : MapEventBase
 		// the read of Area_Position below fails.
 		foreach (ConfWorldFortuitousEvent7Item confWorldFortuitousEvent7Item in ConfMgr.GetConfData<ConfWorldFortuitousEvent7, ConfWorldFortuitousEvent7Item>().GetDataItems())
 		{
-			if (confWorldFortuitousEvent7Item.Event_ID == eventData.dataObjData.type)
+			if (confWorldFortuitousEvent7Item.Event_ID == eventData.obj.type)
 			{
 				this.confEvent7Item = confWorldFortuitousEvent7Item;
 			}
 		}
-		this.data.Init(eventData.dataObjData, this);
+		this.data.Init(eventData.obj, this);
 		this.areaPoints = new Il2CppSystem.Collections.Generic.List<Vector2Int>();
 		string[] areaPosition = this.confEvent7Item.Area_Position;
 		for (int i = 0; i < areaPosition.Length; i++)

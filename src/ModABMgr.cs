@@ -2,8 +2,12 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public partial class ModABMgr
+public partial class ModABMgr : Il2CppSystem.Object
 {
+	public ModABMgr() { }
+
+	public ModABMgr(IntPtr pointer) : base(pointer) { }
+
 	public void Init(string abRootPath)
 	{
 		this.abRootPath = abRootPath;

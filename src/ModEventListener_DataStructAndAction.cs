@@ -200,7 +200,7 @@ public class DataStruct<T1> : Il2CppSystem.Object
     public T1 t1 => IL2CPP.PointerToValueGeneric<T1>(Il2CppGenericTypes.FieldAddress(this, t1Field), true, false);
 }
 
-public class DataStruct<T1, T2> : Il2CppSystem.Object
+public partial class DataStruct<T1, T2> : Il2CppSystem.Object
 {
     private static readonly IntPtr t1Field;
     private static readonly IntPtr t2Field;
@@ -233,7 +233,7 @@ public class DataStruct<T1, T2> : Il2CppSystem.Object
     public T2 t2 => IL2CPP.PointerToValueGeneric<T2>(Il2CppGenericTypes.FieldAddress(this, t2Field), true, false);
 }
 
-public class DataStruct<T1, T2, T3> : Il2CppSystem.Object
+public partial class DataStruct<T1, T2, T3> : Il2CppSystem.Object
 {
     private static readonly IntPtr t1Field;
     private static readonly IntPtr t2Field;

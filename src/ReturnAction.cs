@@ -133,7 +133,7 @@ public sealed class ReturnAction<T> : Il2CppSystem.MulticastDelegate {
     }
 }
 
-public sealed class ReturnAction<T1, T2> : Il2CppSystem.MulticastDelegate {
+public sealed partial class ReturnAction<T1, T2> : Il2CppSystem.MulticastDelegate {
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
     private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_T1_T2_0;

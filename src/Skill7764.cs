@@ -39,7 +39,7 @@ public class Skill7764 : SkillSpecial
         if (this.corLoopSkill != null)
         {
             // Stopped and cleared so a second Destroy call does not touch a finished timer.
-            this.corLoopSkill.Stop(true);
+            this.corLoopSkill.Stop();
             this.corLoopSkill = null;
         }
     }

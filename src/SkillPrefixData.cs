@@ -1,5 +1,9 @@
-public class SkillPrefixData
+public class SkillPrefixData : Il2CppSystem.Object
 {
+	public SkillPrefixData() { }
+
+	public SkillPrefixData(System.IntPtr pointer) : base(pointer) { }
+
 	public bool isCrazy
 	{
 		get

@@ -16,7 +16,7 @@ using Object = Il2CppSystem.Object;
 /// Managed wrapper over the native TimerCoroutine; all state lives in native memory and each member
 /// either calls a native method or touches a native field.
 /// </summary>
-public class TimerCoroutine : Il2CppSystem.Object
+public partial class TimerCoroutine : Il2CppSystem.Object
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_call;
 
@@ -43,9 +43,8 @@ public class TimerCoroutine : Il2CppSystem.Object
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
 	/// <summary>
-	/// The getter calls the native get_isStop method instead of reading the backing field, so any
-	/// native logic in that getter still runs. The setter is private natively and has no wrapper
-	/// here.
+	/// Both accessors call the native get_isStop and set_isStop methods instead of using the backing
+	/// field, so any native logic in them still runs.
 	/// </summary>
 	public unsafe bool isStop
 	{
@@ -61,6 +60,15 @@ public class TimerCoroutine : Il2CppSystem.Object
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native result comes back boxed and is unboxed as a bool.
 			return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+		set
+		{
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr zero = System.IntPtr.Zero;
+			void** ptr = stackalloc void*[1];
+			ptr[0] = &value;
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(TimerCoroutine.NativeMethodInfoPtr_set_isStop_Private_set_Void_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
 
@@ -163,6 +171,7 @@ public class TimerCoroutine : Il2CppSystem.Object
 		TimerCoroutine.NativeMethodInfoPtr_Run_Protected_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<TimerCoroutine>.NativeClassPtr, 100665072);
 		TimerCoroutine.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<TimerCoroutine>.NativeClassPtr, 100665073);
 		TimerCoroutine.NativeMethodInfoPtr__ctor_Protected_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<TimerCoroutine>.NativeClassPtr, 100665074);
+		TimerCoroutine.InitTimerMembers();
 	}
 
 	/// <summary>

@@ -1,11 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using AALogChannel;
 using UnityEngine;
 using V2M.Utils;
 
-public class TimerMgr : MonoBehaviour
+public partial class TimerMgr : MonoBehaviour
 {
     public bool isDestroy;
     public List<CoroutineTime> allTime;
@@ -246,7 +245,7 @@ public class TimerMgr : MonoBehaviour
             {
                 if (call != null)
                 {
-                    call();
+                    call.Invoke();
                 }
                 isStop = true;
             }
@@ -277,7 +276,7 @@ public class TimerMgr : MonoBehaviour
             {
                 if (call != null)
                 {
-                    call();
+                    call.Invoke();
                 }
                 isStop = true;
             }
@@ -309,7 +308,7 @@ public class TimerMgr : MonoBehaviour
             {
                 if (call != null)
                 {
-                    call();
+                    call.Invoke();
                 }
                 isStop = true;
             }
@@ -340,7 +339,7 @@ public class TimerMgr : MonoBehaviour
             {
                 if (call != null)
                 {
-                    call();
+                    call.Invoke();
                 }
                 isStop = true;
             }

@@ -41,12 +41,12 @@ public partial class UIQuickOKClick : MonoBehaviour
 		bool flag = this.cor != null;
 		if (flag)
 		{
-			this.cor.OnDestory();
+			this.cor.Stop();
 		}
 		bool flag2 = this.cor1 != null;
 		if (flag2)
 		{
-			this.cor1.OnDestory();
+			this.cor1.Stop();
 		}
 		// Clears Unity's global list of selectables, affecting every selectable in the scene.
 		Selectable.s_List.Clear();
@@ -58,7 +58,7 @@ public partial class UIQuickOKClick : MonoBehaviour
 		bool flag = this.cor1 != null;
 		if (flag)
 		{
-			this.cor1.OnDestory();
+			this.cor1.Stop();
 		}
 	}
 

@@ -18,16 +18,16 @@ public abstract class UITextHretTool
     public static string HretUnit(WorldUnitBase unit, WorldUnitBase myUnit)
     { 
         // 根据角色当前的情况进行拼接
-        if (unit?.unit == null) return "";
-        string unitID = unit.unit.id;
+        if (unit?.data?.unitData == null) return "";
+        string unitID = unit.data.unitData.unitID;
         return HretUnit(unitID);
     }
 
     public static string HretUnit(WorldUnitBase unit, DataUnitDie.DieData myUnit)
     {
         // 根据角色当前的情况进行拼接
-        if (unit?.unit == null) return "";
-        string unitID = unit.unit.id;
+        if (unit?.data?.unitData == null) return "";
+        string unitID = unit.data.unitData.unitID;
         return HretUnit(unitID, myUnit);
     }
 
@@ -35,7 +35,7 @@ public abstract class UITextHretTool
     {
         // 根据角色当前的情况进行拼接
         if (unit == null) return "";
-        string unitID = unit.id;
+        string unitID = unit.unitID;
         return HretUnit(unitID);
     }
 
@@ -58,7 +58,7 @@ public abstract class UITextHretTool
     { 
         // 根据角色当前的情况进行拼接
         if (unit == null) return "";
-        string unitID = unit.id;
+        string unitID = unit.unitID;
         return HretUnit(unitID,relationStr);
     }
 
@@ -68,8 +68,8 @@ public abstract class UITextHretTool
     public static string HretUnit(WorldUnitBase unit, string relationStr = "")
     {
         // 根据角色当前的情况进行拼接
-        if (unit?.unit == null) return "";
-        string unitID = unit.unit.id;
+        if (unit?.data?.unitData == null) return "";
+        string unitID = unit.data.unitData.unitID;
         return HretUnit(unitID, relationStr);
     }
 
@@ -88,7 +88,7 @@ public abstract class UITextHretTool
         if(!string.IsNullOrEmpty(relationStr)) stringBuilder.AppendLine(relationStr);
 
         // 名字
-        string name = unitDie.dataUnit.name;
+        string name = string.Concat(unitDie.dataUnit.name);
         stringBuilder.AppendLine($"{name}");
 
 
@@ -142,8 +142,12 @@ public abstract class UITextHretTool
     #region 超链接处理器基类，继承实现点击和鼠标进入进出处理
 
     // 点击的数据记录
-    public class HretData
+    public class HretData : Il2CppSystem.Object
     {
+        public HretData() { }
+
+        public HretData(IntPtr pointer) : base(pointer) { }
+
         public WorldUnitBase unit; // 角色数据单位
         public bool propsIsShowCount = false;//显示道具的数量
         public bool showRelationType = false; // 是否要显示关系
@@ -213,7 +217,7 @@ public abstract class UITextHretTool
             var unit = DataUnit.GetDieUnitById(unitID);
             if (unit == null) return;
             
-            unitName = unit.dataUnit.name;
+            unitName = string.Concat(unit.dataUnit.name);
         }
 
         public override string GetHretText()

@@ -34,6 +34,12 @@ namespace UnityEngine
 
         public AssetBundle(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>Reads a bundle file. No bundle format is read here, so every file gives null, as Unity gives for a file that isn't a bundle.</summary>
+        public static AssetBundle LoadFromFile(string path) => null;
+
+        /// <summary>The asset of that name in the bundle; a bundle here holds none.</summary>
+        public T LoadAsset<T>(string name) where T : Object => null;
+
         /// <summary>Unloads the bundle: the bundle object is destroyed (it loaded no assets to unload with it).</summary>
         public void Unload(bool unloadAllLoadedObjects) => DestroyImmediate(this);
     }

@@ -1,0 +1,7 @@
+public enum UILayer
+{
+    Main = 0,
+    Eqmt = 1,
+    NPC = 2,
+    CommitScene = 3,
+}
