@@ -19,7 +19,7 @@ namespace UnhollowerBaseLib
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => Il2CppRuntime.GetField(clazz, fieldName);
 
-        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Il2CppRuntime.GetMethodByToken(clazz, token);
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) => Il2CppRuntime.GetMethodByToken(clazz, token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) => Il2CppRuntime.GetMethod(clazz, isGeneric, methodName, returnTypeName, argTypes);
 

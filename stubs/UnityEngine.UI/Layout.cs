@@ -51,6 +51,17 @@ namespace UnityEngine.UI
         }
 
         public Mask(IntPtr pointer) : base(pointer) { }
+
+        public bool showMaskGraphic
+        {
+            get => Data<MaskState>().showMaskGraphic;
+            set => Data<MaskState>().showMaskGraphic = value;
+        }
+
+        sealed class MaskState
+        {
+            public bool showMaskGraphic = true;
+        }
     }
 
     public class RectMask2D : UIBehaviour
