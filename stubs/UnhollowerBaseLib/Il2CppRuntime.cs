@@ -52,12 +52,12 @@ namespace UnhollowerBaseLib
             {
                 if (!parentResolved)
                 {
-                    parentResolved = true;
+                    NativeClass p = null;
                     var baseType = ManagedType?.BaseType;
                     if (baseType != null && typeof(Il2CppObjectBase).IsAssignableFrom(baseType) && baseType != typeof(Il2CppObjectBase))
-                        parent = Il2CppRuntime.ClassOf(baseType);
-                    if (parent == this)
-                        parent = null;
+                        p = Il2CppRuntime.ClassOf(baseType);
+                    parent = p == this ? null : p;
+                    parentResolved = true;
                 }
                 return parent;
             }
@@ -324,12 +324,13 @@ namespace UnhollowerBaseLib
             var c = Class(classPointer);
             if (c == null)
                 return IntPtr.Zero;
+            // The base classes' layout is settled first, outside the lock: it may run their static constructors.
+            var start = c.FieldsStart;
             lock (sync)
             {
                 var key = c.Pointer + "|" + name;
                 if (fieldsByName.TryGetValue(key, out var f))
                     return f.Pointer;
-                var start = c.FieldsStart;
                 f = new NativeField { Pointer = Alloc(16), Class = c, Name = name, StaticData = Alloc(FieldSlotSize), Offset = start + c.fieldCount * FieldSlotSize };
                 c.fieldCount++;
                 fieldsByName[key] = f;
@@ -495,12 +496,15 @@ namespace UnhollowerBaseLib
             var m = Method(method);
             if (m == null)
                 return IntPtr.Zero;
+            if (m.reflectionObject != IntPtr.Zero)
+                return m.reflectionObject;
+            var created = create();
             lock (sync)
             {
                 if (m.reflectionObject == IntPtr.Zero)
                 {
-                    m.reflectionObject = create();
-                    methodsByReflection[m.reflectionObject] = m;
+                    m.reflectionObject = created;
+                    methodsByReflection[created] = m;
                 }
                 return m.reflectionObject;
             }
@@ -588,12 +592,15 @@ namespace UnhollowerBaseLib
         public static T GetState<T>(IntPtr obj, Func<T> create) where T : class
         {
             lock (sync)
+                if (states.TryGetValue(obj, out var s) && s is T t)
+                    return t;
+            var created = create();
+            lock (sync)
             {
                 if (states.TryGetValue(obj, out var s) && s is T t)
                     return t;
-                t = create();
-                states[obj] = t;
-                return t;
+                states[obj] = created;
+                return created;
             }
         }
 
