@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class ConfBattleTrail24Item : ConfBaseItem
+public partial class ConfBattleTrail24Item : ConfBaseItem
 {
     public string bulletNum { get; set; }
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfBattleTrail802Base : ConfBase
+public partial class ConfBattleTrail802Base : ConfBase
 {
 	public List<ConfBattleTrail802Item> _allConfList;
 

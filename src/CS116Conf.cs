@@ -4,7 +4,7 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-public class ConfSchoolTask115Base : ConfBase
+public partial class ConfSchoolTask115Base : ConfBase
 {
 	public List<ConfSchoolTask115Item> _allConfList;
 	public IReadOnlyList<ConfSchoolTask115Item> allConfList
@@ -36,7 +36,7 @@ public class ConfSchoolTask115Base : ConfBase
 }
 
 [Serializable]
-public class ConfSchoolTask116Item : ConfBaseItem
+public partial class ConfSchoolTask116Item : ConfBaseItem
 {
 	public int mapEventID;
 
@@ -58,7 +58,7 @@ public class ConfSchoolTask116Item : ConfBaseItem
 	}
 }
 
-public class ConfSchoolTask116Base : ConfBase
+public partial class ConfSchoolTask116Base : ConfBase
 {
 	public List<ConfSchoolTask116Item> _allConfList;
 	public IReadOnlyList<ConfSchoolTask116Item> allConfList

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfNewTipTaskBase : ConfBase
+public partial class ConfNewTipTaskBase : ConfBase
 {
     private List<ConfNewTipTaskItem> _allConfList;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class ConfArtifactShapeFire : ConfArtifactShapeFireBase
+public partial class ConfArtifactShapeFire : ConfArtifactShapeFireBase
 {
 	
 	/// <summary>
@@ -11,7 +11,7 @@ public class ConfArtifactShapeFire : ConfArtifactShapeFireBase
 	}
 }
 
-public class ConfArtifactShapeMade : ConfArtifactShapeMadeBase
+public partial class ConfArtifactShapeMade : ConfArtifactShapeMadeBase
 {
 	
 	public void OnInit()
@@ -19,7 +19,7 @@ public class ConfArtifactShapeMade : ConfArtifactShapeMadeBase
 	}
 }
 
-public class ConfArtifactShapeMaterial : ConfArtifactShapeMaterialBase
+public partial class ConfArtifactShapeMaterial : ConfArtifactShapeMaterialBase
 {
 	
 	public void OnInit()
@@ -27,7 +27,7 @@ public class ConfArtifactShapeMaterial : ConfArtifactShapeMaterialBase
 	}
 }
 
-public class ConfArtifactShapeMixed : ConfArtifactShapeMixedBase
+public partial class ConfArtifactShapeMixed : ConfArtifactShapeMixedBase
 {
 	
 	public void OnInit()
@@ -35,7 +35,7 @@ public class ConfArtifactShapeMixed : ConfArtifactShapeMixedBase
 	}
 }
 
-public class ConfArtifactShapeRefine : ConfArtifactShapeRefineBase
+public partial class ConfArtifactShapeRefine : ConfArtifactShapeRefineBase
 {
 	
 	public void OnInit()
@@ -43,7 +43,7 @@ public class ConfArtifactShapeRefine : ConfArtifactShapeRefineBase
 	}
 }
 
-public class ConfArtifactShapeRepair : ConfArtifactShapeRepairBase
+public partial class ConfArtifactShapeRepair : ConfArtifactShapeRepairBase
 {
 	/// <summary>
 	/// Material item paired with this repair shape; it starts null and nothing in this class
@@ -56,7 +56,7 @@ public class ConfArtifactShapeRepair : ConfArtifactShapeRepairBase
 	}
 }
 
-public class ConfArtifactShapeRepairSub : ConfArtifactShapeRepairSubBase
+public partial class ConfArtifactShapeRepairSub : ConfArtifactShapeRepairSubBase
 {
 	
 	public void OnInit()

@@ -1,6 +1,6 @@
 using Mono.Data.Sqlite;
 using UnityEngine;
-public class ConfBattleAbilityBaseItem : ConfBaseItem
+public partial class ConfBattleAbilityBaseItem : ConfBaseItem
 {
 	public string name;
 	public string className;

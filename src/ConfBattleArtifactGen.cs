@@ -32,7 +32,7 @@ public class ConfBattleArtifactItem:ConfBaseItem
 		return (ConfBattleArtifactItem)base.MemberwiseClone();
 	}
 }
-public class ConfBattleArtifactBase:ConfBase
+public partial class ConfBattleArtifactBase:ConfBase
 {
 	private List<ConfBattleArtifactItem> _allConfList = new List<ConfBattleArtifactItem>();
 

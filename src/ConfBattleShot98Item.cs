@@ -1,4 +1,4 @@
-public class ConfBattleShot98Item : ConfBaseItem {
+public partial class ConfBattleShot98Item : ConfBaseItem {
     public string innerCD;
     public string maxTime;
     public string startEffect;

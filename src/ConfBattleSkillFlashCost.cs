@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfBattleSkillFlashCost : ConfBattleSkillFlashCostBase
+public partial class ConfBattleSkillFlashCost : ConfBattleSkillFlashCostBase
 {
 	/// <summary>
 	/// Rows are looked up by string key, so each key maps to one item and duplicate keys cannot

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfBattleSkillForget : ConfBattleSkillForgetBase
+public partial class ConfBattleSkillForget : ConfBattleSkillForgetBase
 {
 	/// <summary>
 	/// Rows are keyed by string, so each key holds at most one forget item.

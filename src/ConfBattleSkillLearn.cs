@@ -1,6 +1,6 @@
 /// <summary>
 /// Adds no members, so all fields and behaviour come from ConfBattleSkillLearnBase.
 /// </summary>
-public class ConfBattleSkillLearn : ConfBattleSkillLearnBase
+public partial class ConfBattleSkillLearn : ConfBattleSkillLearnBase
 {
 }

@@ -1,6 +1,6 @@
 /// <summary>
 /// Adds no members, so all fields and behaviour come from ConfBattleSkillLevelBase.
 /// </summary>
-public class ConfBattleSkillLevel : ConfBattleSkillLevelBase
+public partial class ConfBattleSkillLevel : ConfBattleSkillLevelBase
 {
 }

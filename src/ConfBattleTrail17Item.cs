@@ -5,7 +5,7 @@ using Newtonsoft.Json;
     /// <summary>
     /// One homing projectile row; the integer flags are stored as ints rather than booleans.
     /// </summary>
-    public class ConfBattleTrail17Item : ConfBaseItem {
+    public partial class ConfBattleTrail17Item : ConfBaseItem {
   /// <summary>
   /// Held as a string rather than an int, so it is kept as text exactly as given.
   /// </summary>

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class ConfBattleTrail25Item : ConfBaseItem
+public partial class ConfBattleTrail25Item : ConfBaseItem
 {
     public string bulletNum { get; set; }
 

@@ -1,4 +1,4 @@
-public class ConfBattleTrail803Item : ConfBaseItem
+public partial class ConfBattleTrail803Item : ConfBaseItem
 {
 	/// <summary>
 	/// Bullet count is a string here too, while firstBullet is an int.

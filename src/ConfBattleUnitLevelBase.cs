@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Implements the <see cref="ConfBase" />
 /// </summary>
 /// <seealso cref="ConfBase" />
-public class ConfBattleUnitLevelBase : ConfBase {
+public partial class ConfBattleUnitLevelBase : ConfBase {
 
     /// <summary>
     /// 全部配置列表

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using MOBA_Common;
 
-public class ConfDramaTriggerBase : ConfBase
+public partial class ConfDramaTriggerBase : ConfBase
 {
 	/// <summary>
 	/// Returns _allConfList itself rather than a copy, and is null until that public field is

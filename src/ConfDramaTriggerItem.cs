@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// One story-scene trigger record; type and isRepeat are plain integers rather than enums or bools.
 /// </summary>
-public class ConfDramaTriggerItem : ConfBaseItem
+public partial class ConfDramaTriggerItem : ConfBaseItem
 {
 	public int type;
 

@@ -1,4 +1,4 @@
-public class ConfDungeonSpecial51Item : ConfBaseItem
+public partial class ConfDungeonSpecial51Item : ConfBaseItem
 {
 	public ConfDungeonSpecial51Item()
 	{

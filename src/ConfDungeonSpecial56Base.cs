@@ -6,7 +6,7 @@ using Object = System.Object;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class ConfDungeonSpecial56Base : ConfBase
+public partial class ConfDungeonSpecial56Base : ConfBase
 {
 	public Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial56Item> _allConfList;
 

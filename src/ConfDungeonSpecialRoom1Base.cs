@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// One row of special-room configuration, keyed by the inherited id.
 /// </summary>
-public class ConfDungeonSpecialRoom1Item : ConfBaseItem
+public partial class ConfDungeonSpecialRoom1Item : ConfBaseItem
 {
     // Fields
     public string name;

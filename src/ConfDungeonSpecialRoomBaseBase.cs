@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds the special room entries; Init must run or AddItem must be called before allConfList is
 /// non-null.
 /// </summary>
-public class ConfDungeonSpecialRoomBaseBase : ConfBase
+public partial class ConfDungeonSpecialRoomBaseBase : ConfBase
 {
     protected List<ConfDungeonSpecialRoomBaseItem> _allConfList;
 

@@ -1,4 +1,4 @@
-public class ConfDungeonSpecialRoomBaseItem : ConfBaseItem
+public partial class ConfDungeonSpecialRoomBaseItem : ConfBaseItem
 {
     public string condition;
 

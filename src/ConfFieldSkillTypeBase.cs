@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Table of field skill type entries, exposed to callers as a read-only list.
 /// </summary>
-public class ConfFieldSkillTypeBase : ConfBase {
+public partial class ConfFieldSkillTypeBase : ConfBase {
 	// Fields
 	private readonly List<ConfFieldSkillTypeItem> _allConfList;
 

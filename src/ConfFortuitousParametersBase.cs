@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Attributes;
 /// through handles resolved once in the static constructor, so none of them work before that
 /// constructor has run.
 /// </summary>
-public class ConfFortuitousParametersBase : ConfBase
+public unsafe class ConfFortuitousParametersBase : ConfBase
 {
     /// <summary>
     /// Returns the entry list as a read-only view; _allConfList below exposes the same stored list

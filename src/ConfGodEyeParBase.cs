@@ -10,7 +10,7 @@ using UnhollowerBaseLib.Runtime;
 /// to native code or reads native memory, so this managed object holds no copy of the table's
 /// state.
 /// </summary>
-public class ConfGodEyeParBase : ConfBase
+public unsafe class ConfGodEyeParBase : ConfBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr__allConfList;
 

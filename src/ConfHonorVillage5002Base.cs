@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Runtime;
 /// Wrapper over the native honor village 5002 table. Every member forwards to the game runtime and
 /// holds no managed state of its own.
 /// </summary>
-public class ConfHonorVillage5002Base : ConfBase
+public unsafe class ConfHonorVillage5002Base : ConfBase
 {
     private static readonly IntPtr NativeFieldInfoPtr__allConfList;
     private static readonly IntPtr NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfHonorVillage5002Item_0;

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 /// Wrapper over one native upgrade row. Field properties read and write the native object's memory
 /// directly.
 /// </summary>
-public class ConfHonorVillage5002Sub1Item : ConfBaseItem
+public unsafe class ConfHonorVillage5002Sub1Item : ConfBaseItem
 {
     private static readonly IntPtr NativeFieldInfoPtr_legendID;
     private static readonly IntPtr NativeFieldInfoPtr_level;

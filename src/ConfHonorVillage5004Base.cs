@@ -4,7 +4,7 @@ using System.Linq;
 using Newtonsoft.Json;
 using UnityEngine;
 
-public class ConfHonorVillage5004Base : ConfBase
+public partial class ConfHonorVillage5004Base : ConfBase
 {
 	public List<ConfHonorVillage5004Item> _allConfList;
 

@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-public partial class ConfMgrVariantBase : Il2CppSystem.Object
+public unsafe partial class ConfMgrVariantBase : Il2CppSystem.Object
 {
     /// <summary>
     /// Reads the school advantage table from the native object on each access. Nothing is cached on
@@ -13,7 +13,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88174L, XrefRangeEnd = 88181L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolAdvantage funcResult;
             // The returned pointer is thrown away. The call only checks that this wrapper still
@@ -50,7 +50,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88181L, XrefRangeEnd = 88188L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolDuty funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -72,7 +72,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88188L, XrefRangeEnd = 88195L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolRule funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -94,7 +94,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88195L, XrefRangeEnd = 88202L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolDuty101 funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -115,7 +115,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88202L, XrefRangeEnd = 88209L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolPrescriptLoft funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -136,7 +136,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88209L, XrefRangeEnd = 88216L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolSwordHouse funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -157,7 +157,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88216L, XrefRangeEnd = 88223L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolBladeHouse funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -178,7 +178,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88223L, XrefRangeEnd = 88230L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolSpearHouse funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -199,7 +199,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88230L, XrefRangeEnd = 88237L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolFistHouse funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -221,7 +221,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88237L, XrefRangeEnd = 88244L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolPlamHouse funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -242,7 +242,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88244L, XrefRangeEnd = 88251L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolFingerHouse funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -263,7 +263,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88251L, XrefRangeEnd = 88258L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolGodBeastInfo funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -284,7 +284,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88258L, XrefRangeEnd = 88265L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolGodBeastInterval funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -306,7 +306,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88265L, XrefRangeEnd = 88272L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolGodBeastFeedProp funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -327,7 +327,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88272L, XrefRangeEnd = 88279L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolGodBeastTalk funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -348,7 +348,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88279L, XrefRangeEnd = 88286L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolGodBeastFeed funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -369,7 +369,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88286L, XrefRangeEnd = 88293L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolGodBeastGetReward funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -390,7 +390,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88293L, XrefRangeEnd = 88300L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolGodExcrete funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -412,7 +412,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88300L, XrefRangeEnd = 88307L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolInitScale funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -433,7 +433,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88307L, XrefRangeEnd = 88314L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolCurScale funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -454,7 +454,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88314L, XrefRangeEnd = 88321L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolSlogan funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -475,7 +475,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88321L, XrefRangeEnd = 88328L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolName funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -496,7 +496,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88328L, XrefRangeEnd = 88335L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolFate funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -517,7 +517,7 @@ public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 88335L, XrefRangeEnd = 88342L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             ConfSchoolType funcResult;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

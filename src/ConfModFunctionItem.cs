@@ -2,7 +2,7 @@
 /// Configuration entry: an identifier key, a visibility flag, required characters, a title, and
 /// eight numbered setting slots, each with a value, a display name and a description.
 /// </summary>
-public class ConfModFunctionItem : ConfBaseItem
+public partial class ConfModFunctionItem : ConfBaseItem
 {
 	public ConfModFunctionItem()
 	{

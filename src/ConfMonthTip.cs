@@ -241,3 +241,14 @@ public static Il2CppSystem.Type Il2CppType
 	private static readonly IntPtr NativeMethodInfoPtr_GetItem_Public_ConfMonthTipItem_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }
+
+public class ConfMonthTip : ConfMonthTipBase
+{
+    static ConfMonthTip()
+    {
+        Il2CppClassPointerStore<ConfMonthTip>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfMonthTip");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfMonthTip>.NativeClassPtr);
+    }
+
+    public ConfMonthTip(IntPtr pointer) : base(pointer) { }
+}

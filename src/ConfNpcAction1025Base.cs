@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfNpcAction1025Base : ConfBase
+public partial class ConfNpcAction1025Base : ConfBase
 {
 	public IReadOnlyList<ConfNpcAction1025Item> allConfList
 	{

@@ -1,6 +1,6 @@
 using UnhollowerBaseLib;
 
-public class ConfNpcAction1042Base : ConfBase
+public partial class ConfNpcAction1042Base : ConfBase
 {
 	private void Init1()
 	{

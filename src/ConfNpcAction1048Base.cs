@@ -10,7 +10,7 @@ using XEngine.Res;
 using XEngine.Util;
 
 [Serializable]
-public class ConfNpcAction1048Base : ConfBase
+public partial class ConfNpcAction1048Base : ConfBase
 {
     public List<ConfNpcAction1048Item> _allConfList;
 

@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 /// <summary>
 /// NpcBattleSimSkill.xlsx
 /// </summary>
-public class ConfNpcBattleSimSkillBase : ConfBase
+public partial class ConfNpcBattleSimSkillBase : ConfBase
 {
     /// <summary>
     /// Read-only view over the same list, so items added through AddItem show up here without

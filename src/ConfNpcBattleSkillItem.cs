@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 /// NpcBattleSkill.xlsx
 /// 表头:Group;SkillType;SkillID;PrefixID;Necessary
 /// </summary>
-public class ConfNpcBattleSkillItem : ConfBaseItem
+public partial class ConfNpcBattleSkillItem : ConfBaseItem
 {
     /// <summary>
     /// Group

@@ -7,7 +7,7 @@ using UnityEngine;
 /// <summary>
 /// 装备表
 /// </summary>
-public class ConfNpcEquipItemBase : ConfBase
+public partial class ConfNpcEquipItemBase : ConfBase
 {
 	private List<ConfNpcEquipItemItem> _allConfList = new List<ConfNpcEquipItemItem>();
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-public class ConfNpcFeedback10282Base : ConfBase
+public partial class ConfNpcFeedback10282Base : ConfBase
 {
     public ConfNpcFeedback10282Base() {
             if(_allConfList == null) {

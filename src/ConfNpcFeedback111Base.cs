@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib.XrefScans;
 /// Managed proxy over a native config table object; every member forwards to the native instance
 /// this wrapper points at, so a wrapper around a freed or zero pointer fails on first use.
 /// </summary>
-public class ConfNpcFeedback111Base : ConfBase
+public unsafe class ConfNpcFeedback111Base : ConfBase
 {
     public Il2CppSystem.Collections.Generic.IReadOnlyList<ConfNpcFeedback111Item> allConfList
     {

@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib.XrefScans;
 /// Managed proxy for a single key and float entry of a native config table; field reads and writes
 /// go straight to native memory.
 /// </summary>
-public class ConfNpcFeedback112Item : ConfBaseItem
+public unsafe class ConfNpcFeedback112Item : ConfBaseItem
 {
     public unsafe string key
     {

@@ -1,7 +1,7 @@
 using Hotfix.CSharpExtensions;
 using System.Collections.Generic;
 
-public class ConfNpcFortuitous : ConfNpcFortuitousBase
+public partial class ConfNpcFortuitous : ConfNpcFortuitousBase
 {
 	public List<DataStruct<int, ConfNpcFortuitousItem>> allItems;
 	public override void OnInit()

@@ -1,4 +1,4 @@
-public class ConfNpcGoal101 : ConfNpcGoal101Base
+public partial class ConfNpcGoal101 : ConfNpcGoal101Base
 {
 	public override void OnInit()
 	{

@@ -1,4 +1,4 @@
-public class ConfNpcGoal101Sub : ConfNpcGoal101SubBase
+public partial class ConfNpcGoal101Sub : ConfNpcGoal101SubBase
 {
 	/// <summary>
 	/// Setup hook run after loading; this record needs no extra setup.

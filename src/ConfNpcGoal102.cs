@@ -1,4 +1,4 @@
-public class ConfNpcGoal102 : ConfNpcGoal102Base
+public partial class ConfNpcGoal102 : ConfNpcGoal102Base
 {
 	/// <summary>
 	/// Setup hook run after loading; this record needs no extra setup.

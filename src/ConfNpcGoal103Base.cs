@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-public class ConfNpcGoal103Base : ConfBase
+public unsafe class ConfNpcGoal103Base : ConfBase
 {
     private static readonly IntPtr NativeFieldInfoPtr__allConfList;
     
@@ -98,7 +98,7 @@ public class ConfNpcGoal103Base : ConfBase
     {
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1835245, RefRangeEnd = 1835246, XrefRangeStart = 1835242, XrefRangeEnd = 1835245, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             IntPtr intPtr = default(System.IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ConfNpcGoal103Base.NativeMethodInfoPtr_get_requirePillWorth_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
@@ -113,7 +113,7 @@ public class ConfNpcGoal103Base : ConfBase
     {
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1835249, RefRangeEnd = 1835250, XrefRangeStart = 1835246, XrefRangeEnd = 1835249, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe get
+        get
         {
             IntPtr intPtr = default(System.IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ConfNpcGoal103Base.NativeMethodInfoPtr_get_weightLowerWorth_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);

@@ -15,7 +15,7 @@ using Object = UnityEngine.Object;
 /// Managed proxy over the native ConfNpcGoal209Base object; every member forwards to the IL2CPP
 /// runtime through method and field handles resolved once in the static constructor.
 /// </summary>
-public class ConfNpcGoal209Base : ConfBase
+public unsafe class ConfNpcGoal209Base : ConfBase
 {
 	public Il2CppSystem.Collections.Generic.IReadOnlyList<ConfNpcGoal209Item> allConfList
 	{

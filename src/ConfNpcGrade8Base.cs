@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 
-public class ConfNpcGrade8Base : ConfBase
+public partial class ConfNpcGrade8Base : ConfBase
 {
     private List<ConfNpcGrade8Item> _allConfList = new List<ConfNpcGrade8Item>();
 

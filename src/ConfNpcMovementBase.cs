@@ -2,7 +2,7 @@
 /// Managed wrapper over the game's NPC movement configuration; all state lives in the native object
 /// and each member forwards to it, so values stay as current as the runtime's copy.
 /// </summary>
-public class ConfNpcMovementBase : ConfBase
+public unsafe class ConfNpcMovementBase : ConfBase
 {
 	private static readonly global::System.IntPtr NativeFieldInfoPtr__allConfList;
 

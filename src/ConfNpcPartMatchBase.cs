@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Attributes;
 /// Managed proxy over a native IL2CPP object. Every property and method here forwards into the
 /// game's runtime, so the state lives on the native side and this wrapper holds only the pointer.
 /// </summary>
-public class ConfNpcPartMatchBase : ConfBase
+public unsafe class ConfNpcPartMatchBase : ConfBase
 {
     public Il2CppSystem.Collections.Generic.IReadOnlyList<ConfNpcPartMatchItem> allConfList
     {

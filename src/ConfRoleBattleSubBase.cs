@@ -3,7 +3,7 @@ using GRDataMgr;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 
-public class ConfRoleBattleSubBase : ConfBase
+public partial class ConfRoleBattleSubBase : ConfBase
 {
 	public List<ConfRoleBattleSubItem> _allConfList = new List<ConfRoleBattleSubItem>();
 

@@ -1,3 +1,5 @@
+using System;
+using UnhollowerBaseLib;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 
@@ -18,7 +20,7 @@ public class ConfRoleBeautyItem : ConfBaseItem
 	}
 }
 
-public class ConfRoleBeautyBase : ConfBase
+public partial class ConfRoleBeautyBase : ConfBase
 {
 	/// <summary>
 	/// The cast adds no copy, so changes to _allConfList are seen through this view.
@@ -37,4 +39,15 @@ public class ConfRoleBeautyBase : ConfBase
 	public virtual void AddItem(ConfBaseItem item)
 	{
 	}
+}
+
+public class ConfRoleBeauty : ConfRoleBeautyBase
+{
+    static ConfRoleBeauty()
+    {
+        Il2CppClassPointerStore<ConfRoleBeauty>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfRoleBeauty");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfRoleBeauty>.NativeClassPtr);
+    }
+
+    public ConfRoleBeauty(IntPtr pointer) : base(pointer) { }
 }

@@ -1,6 +1,6 @@
 using Il2CppSystem.Collections.Generic;
 
-public class ConfRoleCreateFeature : ConfRoleCreateFeatureBase
+public partial class ConfRoleCreateFeature : ConfRoleCreateFeatureBase
 {
     /// <summary>
     /// Each int key maps to its own list of feature items.

@@ -6,7 +6,7 @@ using LitJson;
 /// Single-row tuning table for gift giving: every property reads its value by key from the first
 /// row only, so rows added after it never affect these getters.
 /// </summary>
-public class ConfRoleGiveBase : ConfBase
+public partial class ConfRoleGiveBase : ConfBase
 {
 	private List<ConfRoleGiveItem> _allConfList;
 	public IReadOnlyList<ConfRoleGiveItem> allConfList

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 
-public class ConfRoleHealthReduceBase : ConfBase
+public partial class ConfRoleHealthReduceBase : ConfBase
 {
     public List<ConfRoleHealthReduceItem> _allConfList = new List<ConfRoleHealthReduceItem>();
 

@@ -78,7 +78,7 @@ public class ConfRoleLogBaseItem : ConfBaseItem
     public unsafe ConfRoleLogBaseItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRoleLogBaseItem>.NativeClassPtr))
     {
         var ___methodPointer = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, null, ref ___methodPointer);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref ___methodPointer);
         // Any exception thrown by the native constructor is rethrown here as a managed exception,
         // after the native object has already been allocated.
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
@@ -91,7 +91,7 @@ public class ConfRoleLogBaseItem : ConfBaseItem
     public unsafe ConfRoleLogBaseItem Clone() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___methodPointer = default(IntPtr);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfRoleLogBaseItem_0, Il2CppObjectPtr, null, ref ___methodPointer);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfRoleLogBaseItem_0, Pointer, null, ref ___methodPointer);
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
         // A zero result from the native Clone becomes null rather than a wrapper.
         return __0 == IntPtr.Zero ? null : new ConfRoleLogBaseItem(__0);
@@ -115,8 +115,8 @@ public class ConfRoleLogBaseItem : ConfBaseItem
         __args[0] = &___eventType_native;
         __args[1] = &___recordType_native;
         __args[2] = &___position_native;
-        __args[3] = ___eventLog_native;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_String_0, Il2CppObjectPtr, __args, ref ___methodPointer);
+        __args[3] = (void*)___eventLog_native;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_String_0, Pointer, __args, ref ___methodPointer);
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
     }
     
@@ -160,7 +160,7 @@ public class ConfRoleLogBaseBase : ConfBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2cppPtr = *(IntPtr*) ((long) Il2CppObjectPtr + (long) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList));
+            IntPtr il2cppPtr = *(IntPtr*) ((long) Pointer + (long) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList));
             // A zero native pointer maps to null instead of a wrapper around address zero, so
             // callers must check for null before using the list.
             if (il2cppPtr == IntPtr.Zero) return null;
@@ -184,7 +184,7 @@ public class ConfRoleLogBaseBase : ConfBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___methodPointer = default(IntPtr);
-            var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfRoleLogBaseItem_0, Il2CppObjectPtr, null, ref ___methodPointer);
+            var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfRoleLogBaseItem_0, Pointer, null, ref ___methodPointer);
             Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
             // The returned view wraps the native object without copying; a zero result becomes
             // null.
@@ -201,7 +201,7 @@ public class ConfRoleLogBaseBase : ConfBase
         var ___methodPointer = default(IntPtr);
         // Init is virtual, so the implementation is resolved against the runtime class of this
         // object; a derived native class's override runs instead of this class's body.
-        var __0 = IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), Il2CppObjectPtr, null, ref ___methodPointer);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), Pointer, null, ref ___methodPointer);
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
     }
     
@@ -214,7 +214,7 @@ public class ConfRoleLogBaseBase : ConfBase
         var ___methodPointer = default(IntPtr);
         // Init1 is private and invoked directly without virtual lookup, so an override in a
         // derived class would not be reached through this call.
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init1_Private_Void_0, Il2CppObjectPtr, null, ref ___methodPointer);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init1_Private_Void_0, Pointer, null, ref ___methodPointer);
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
     }
     
@@ -226,10 +226,10 @@ public class ConfRoleLogBaseBase : ConfBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___methodPointer = default(IntPtr);
         void** __args = stackalloc void*[1];
-        __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(item);
+        __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(item);
         // AddItem is dispatched virtually like Init; a null item is passed as a zero pointer, and
         // what the native side does with it is decided there.
-        var __0 = IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), Il2CppObjectPtr, __args, ref ___methodPointer);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), Pointer, __args, ref ___methodPointer);
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
     }
     
@@ -243,7 +243,7 @@ public class ConfRoleLogBaseBase : ConfBase
         var ___methodPointer = default(IntPtr);
         void** __args = stackalloc void*[1];
         __args[0] = &___idx_native;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItem_Public_ConfRoleLogBaseItem_Int32_0, Il2CppObjectPtr, __args, ref ___methodPointer);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItem_Public_ConfRoleLogBaseItem_Int32_0, Pointer, __args, ref ___methodPointer);
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
         // An index the native table has no entry for may yield null here or a rethrown native
         // exception; both must be handled by the caller.
@@ -257,7 +257,7 @@ public class ConfRoleLogBaseBase : ConfBase
     public unsafe ConfRoleLogBaseBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRoleLogBaseBase>.NativeClassPtr))
     {
         var ___methodPointer = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectPtr, null, ref ___methodPointer);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref ___methodPointer);
         Il2CppException.RaiseExceptionIfNecessary(___methodPointer);
     }
     

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-public class ConfRoleLogLocal : ConfRoleLogLocalBase
+public partial class ConfRoleLogLocal : ConfRoleLogLocalBase
 {
     public override void OnInit()
     {

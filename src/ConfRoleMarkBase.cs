@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 /// Managed wrapper over the native ConfRoleMarkBase object; every member forwards to the IL2CPP
 /// runtime through pointers resolved once in the static constructor.
 /// </summary>
-public class ConfRoleMarkBase : ConfBase
+public unsafe class ConfRoleMarkBase : ConfBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr__allConfList;
 

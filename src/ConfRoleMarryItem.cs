@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 /// <summary>
 /// Managed wrapper over a native config entry with a text key and an integer value.
 /// </summary>
-public class ConfRoleMarryItem : ConfBaseItem
+public unsafe class ConfRoleMarryItem : ConfBaseItem
 {
 	private static readonly IntPtr NativeFieldInfoPtr_key;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-public class ConfRoleRaceBase : ConfBase
+public partial class ConfRoleRaceBase : ConfBase
 {
 	public virtual void Init()
 	{

@@ -9,7 +9,7 @@ using Sirenix.OdinInspector;
 /// <summary>
 /// Table class for school-battle story scenes; the loaded rows live in the generated base class.
 /// </summary>
-public class ConfSchoolFightDrama:ConfSchoolFightDramaBase
+public partial class ConfSchoolFightDrama:ConfSchoolFightDramaBase
 {
     /// <summary>
     /// Initialisation hook that is currently empty, so no extra setup runs.

@@ -9,7 +9,7 @@ using Sirenix.OdinInspector;
 /// <summary>
 /// Table class for school-battle elders; the loaded rows live in the generated base class.
 /// </summary>
-public class ConfSchoolFightElder:ConfSchoolFightElderBase
+public partial class ConfSchoolFightElder:ConfSchoolFightElderBase
 {
     /// <summary>
     /// Initialisation hook that is currently empty, so no extra setup runs.

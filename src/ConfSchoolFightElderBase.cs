@@ -1,4 +1,4 @@
-public class ConfSchoolFightElderBase : ConfBase
+public partial class ConfSchoolFightElderBase : ConfBase
 {
     /// <summary>
     /// Returns the backing list itself, not a copy, so later additions show through.

@@ -9,7 +9,7 @@ using Sirenix.OdinInspector;
 /// <summary>
 /// Table class for inherited school fights; the loaded rows live in the generated base class.
 /// </summary>
-public class ConfSchoolFightInherit:ConfSchoolFightInheritBase
+public partial class ConfSchoolFightInherit:ConfSchoolFightInheritBase
 {
     /// <summary>
     /// Initialisation hook that is currently empty, so no extra setup runs.

@@ -9,7 +9,7 @@ using Sirenix.OdinInspector;
 /// <summary>
 /// Table class for the main NPC school; the loaded rows live in the generated base class.
 /// </summary>
-public class ConfSchoolFightNpcSchoolMain:ConfSchoolFightNpcSchoolMainBase
+public partial class ConfSchoolFightNpcSchoolMain:ConfSchoolFightNpcSchoolMainBase
 {
     /// <summary>
     /// Initialisation hook that is currently empty, so no extra setup runs.

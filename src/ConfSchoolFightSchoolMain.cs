@@ -69,6 +69,8 @@ public class ConfSchoolFightSchoolMain : ConfSchoolFightSchoolMainBase
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetItemByArea_Public_ConfSchoolFightSchoolMainItem_Int32_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[ObfuscatedName("ConfSchoolFightSchoolMain/<>c__DisplayClass1_0")]
 	public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{

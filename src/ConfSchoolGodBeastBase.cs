@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfSchoolGodBeastBase : ConfBase
+public partial class ConfSchoolGodBeastBase : ConfBase
 {
 	public List<ConfSchoolGodBeastItem> _allConfList = new List<ConfSchoolGodBeastItem>();
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfSchoolGodBeastFeedPropBase : ConfBase
+public partial class ConfSchoolGodBeastFeedPropBase : ConfBase
 {
 	/// <summary>
 	/// Read-only view over _allConfList; callers cannot add or remove entries through it.

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 /// <summary>
 /// 点击事件配置表 Editor
 /// </summary>
-public class ConfSchoolPointDramaBase : ConfBase
+public partial class ConfSchoolPointDramaBase : ConfBase
 {
 	public List<ConfSchoolPointDramaItem> _allConfList;
 

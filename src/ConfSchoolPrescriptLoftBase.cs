@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfSchoolPrescriptLoftBase : ConfBase
+public partial class ConfSchoolPrescriptLoftBase : ConfBase
 {
 	private List<ConfSchoolPrescriptLoftItem> _allConfList;
 

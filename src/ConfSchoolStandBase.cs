@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-public class ConfSchoolStandBase : ConfBase
+public unsafe class ConfSchoolStandBase : ConfBase
 {
 	/// <summary>
 	/// Resolves the native class once, then its field and method handles. The class pointer must be

@@ -1,4 +1,4 @@
-public class ConfSchoolStandItem : ConfBaseItem
+public partial class ConfSchoolStandItem : ConfBaseItem
 {
 	public ConfSchoolStandItem()
 	{

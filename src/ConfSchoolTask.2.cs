@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// Holds every school task row in load order and exposes it read-only, so callers can read rows but
 /// not add or remove them.
 /// </summary>
-public class ConfSchoolTaskBase : ConfBase
+public partial class ConfSchoolTaskBase : ConfBase
 {
     private List<ConfSchoolTaskItem> _allConfList = new List<ConfSchoolTaskItem>();
 
@@ -27,7 +27,7 @@ public class ConfSchoolTaskBase : ConfBase
 
 }
 
-public class ConfSchoolTaskItem : ConfBaseItem
+public partial class ConfSchoolTaskItem : ConfBaseItem
 {
     public int taskType;
     public int className;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class ConfSchoolWarAreaInfoBase : ConfBase
+public partial class ConfSchoolWarAreaInfoBase : ConfBase
 {
     public List<ConfSchoolWarAreaInfoItem> _allConfList = new List<ConfSchoolWarAreaInfoItem>();
 

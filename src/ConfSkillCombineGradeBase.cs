@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using LitJson;
 using UnityEngine;
 using Newtonsoft.Json;
-public class ConfSkillCombineGradeBase : ConfBase
+public partial class ConfSkillCombineGradeBase : ConfBase
 {
 	public List<ConfSkillCombineGradeItem> _allConfList;
 

@@ -1,7 +1,7 @@
 using System;
 using Newtonsoft.Json;
 [Serializable]
-public class ConfSkillCombineGradeItem : ConfBaseItem
+public partial class ConfSkillCombineGradeItem : ConfBaseItem
 {
 	public ConfSkillCombineGradeItem(int id, int type, string value)
 	{

@@ -1,7 +1,7 @@
 using System;
 using Newtonsoft.Json;
 [Serializable]
-public class ConfSkillEffectDescItem : ConfBaseItem
+public partial class ConfSkillEffectDescItem : ConfBaseItem
 {
 	public ConfSkillEffectDescItem(int id, string key, string icon, string type, string typeIcon, string value)
 	{

@@ -264,3 +264,14 @@ public class ConfTask105Base : ConfBase
 		}
 	}
 }
+
+public class ConfTask105 : ConfTask105Base
+{
+    static ConfTask105()
+    {
+        Il2CppClassPointerStore<ConfTask105>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfTask105");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfTask105>.NativeClassPtr);
+    }
+
+    public ConfTask105(IntPtr pointer) : base(pointer) { }
+}

@@ -1,10 +1,12 @@
+using System;
+using UnhollowerBaseLib;
 using System.Collections.Generic;
 using System.Xml;
 using GB;
 using GB.Com;
 using UnityEngine;
 
-public class ConfTask111Item : ConfBaseItem
+public partial class ConfTask111Item : ConfBaseItem
 {
 	public int triggerType { get; set; }
 
@@ -43,7 +45,7 @@ public class ConfTask111Item : ConfBaseItem
 	}
 }
 
-public class ConfTask111Base : ConfBase
+public partial class ConfTask111Base : ConfBase
 {
 	public List<ConfTask111Item> _allConfList { get; set; }
 
@@ -101,4 +103,15 @@ public class ConfTask111Base : ConfBase
 		}
 		return null;
 	}
+}
+
+public class ConfTask111 : ConfTask111Base
+{
+    static ConfTask111()
+    {
+        Il2CppClassPointerStore<ConfTask111>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfTask111");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfTask111>.NativeClassPtr);
+    }
+
+    public ConfTask111(IntPtr pointer) : base(pointer) { }
 }

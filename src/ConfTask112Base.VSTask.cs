@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfTask112Item : ConfBaseItem{
+public partial class ConfTask112Item : ConfBaseItem{
 	
 
 
@@ -59,7 +59,7 @@ public class ConfTask112Item : ConfBaseItem{
 	}
 }
 
-public class ConfTask112Base : ConfBase
+public partial class ConfTask112Base : ConfBase
 {
     /// <summary>
     /// 初始化

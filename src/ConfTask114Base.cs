@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-public class ConfTask114Base : ConfBase
+public unsafe class ConfTask114Base : ConfBase
 {
 	public Il2CppSystem.Collections.Generic.IReadOnlyList<ConfTask114Item> allConfList
 	{

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 /// Managed proxy for the native ConfTask115Base; every call below forwards to the IL2CPP runtime
 /// through method and field handles resolved once in the static constructor.
 /// </summary>
-public class ConfTask115Base : ConfBase
+public unsafe class ConfTask115Base : ConfBase
 {
 	/// <summary>
 	/// Resolves the native class, runs its class initialiser, then looks up the field and method

@@ -6,7 +6,7 @@ using Code.Tools;
 /// Table of black market entries; Init registers each listed entry with the shared base so it can
 /// be looked up there.
 /// </summary>
-public class ConfTownBlackMarketBase : ConfBase
+public partial class ConfTownBlackMarketBase : ConfBase
 {
 	public List<ConfTownBlackMarketItem> _allConfList;
 

@@ -19,7 +19,7 @@ public class ConfTownBookstoreItem : ConfBaseItem
 		return (ConfTownBookstoreItem)MemberwiseClone();
 	}
 }
-public class ConfTownBookstoreBase : ConfBase
+public partial class ConfTownBookstoreBase : ConfBase
 {
 	public List<ConfTownBookstoreItem> _allConfList;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class ConfTownGirlBase : ConfBase
+public partial class ConfTownGirlBase : ConfBase
 {
 	private List<ConfTownGirlItem> _allConfList = new List<ConfTownGirlItem>();
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class ConfTownHotelItem : ConfBaseItem
+public partial class ConfTownHotelItem : ConfBaseItem
 {
 	public int level;
 
@@ -20,7 +20,7 @@ public class ConfTownHotelItem : ConfBaseItem
 	}
 }
 
-public class ConfTownHotelBase : ConfBase
+public partial class ConfTownHotelBase : ConfBase
 {
 	private List<ConfTownHotelItem> _allConfList = new List<ConfTownHotelItem>();
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// Table entry that adds no state of its own to ConfTownTransmitBase.
 /// </summary>
-public class ConfTownTransmit : ConfTownTransmitBase
+public partial class ConfTownTransmit : ConfTownTransmitBase
 {
     /// <summary>
     /// The hook is empty, so entries keep only their base record's values.

@@ -1,7 +1,7 @@
 /// <summary>
 /// Table entry that adds no state of its own to ConfUnitActionTriggerBase.
 /// </summary>
-public class ConfUnitActionTrigger : ConfUnitActionTriggerBase
+public partial class ConfUnitActionTrigger : ConfUnitActionTriggerBase
 {
     /// <summary>
     /// The hook is empty, so entries keep only their base record's values.

@@ -1,7 +1,7 @@
 /// <summary>
 /// Table entry that adds no state of its own to ConfWeatherEffectBase.
 /// </summary>
-public class ConfWeatherEffect : ConfWeatherEffectBase
+public partial class ConfWeatherEffect : ConfWeatherEffectBase
 {
     /// <summary>
     /// The hook is empty, so entries keep only their base record's values.

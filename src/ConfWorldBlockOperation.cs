@@ -5,7 +5,7 @@ using UnityEngine;
 /// Hand-written side of the generated ConfWorldBlockOperationBase record; put per-record setup
 /// here.
 /// </summary>
-public class ConfWorldBlockOperation : ConfWorldBlockOperationBase
+public partial class ConfWorldBlockOperation : ConfWorldBlockOperationBase
 {
     /// <summary>
     /// Runs after loading; it does not call base.OnInit, so no base setup runs.

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Hand-written side of the generated ConfWorldBuilding10002Base record; put per-record setup here.
 /// </summary>
-public class ConfWorldBuilding10002 : ConfWorldBuilding10002Base
+public partial class ConfWorldBuilding10002 : ConfWorldBuilding10002Base
 {
     /// <summary>
     /// Runs after loading; it does not call base.OnInit, so no base setup runs.

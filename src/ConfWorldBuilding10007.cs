@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Hand-written side of the generated ConfWorldBuilding10007Base record; put per-record setup here.
 /// </summary>
-public class ConfWorldBuilding10007 : ConfWorldBuilding10007Base
+public partial class ConfWorldBuilding10007 : ConfWorldBuilding10007Base
 {
     /// <summary>
     /// Runs after loading; it does not call base.OnInit, so no base setup runs.

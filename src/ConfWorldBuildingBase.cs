@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Hand-written side of the generated ConfWorldBuildingBaseBase record, despite the Base suffix.
 /// </summary>
-public class ConfWorldBuildingBase : ConfWorldBuildingBaseBase
+public partial class ConfWorldBuildingBase : ConfWorldBuildingBaseBase
 {
     /// <summary>
     /// Runs after loading; it does not call base.OnInit, so no base setup runs.

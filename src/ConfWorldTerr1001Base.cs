@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfWorldTerr1001Base : ConfBase
+public partial class ConfWorldTerr1001Base : ConfBase
 {
     public IReadOnlyList<ConfWorldTerr1001Item> allConfList => _allConfList;
     

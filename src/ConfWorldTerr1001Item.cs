@@ -1,4 +1,4 @@
-public class ConfWorldTerr1001Item : ConfBaseItem
+public partial class ConfWorldTerr1001Item : ConfBaseItem
 {
     public string name;
 

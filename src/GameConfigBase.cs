@@ -32,7 +32,7 @@ public class ConfRoleHealthItem : ConfBaseItem
 /// Owns the health table; the public view is read-only, but rows enter only through AddItem while
 /// loading.
 /// </summary>
-public class ConfRoleHealthBase : ConfBase
+public partial class ConfRoleHealthBase : ConfBase
 {
     public IReadOnlyList<ConfRoleHealthItem> allConfList => this._allConfList;
 
@@ -124,7 +124,7 @@ public class ConfRoleGradeItem : ConfBaseItem
     }
 }
 
-public class ConfRoleGradeBase : ConfBase
+public partial class ConfRoleGradeBase : ConfBase
 {
     public IReadOnlyList<ConfRoleGradeItem> allConfList => this._allConfList;
 

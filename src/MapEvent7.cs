@@ -98,7 +98,7 @@ public partial class MapEvent7 : MapEventBase
 		}
 		else if (MapMgr.IsInCity(this.confEvent7Item.Area_Position[0]))
 		{
-			UINodesManager.ShowUIWindow<UIDialogWin>().SetWindowGroup(UINodesManager.WindowGroup.Normal, false).ShowDialog(0, this.confEvent7Item.ID, new UnityAction<DramaData>(this.OnDialogFinished), new UnityAction<ConfDramaOptionsItem>(this.OnDialogOptionSelected), null, null, 0);
+			UINodesManager.ShowUIWindow<UIDialogWin>().SetWindowGroup(UINodesManager.WindowGroup.Normal, false).ShowDialog(0, this.confEvent7Item.id, new UnityAction<DramaData>(this.OnDialogFinished), new UnityAction<ConfDramaOptionsItem>(this.OnDialogOptionSelected), null, null, 0);
 		}
 	}
 

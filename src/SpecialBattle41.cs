@@ -74,7 +74,7 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
     /// </summary>
     private bool OnDialogueHandler(ConfArtifactSpriteDialogueItem item)
     {
-        switch (item.ID)
+        switch (item.id)
         {
             case 4100511:
                 _ = DemoManager.Instance().PlayDemo("BA_41_005", DemoManager.PauseStatus.PauseStart);

@@ -1,5 +1,4 @@
 using System;
-using Il2CppDummyDll;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;

@@ -19,7 +19,7 @@ public class ConfNpcFeedback1031Item: ConfBaseItem {
     }
 }
 
-public class ConfNpcFeedback1031Base : ConfBase {
+public partial class ConfNpcFeedback1031Base : ConfBase {
     private List<ConfNpcFeedback1031Item> _allConfList = new List<ConfNpcFeedback1031Item>();
     public IReadOnlyList<ConfNpcFeedback1031Item> allConfList => _allConfList;
 

@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2Cpp
-{
 	public class ConfNpcFeedback101Base : ConfBase
 	{
 		/// <summary>
@@ -377,4 +375,3 @@ namespace Il2Cpp
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

@@ -5,8 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace Il2CppAssemblies;
-
 /// <summary>
 /// Wrapper over the native ConfHonorHillRankingInitBase object. Every member reads or calls through
 /// the native pointer held by the base class, so the static constructor must have resolved its

@@ -4,8 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace Il2CppAssemblies;
-
 /// <summary>
 /// Wrapper over the native ConfHonorVillage5002Item object. Its six string fields are read and
 /// written in place on the native object.

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Il2CppDummyDll;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace Il2CppDummyDll
-{
     /// <summary>
     /// Managed view of the native table that holds every clothing record in its _allConfList.
     /// </summary>
@@ -147,4 +144,3 @@ namespace Il2CppDummyDll
             ConfClothItemBase.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfClothItemBase>.NativeClassPtr, 100672924);
         }
     }
-}

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppDummyDll;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace Il2CppDummyDll
-{
     /// <summary>
     /// Managed view of a native ConfClothItemItem record. It holds no data of its own: every
     /// property reads or writes the native object's memory in place.
@@ -196,4 +193,3 @@ namespace Il2CppDummyDll
             ConfClothItemItem.NativeMethodInfoPtr_Clone_Public_ConfClothItemItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfClothItemItem>.NativeClassPtr, 100672918);
         }
     }
-}

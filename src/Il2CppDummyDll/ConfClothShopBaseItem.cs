@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppDummyDll;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace Il2CppDummyDll
-{
     /// <summary>
     /// Managed view of one clothing-shop setting: a string key paired with an Int32 value, both
     /// kept in the native object.
@@ -102,4 +99,3 @@ namespace Il2CppDummyDll
             ConfClothShopBaseItem.NativeMethodInfoPtr_Clone_Public_ConfClothShopBaseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfClothShopBaseItem>.NativeClassPtr, 100672927);
         }
     }
-}

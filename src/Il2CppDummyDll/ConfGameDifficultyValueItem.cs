@@ -1,8 +1,6 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppDummyDll;
-
 /// <summary>
 /// This is a managed view over a native game object. All state lives in native memory, and each
 /// property reads or writes it in place, so no value is cached on the managed side.

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppDummyDll;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-
-namespace Il2CppDummyDll;
 
 /// <summary>
 /// Managed wrapper over a native configuration table: every member forwards to the native object

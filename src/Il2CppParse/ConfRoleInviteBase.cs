@@ -6,8 +6,6 @@ using UnhollowerRuntimeLib;
 
 #nullable enable
 
-namespace Il2CppParse;
-
 /// <summary>
 /// Wrapper over the native invite configuration class; every member forwards to the native object,
 /// so the values come from the native table and not from managed state.

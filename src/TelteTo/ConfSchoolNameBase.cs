@@ -1,17 +1,14 @@
 using System.Collections.Generic;
-using TelteTo;
 
-namespace TelteTo
-{
-    public class ConfSchoolNameBase : ConfBase
+    public partial class ConfSchoolNameBase : ConfBase
     {
-        public List<TelteTo.ConfSchoolNameItem> _allConfList;
+        public List<ConfSchoolNameItem> _allConfList;
 
         /// <summary>
         /// Returns the backing list itself rather than a copy, and stays null until _allConfList is
         /// assigned.
         /// </summary>
-        public IReadOnlyList<TelteTo.ConfSchoolNameItem> allConfList
+        public IReadOnlyList<ConfSchoolNameItem> allConfList
         {
             get
             {
@@ -31,4 +28,3 @@ namespace TelteTo
         {
         }
     }
-}

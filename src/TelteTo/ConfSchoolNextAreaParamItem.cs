@@ -1,5 +1,3 @@
-namespace TelteTo
-{
     public class ConfSchoolNextAreaParamItem : ConfBaseItem
     {
         public string key;
@@ -14,4 +12,3 @@ namespace TelteTo
             return (ConfSchoolNextAreaParamItem)MemberwiseClone();
         }
     }
-}

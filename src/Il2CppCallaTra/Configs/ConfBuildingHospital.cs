@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppCallaTra.Configs;
-
 /// <summary>
 /// Managed proxy over a native ConfBuildingHospital object; all state lives in the native object
 /// and each member reads or calls through to it.

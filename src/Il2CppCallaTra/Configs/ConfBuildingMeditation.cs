@@ -4,8 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-namespace Il2CppCallaTra.Configs;
-
 /// <summary>
 /// Managed proxy over a native ConfBuildingMeditation object that holds its items in a dictionary
 /// keyed by string.

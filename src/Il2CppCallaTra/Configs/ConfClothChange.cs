@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppCallaTra.Configs;
-
 /// <summary>
 /// Managed proxy over a native ConfClothChange object exposing the minimum and maximum wait between
 /// clothing changes.

@@ -1,9 +1,6 @@
-using Il2CppMonkey;
 using System.Collections.Generic;
 
-namespace Il2CppMonkey.Conf
-{
-	public class ConfSchoolPillOutputBase : ConfBase
+	public partial class ConfSchoolPillOutputBase : ConfBase
 	{
 		/// <summary>
 		/// Wraps the backing list itself rather than a copy, so later edits to _allConfList show
@@ -39,4 +36,3 @@ namespace Il2CppMonkey.Conf
 		{
 		}
 	}
-}

@@ -1,8 +1,5 @@
-using Il2CppMonkey;
 using System.Collections.Generic;
 
-namespace Il2CppMonkey.Conf
-{
 	public class ConfSchoolPlamHouseItem : ConfBaseItem
 	{
 		public int level
@@ -25,7 +22,7 @@ namespace Il2CppMonkey.Conf
 		}
 	}
 
-	public class ConfSchoolPlamHouseBase : ConfBase
+	public partial class ConfSchoolPlamHouseBase : ConfBase
 	{
 		/// <summary>
 		/// Same list instance as _allConfList, not a snapshot.
@@ -60,4 +57,3 @@ namespace Il2CppMonkey.Conf
 		{
 		}
 	}
-}

@@ -5,8 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-namespace Il2cppAssemblyUnhollower.Source_gen
-{
     public class ConfTask115 : ConfTask115Base
     {
         static ConfTask115 ()
@@ -62,4 +60,3 @@ namespace Il2cppAssemblyUnhollower.Source_gen
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

@@ -5,8 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-namespace Il2cppAssemblyUnhollower.Source_gen
-{
     public class ConfTask117 : ConfTask117Base
     {
         static ConfTask117 ()
@@ -61,4 +59,3 @@ namespace Il2cppAssemblyUnhollower.Source_gen
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

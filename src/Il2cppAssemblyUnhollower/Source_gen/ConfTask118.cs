@@ -5,8 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-namespace Il2cppAssemblyUnhollower.Source_gen
-{
     public class ConfTask118 : ConfTask118Base
     {
         static ConfTask118 ()
@@ -60,4 +58,3 @@ namespace Il2cppAssemblyUnhollower.Source_gen
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

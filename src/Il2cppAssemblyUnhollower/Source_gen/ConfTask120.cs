@@ -5,8 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-namespace Il2cppAssemblyUnhollower.Source_gen
-{
     public class ConfTask120 : ConfTask120Base
     {
         static ConfTask120 ()
@@ -59,4 +57,3 @@ namespace Il2cppAssemblyUnhollower.Source_gen
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

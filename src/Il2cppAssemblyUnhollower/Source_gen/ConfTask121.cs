@@ -5,8 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-namespace Il2cppAssemblyUnhollower.Source_gen
-{
     public class ConfTask121 : ConfTask121Base
     {
         static ConfTask121 ()
@@ -57,4 +55,3 @@ namespace Il2cppAssemblyUnhollower.Source_gen
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

@@ -26,7 +26,7 @@ namespace MahoShojoLib.UI
                 ModDataSchoolCustomItem item = v.Value;
                 // An entry with stand -1 matches only a scale item whose ID is also -1, with score
                 // ignored; any other entry needs both stand and score equal.
-                bool findStand = v.Value.stand == -1 ? scaleItem.ID == v.Value.stand : item.stand == scaleItem.ID  && item.score == scaleItem.SCORE;
+                bool findStand = v.Value.stand == -1 ? scaleItem.id == v.Value.stand : item.stand == scaleItem.id  && item.score == scaleItem.SCORE;
                 if (findStand)
                 {
                     this.data = item;
@@ -47,9 +47,9 @@ namespace MahoShojoLib.UI
                     ConfSchoolInitScaleItem conf = scaleItem;
                     // A key in schoolInitScaleData takes precedence over the saved custom entry
                     // found in InitData.
-                    if (Instance.schoolInitScaleData.Keys.Contains(conf.ID))
+                    if (Instance.schoolInitScaleData.Keys.Contains(conf.id))
                     {
-                        mod = Instance.schoolInitScaleData[conf.ID];
+                        mod = Instance.schoolInitScaleData[conf.id];
                         // A null project under a present key still opens the editor for this
                         // option.
                         if (mod == null)

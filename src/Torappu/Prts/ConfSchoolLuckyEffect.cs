@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Torappu.Prts
-{
 	/// <summary>
 	/// Managed proxy over a native object of the same name; every member forwards to the native
 	/// runtime, so no game logic runs in managed code.
@@ -62,4 +60,3 @@ namespace Torappu.Prts
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

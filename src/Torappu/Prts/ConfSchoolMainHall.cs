@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Torappu.Prts
-{
 	/// <summary>
 	/// Proxy for main hall configuration. Level items are kept in a native dictionary keyed by an
 	/// int.
@@ -98,4 +96,3 @@ namespace Torappu.Prts
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Torappu.Prts
-{
 	/// <summary>
 	/// Holds only a native method pointer for GetPostMaxCount, with no method that uses it.
 	/// </summary>
@@ -11,4 +9,3 @@ namespace Torappu.Prts
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_GetPostMaxCount_Public_Static_Int32_ConfSchoolMainHallItem_SchoolPostType_0;
 	}
-}

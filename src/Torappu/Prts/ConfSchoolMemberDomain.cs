@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Torappu.Prts
-{
 	/// <summary>
 	/// Proxy for member domain configuration, with the same create, init and dispatch pattern as
 	/// the other configuration classes.
@@ -64,4 +62,3 @@ namespace Torappu.Prts
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

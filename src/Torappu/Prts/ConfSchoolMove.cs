@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Torappu.Prts
-{
 	/// <summary>
 	/// Proxy for relocation configuration; it adds no fields and only forwards OnInit and
 	/// construction.
@@ -61,4 +59,3 @@ namespace Torappu.Prts
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Torappu.Prts
-{
 	/// <summary>
 	/// Proxy for mystery treasure production configuration. Items are selected by area through a
 	/// native closure type nested below.
@@ -165,4 +163,3 @@ namespace Torappu.Prts
 			private static readonly IntPtr NativeMethodInfoPtr__GetItemsByArea_b__1_Internal_Boolean_Int32_0;
 		}
 	}
-}

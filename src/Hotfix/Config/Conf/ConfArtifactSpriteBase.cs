@@ -6,7 +6,6 @@ using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using Il2CppSystem.Collections.Generic;
 
-namespace Hotfix.Config.Conf {
   /// <summary>
   /// Managed view of a native ConfArtifactSpriteBase object. Each member forwards to the native
   /// runtime through pointers that the static constructor resolves once.
@@ -26,7 +25,7 @@ namespace Hotfix.Config.Conf {
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     
-    public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<Hotfix.Config.Conf.ConfArtifactSpriteItem> allConfList {
+    public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<ConfArtifactSpriteItem> allConfList {
       [CallerCount(1)]
       get {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -37,7 +36,7 @@ namespace Hotfix.Config.Conf {
         IntPtr ptr = val;
         // A zero native pointer becomes null. Otherwise every call wraps the pointer in a new
         // managed object, so two reads never return the same wrapper instance.
-        return ptr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IReadOnlyList<Hotfix.Config.Conf.ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.IReadOnlyList<Hotfix.Config.Conf.ConfArtifactSpriteItem>(ptr);
+        return ptr == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IReadOnlyList<ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfArtifactSpriteItem>(ptr);
       }
     }
     
@@ -67,7 +66,7 @@ namespace Hotfix.Config.Conf {
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343912, XrefRangeEnd = 343921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void AddItem(Hotfix.Config.Conf.ConfBaseItem item) {
+    public unsafe void AddItem(ConfBaseItem item) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = IntPtr.Zero;
       // A one-slot argument array on the stack holds the item's native pointer. Unlike this, item
@@ -80,7 +79,7 @@ namespace Hotfix.Config.Conf {
     }
     
     [CallerCount(1)]
-    public unsafe ConfArtifactSpriteBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr)) {
+    public unsafe ConfArtifactSpriteBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr)) {
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
       IL2CPP.il2cpp_runtime_invoke(ConfArtifactSpriteBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
@@ -90,17 +89,17 @@ namespace Hotfix.Config.Conf {
     static ConfArtifactSpriteBase() {
       // Every pointer used by the members above is set here. C# runs this before the first use of
       // the type, so no instance member sees a zero pointer.
-      Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfArtifactSpriteBase");
+      Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfArtifactSpriteBase");
       // Runs the native class's static initialisation before any field or method is looked up.
-      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr);
-      ConfArtifactSpriteBase.NativeFieldInfoPtr__allConfList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr, "_allConfList");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr);
+      ConfArtifactSpriteBase.NativeFieldInfoPtr__allConfList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr, "_allConfList");
       // Methods are found by metadata token, so these numbers must match the loaded assembly.
-      ConfArtifactSpriteBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr, 100671775);
-      ConfArtifactSpriteBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr, 100671776);
-      ConfArtifactSpriteBase.NativeMethodInfoPtr_Init1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr, 100671777);
-      ConfArtifactSpriteBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr, 100671778);
-      ConfArtifactSpriteBase.NativeMethodInfoPtr_GetItem_Public_ConfArtifactSpriteItem_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr, 100671779);
-      ConfArtifactSpriteBase.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr, 100671780);
+      ConfArtifactSpriteBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr, 100671775);
+      ConfArtifactSpriteBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr, 100671776);
+      ConfArtifactSpriteBase.NativeMethodInfoPtr_Init1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr, 100671777);
+      ConfArtifactSpriteBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr, 100671778);
+      ConfArtifactSpriteBase.NativeMethodInfoPtr_GetItem_Public_ConfArtifactSpriteItem_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr, 100671779);
+      ConfArtifactSpriteBase.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr, 100671780);
     }
     
     /// <summary>
@@ -113,16 +112,16 @@ namespace Hotfix.Config.Conf {
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
     public static new Il2CppSystem.Type Il2CppType {
       get {
-        return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteBase>.NativeClassPtr));
+        return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConfArtifactSpriteBase>.NativeClassPtr));
       }
     }
     
-    public unsafe Il2CppSystem.Collections.Generic.List<Hotfix.Config.Conf.ConfArtifactSpriteItem> _allConfList {
+    public unsafe Il2CppSystem.Collections.Generic.List<ConfArtifactSpriteItem> _allConfList {
       get {
         // Reads the field straight from object memory at the offset the runtime reports, without a
         // method call.
         IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int) IL2CPP.il2cpp_field_get_offset(ConfArtifactSpriteBase.NativeFieldInfoPtr__allConfList));
-        return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Hotfix.Config.Conf.ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.List<Hotfix.Config.Conf.ConfArtifactSpriteItem>(num);
+        return num == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<ConfArtifactSpriteItem>) null : new Il2CppSystem.Collections.Generic.List<ConfArtifactSpriteItem>(num);
       }
       set {
         IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -131,4 +130,3 @@ namespace Hotfix.Config.Conf {
       }
     }
   }
-}

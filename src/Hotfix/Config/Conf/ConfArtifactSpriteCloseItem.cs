@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-namespace Hotfix.Config.Conf {
   /// <summary>
   /// Config entry with a string key and an int value, backed by a native
   /// ConfArtifactSpriteCloseItem.
@@ -22,7 +21,7 @@ namespace Hotfix.Config.Conf {
     private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_ConfArtifactSpriteCloseItem_0;
     
     [CallerCount(379)]
-    public unsafe ConfArtifactSpriteCloseItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr)) {
+    public unsafe ConfArtifactSpriteCloseItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr)) {
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
       IL2CPP.il2cpp_runtime_invoke(ConfArtifactSpriteCloseItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
@@ -31,7 +30,7 @@ namespace Hotfix.Config.Conf {
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 343959, XrefRangeEnd = 343966, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe new Hotfix.Config.Conf.ConfArtifactSpriteCloseItem Clone() {
+    public unsafe new ConfArtifactSpriteCloseItem Clone() {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = null;
@@ -41,17 +40,17 @@ namespace Hotfix.Config.Conf {
       IntPtr ptr = val;
       // A zero result becomes null. Otherwise a new wrapper is made around the returned native
       // object.
-      return ptr == IntPtr.Zero ? (Hotfix.Config.Conf.ConfArtifactSpriteCloseItem) null : new Hotfix.Config.Conf.ConfArtifactSpriteCloseItem(ptr);
+      return ptr == IntPtr.Zero ? (ConfArtifactSpriteCloseItem) null : new ConfArtifactSpriteCloseItem(ptr);
     }
     
     static ConfArtifactSpriteCloseItem() {
-      Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfArtifactSpriteCloseItem");
-      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr);
-      ConfArtifactSpriteCloseItem.NativeFieldInfoPtr_key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr, "key");
-      ConfArtifactSpriteCloseItem.NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr, "value");
-      ConfArtifactSpriteCloseItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr, 100671781);
-      ConfArtifactSpriteCloseItem.NativeMethodInfoPtr__ctor_Public_Void_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr, 100671782);
-      ConfArtifactSpriteCloseItem.NativeMethodInfoPtr_Clone_Public_ConfArtifactSpriteCloseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr, 100671783);
+      Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfArtifactSpriteCloseItem");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr);
+      ConfArtifactSpriteCloseItem.NativeFieldInfoPtr_key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr, "key");
+      ConfArtifactSpriteCloseItem.NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr, "value");
+      ConfArtifactSpriteCloseItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr, 100671781);
+      ConfArtifactSpriteCloseItem.NativeMethodInfoPtr__ctor_Public_Void_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr, 100671782);
+      ConfArtifactSpriteCloseItem.NativeMethodInfoPtr_Clone_Public_ConfArtifactSpriteCloseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr, 100671783);
     }
     
     public ConfArtifactSpriteCloseItem(IntPtr a) : base(a) {
@@ -60,7 +59,7 @@ namespace Hotfix.Config.Conf {
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
     public static new Il2CppSystem.Type Il2CppType {
       get {
-        return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Hotfix.Config.Conf.ConfArtifactSpriteCloseItem>.NativeClassPtr));
+        return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConfArtifactSpriteCloseItem>.NativeClassPtr));
       }
     }
     
@@ -88,4 +87,3 @@ namespace Hotfix.Config.Conf {
       }
     }
   }
-}

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using Thunder.Configuration;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Thunder.Configuration.Unit
-{
 	/// <summary>
 	/// Managed wrapper over a native configuration object: it stores only the native pointer, and
 	/// every property reads or writes the native memory directly.
@@ -284,4 +281,3 @@ namespace Thunder.Configuration.Unit
 
 		private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_ConfUnitActionTriggerItem_0;
 	}
-}

@@ -4,8 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-namespace com.TaldeRix.projectyui
-{
 	/// <summary>
 	/// Managed view over a native ConfSchoolTask102Base object. Every member forwards to the native
 	/// class that the static constructor resolves.
@@ -128,4 +126,3 @@ namespace com.TaldeRix.projectyui
 			}
 		}
 	}
-}

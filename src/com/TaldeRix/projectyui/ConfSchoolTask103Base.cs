@@ -4,8 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-namespace com.TaldeRix.projectyui
-{
 	/// <summary>
 	/// Managed view over a native ConfSchoolTask103Base object. All members forward to the native
 	/// class resolved in the static constructor.
@@ -130,4 +128,3 @@ namespace com.TaldeRix.projectyui
 			}
 		}
 	}
-}

@@ -4,8 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-namespace com.TaldeRix.projectyui
-{
 	/// <summary>
 	/// Managed view over a native task-103 entry whose weight, basRequire and sourceItem are plain
 	/// ints stored in the native object.
@@ -114,4 +112,3 @@ namespace com.TaldeRix.projectyui
 			}
 		}
 	}
-}

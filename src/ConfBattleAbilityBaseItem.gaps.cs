@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfBattleAbilityBaseItem
+{
+	public ConfBattleAbilityBaseItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfBattleShot98Item
+{
+	public ConfBattleShot98Item(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfBattleShot98Item()
+	{
+	}
+}

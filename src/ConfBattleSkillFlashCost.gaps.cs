@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfBattleSkillFlashCost
+{
+	public ConfBattleSkillFlashCost(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfBattleSkillFlashCost()
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfBattleSkillLearn
+{
+	public ConfBattleSkillLearn(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfBattleSkillLearn()
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfBattleSkillLevel
+{
+	public ConfBattleSkillLevel(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfBattleSkillLevel()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfBattleTrail25Item
+{
+	public ConfBattleTrail25Item(IntPtr pointer) : base(pointer)
+	{
+	}
+}

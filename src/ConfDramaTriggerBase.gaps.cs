@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfDramaTriggerBase
+{
+	public ConfDramaTriggerBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

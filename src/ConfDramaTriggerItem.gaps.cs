@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfDramaTriggerItem
+{
+	public ConfDramaTriggerItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfDungeonSpecialRoomBaseItem
+{
+	public ConfDungeonSpecialRoomBaseItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

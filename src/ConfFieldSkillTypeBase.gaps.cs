@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfFieldSkillTypeBase
+{
+	public ConfFieldSkillTypeBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfModFunctionItem
+{
+	public ConfModFunctionItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

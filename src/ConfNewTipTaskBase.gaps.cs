@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfNewTipTaskBase
+{
+	public ConfNewTipTaskBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfNewTipTaskBase()
+	{
+	}
+}

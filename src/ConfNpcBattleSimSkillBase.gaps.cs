@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfNpcBattleSimSkillBase
+{
+	public ConfNpcBattleSimSkillBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfNpcBattleSimSkillBase()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfNpcBattleSkillItem
+{
+	public ConfNpcBattleSkillItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfRoleBattleSubBase
+{
+	public ConfRoleBattleSubBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

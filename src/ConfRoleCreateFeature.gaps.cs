@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfRoleCreateFeature
+{
+	public ConfRoleCreateFeature(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfRoleCreateFeature()
+	{
+	}
+}

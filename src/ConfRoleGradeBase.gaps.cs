@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfRoleGradeBase
+{
+	public ConfRoleGradeBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfRoleGradeBase()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfRoleHealthReduceBase
+{
+	public ConfRoleHealthReduceBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

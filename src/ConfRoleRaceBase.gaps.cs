@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfRoleRaceBase
+{
+	public ConfRoleRaceBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfRoleRaceBase()
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfSchoolFightElder
+{
+	public ConfSchoolFightElder(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfSchoolFightElder()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolFightElderBase
+{
+	public ConfSchoolFightElderBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

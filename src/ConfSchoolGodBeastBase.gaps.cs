@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolGodBeastBase
+{
+	public ConfSchoolGodBeastBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfSchoolGodBeastFeedPropBase
+{
+	public ConfSchoolGodBeastFeedPropBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfSchoolGodBeastFeedPropBase()
+	{
+	}
+}

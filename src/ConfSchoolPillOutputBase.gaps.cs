@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolPillOutputBase
+{
+	public ConfSchoolPillOutputBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolPlamHouseBase
+{
+	public ConfSchoolPlamHouseBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolPrescriptLoftBase
+{
+	public ConfSchoolPrescriptLoftBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

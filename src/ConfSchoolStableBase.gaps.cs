@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolStableBase
+{
+	public ConfSchoolStableBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

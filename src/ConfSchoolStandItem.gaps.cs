@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolStandItem
+{
+	public ConfSchoolStandItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

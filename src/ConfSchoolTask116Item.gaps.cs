@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfSchoolTask116Item
+{
+	public ConfSchoolTask116Item(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfSchoolTask116Item()
+	{
+	}
+}

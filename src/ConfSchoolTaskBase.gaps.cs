@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfSchoolTaskBase
+{
+	public ConfSchoolTaskBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfSchoolTaskBase()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSchoolTaskItem
+{
+	public ConfSchoolTaskItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfSkillCombineGradeBase
+{
+	public ConfSkillCombineGradeBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfSkillCombineGradeBase()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSkillCombineGradeItem
+{
+	public ConfSkillCombineGradeItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfSkillEffectDescItem
+{
+	public ConfSkillEffectDescItem(IntPtr pointer) : base(pointer)
+	{
+	}
+}

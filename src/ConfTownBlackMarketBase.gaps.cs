@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfTownBlackMarketBase
+{
+	public ConfTownBlackMarketBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class ConfTownBookstoreBase
+{
+	public ConfTownBookstoreBase(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfTownGirlBase
+{
+	public ConfTownGirlBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfTownGirlBase()
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfTownRefine
+{
+	public ConfTownRefine(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfTownRefine()
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class ConfWorldBlockOperation
+{
+	public ConfWorldBlockOperation(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public ConfWorldBlockOperation()
+	{
+	}
+}
