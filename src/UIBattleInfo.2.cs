@@ -1,4 +1,3 @@
-using BS;
 using DG.Tweening;
 using Il2CppSystem.Collections.Generic;
 using System;
@@ -6,11 +5,8 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class UIBattleInfo : UIBattleInfoBase
+public partial class UIBattleInfo : UIBattleInfoBase
 {
-	public UIBattleInfo(IntPtr ptr) : base(ptr)
-	{
-	}
 
 	public enum State
 	{

@@ -1,25 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
-using Localization;
-using Assets.Scripts.Global;
-using Assets.Scripts.Database;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Assets.Scripts.UI.Widgets;
 using DG.Tweening;
-using Assets.Scripts.Unit;
-using Assets.Scripts.Global.Battle.Dynamic;
-using Assets.Scripts.UI.Tips;
 using UnityEngine.UI;
-using Assets.Scripts.Global.Battle.Data;
 using DG.Tweening.Plugins.Options;
 using UnityEngine.SceneManagement;
-using Assets.Scripts.UI.Battle;
-using Assets.Scripts.Global.Debug;
-using Assets.Scripts.UI.Widgets.SubUI.Effect;
-using Assets.Scripts.UI.Window;
 using UnityEngine;
-using UiControls;
 
 public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 {
@@ -27,35 +14,6 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
     {
         public partial class SchoolItem : Il2CppSystem.Object
         {
-            /// <summary>
-            /// The field info pointer is resolved once per class and reused for every instance
-            /// access.
-            /// </summary>
-            private static readonly IntPtr NativeFieldInfoPtr_imgBgPlayerDark;
-
-            private static readonly IntPtr NativeFieldInfoPtr__isPlayerSchool;
-
-            private static readonly IntPtr NativeFieldInfoPtr_enableWin;
-
-            private static readonly IntPtr NativeFieldInfoPtr_isHighlight;
-
-            private static readonly IntPtr NativeFieldInfoPtr__goBranch_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__textNameSub_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgBgOther_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgBgPlayer_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__root_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgFortuitous_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgWinDark_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__imgWin_k__BackingField;
-
-            private static readonly IntPtr NativeFieldInfoPtr__textName_k__BackingField;
 
             /// <summary>
             /// Setting null stores a zero pointer, which later reads return as null.

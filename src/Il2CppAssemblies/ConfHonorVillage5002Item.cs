@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
+
 /// <summary>
 /// Wrapper over the native ConfHonorVillage5002Item object. Its six string fields are read and
 /// written in place on the native object.

@@ -5,6 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
+
 /// <summary>
 /// Managed wrapper over a native configuration table: every member forwards to the native object
 /// through the IL2CPP runtime and holds no managed state of its own.

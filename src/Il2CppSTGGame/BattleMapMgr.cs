@@ -5,8 +5,6 @@ using UnityEngine.UI;
 using Random = UnityEngine.Random;
 using TMPro;
 
-namespace Il2CppSTGGame
-{
     public partial class BattleMapMgr : Il2CppSystem.Object
     {
         /// <summary>
@@ -129,12 +127,6 @@ namespace Il2CppSTGGame
         private static readonly IntPtr NativeMethodInfoPtr__BossEffect_b__102_8_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__BossEffect_b__102_21_Private_Void_0;
         
-        /// <summary>
-        /// This is an ordinary managed auto-property. Reading or writing it stays inside this
-        /// wrapper and never reaches the native roomNode field, even though a field pointer for it
-        /// is declared above. Use IntoRoom to change the room on the native side.
-        /// </summary>
-        public unsafe BattleRoomNode roomNode { get; set; }
 
         public unsafe int monstCount
         {
@@ -381,4 +373,3 @@ namespace Il2CppSTGGame
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
-}

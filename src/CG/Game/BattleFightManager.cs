@@ -2,14 +2,12 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using MelonLoader;
 using HarmonyLib;
-using CG.Game.Skill;
 using CG.Game;
-using Map;
 using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerRuntimeLib;
 using Cysharp.Threading.Tasks;
 using System.Security.Policy;
-using static CG.Game.UIType;
+using static UIType;
 
 namespace CG.Game
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
+
 /// <summary>
 /// Managed proxy over a native ConfBuildingHospital object; all state lives in the native object
 /// and each member reads or calls through to it.

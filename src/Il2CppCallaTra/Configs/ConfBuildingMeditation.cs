@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
+
 /// <summary>
 /// Managed proxy over a native ConfBuildingMeditation object that holds its items in a dictionary
 /// keyed by string.

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
+
 /// <summary>
 /// Managed proxy over a native ConfClothChange object exposing the minimum and maximum wait between
 /// clothing changes.

@@ -1,11 +1,8 @@
 using System;
-using Il2CppDou.Config;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-namespace Il2CppDou.Reloader
-{
     public partial class ConfMgrVariantBase : Il2CppSystem.Object
     {
         /// <summary>
@@ -726,4 +723,3 @@ namespace Il2CppDou.Reloader
             }
         }
     }
-}

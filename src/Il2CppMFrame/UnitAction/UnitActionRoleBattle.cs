@@ -1,15 +1,9 @@
-using Il2CppMFrame;
-using Il2CppMFrame.Drama;
-using Il2CppMFrame.Mod;
-using Il2CppMFrame.UnitAction;
-using Il2CppMFrame.Utility;
 using System;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-namespace Il2CppMFrame.UnitAction;
 
 public partial class UnitActionRoleBattle : UnitActionRoleToUnitBase
 {

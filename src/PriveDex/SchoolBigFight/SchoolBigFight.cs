@@ -1,12 +1,8 @@
 using System;
-using PriveDex.MapBuilding;
-using PriveDex.WorldUnit;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace PriveDex.SchoolBigFight
-{
     public partial class SchoolBigFight : Il2CppSystem.Object
     {
         /// <summary>
@@ -402,4 +398,3 @@ namespace PriveDex.SchoolBigFight
             return IL2CPP.Il2CppStringToManaged(obj);
         }
     }
-}

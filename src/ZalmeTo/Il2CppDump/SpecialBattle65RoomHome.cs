@@ -1,9 +1,8 @@
 using System;
-using ZalmeTo.UnhollowerBaseLib;
-using ZalmeTo.UnhollowerBaseLib.Attributes;
-using ZalmeTo.UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
 
-namespace ZalmeTo.Il2CppDump;
 
 public partial class SpecialBattle65RoomHome : SpecialBattle65RoomBase
 {

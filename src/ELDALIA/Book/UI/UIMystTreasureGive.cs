@@ -1,22 +1,13 @@
-using BookGame;
 using DG.Tweening.Core;
-using ELDALIA.Commonbiz.Audio;
-using ELDALIA.Commonbiz.UI;
-using ELDALIA.Commonbiz.UI.UiMgr;
-using ELDALIA.Commonbiz.UI.UiView;
-using ELDALIA.Orthogonal2D;
-using SchoolBigFight;
+using static SchoolBigFight;
 using Spine.Unity;
 using System;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using static SchoolBigFight.SchoolBigFightManager;
 using static SchoolBigFight.UnitPropertyData;
 
-namespace ELDALIA.Book.UI
-{
     public sealed partial class UIMystTreasureGive : UIMystTreasureGiveBase
     {
         [Serializable]
@@ -276,4 +267,3 @@ namespace ELDALIA.Book.UI
             }
         }
     }
-}
