@@ -6,6 +6,131 @@ public partial class UIArtifactBase : UIBase
 {
 	public partial class Sprite : UIGroupBase
 	{
+		public Sprite(IntPtr pointer) : base(pointer) { }
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnCloseStory_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnJingli_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnLookShape_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnRight_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnShapeRemove_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnTalentDetial_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goAttribute_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goDialog_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goInitmRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goIntimItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goRecodeRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goRecordItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goRecord_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goShape_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSoulEquip_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteLifeSkillItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteLifeSkillRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteSkillItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteSkillRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteWeaponRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goStory_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goWeaponItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgMax_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgShapeLevel_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgShapePos_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgSoulTitle_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgSpriteJingli_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ptextInfo_Public_get_TextMeshProUGUI_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textAttrTitle_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textBtnTalentDetial_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textExp_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textLevel_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textLevel_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textLikeTitle_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textLookShape_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textNoShape_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textShapeGrade_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textShapeGrade_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textShapeName_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textShapeName_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textShapeRemove_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textShapeTitle_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSkillTitle_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSoulEquip_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSpriteJingli_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSpriteSoul_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStoryDesc_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStoryItem1_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStoryItem1_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStoryItem2_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStoryItem2_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStoryName_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStoryTitle_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textTalentProgress_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textTalentTips_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textTalentTitle_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textType_Public_get_Text_0;
+
+		static Sprite()
+		{
+			Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIArtifactBase>.NativeClassPtr, "Sprite");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			NativeMethodInfoPtr_get_btnCloseStory_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnCloseStory", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_btnJingli_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnJingli", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_btnLookShape_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnLookShape", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_btnRight_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnRight", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_btnShapeRemove_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnShapeRemove", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_btnTalentDetial_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnTalentDetial", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_goAttribute_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goAttribute", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goDialog_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goDialog", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goInitmRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goInitmRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goIntimItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goIntimItem", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goRecodeRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goRecodeRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goRecordItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goRecordItem", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goRecord_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goRecord", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goShape_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goShape", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goSoulEquip_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSoulEquip", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteLifeSkillItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteLifeSkillItem", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteLifeSkillRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteLifeSkillRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteSkillItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteSkillItem", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteSkillRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteSkillRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteWeaponRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteWeaponRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goStory_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goStory", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goWeaponItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goWeaponItem", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_imgMax_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgMax", "UnityEngine.UI.Image", new string[0]);
+			NativeMethodInfoPtr_get_imgShapeLevel_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgShapeLevel", "UnityEngine.UI.Image", new string[0]);
+			NativeMethodInfoPtr_get_imgShapePos_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgShapePos", "UnityEngine.UI.Image", new string[0]);
+			NativeMethodInfoPtr_get_imgSoulTitle_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgSoulTitle", "UnityEngine.UI.Image", new string[0]);
+			NativeMethodInfoPtr_get_imgSpriteJingli_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgSpriteJingli", "UnityEngine.UI.Image", new string[0]);
+			NativeMethodInfoPtr_get_ptextInfo_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_ptextInfo", "TMPro.TextMeshProUGUI", new string[0]);
+			NativeMethodInfoPtr_get_textAttrTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textAttrTitle", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textBtnTalentDetial_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textBtnTalentDetial", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textExp_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textExp", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textLevel_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textLevel_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textLevel_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textLevel", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textLikeTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textLikeTitle", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textLookShape_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textLookShape", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textNoShape_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textNoShape", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textShapeGrade_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textShapeGrade_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textShapeGrade_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textShapeGrade", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textShapeName_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textShapeName_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textShapeName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textShapeName", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textShapeRemove_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textShapeRemove", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textShapeTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textShapeTitle", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textSkillTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textSkillTitle", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textSoulEquip_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textSoulEquip", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textSpriteJingli_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textSpriteJingli", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textSpriteSoul_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textSpriteSoul", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textStoryDesc_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStoryDesc", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textStoryItem1_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStoryItem1_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textStoryItem1_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStoryItem1", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textStoryItem2_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStoryItem2_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textStoryItem2_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStoryItem2", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textStoryName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStoryName", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textStoryTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStoryTitle", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textTalentProgress_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textTalentProgress", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textTalentTips_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textTalentTips", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textTalentTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textTalentTitle", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_textType_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textType", "UnityEngine.UI.Text", new string[0]);
+		}
+
 		// Properties
 		public unsafe UnityEngine.UI.Text textSoulEquip
 		{

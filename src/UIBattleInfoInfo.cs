@@ -353,7 +353,7 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 3009292, RefRangeEnd = 3009316, XrefRangeStart = 3009061, XrefRangeEnd = 3009292, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	private unsafe void UpdateUnitGo(Il2CppSystem.Collections.Generic.List<UnitCtrlBase> cur, UIBattleInfoInfo.ReturnAction<GameObject, UnitCtrlBase> getGo, Il2CppSystem.Action<UnitCtrlBase, GameObject> forEachCallback)
+	private unsafe void UpdateUnitGo(Il2CppSystem.Collections.Generic.List<UnitCtrlBase> cur, ReturnAction<GameObject, UnitCtrlBase> getGo, Il2CppSystem.Action<UnitCtrlBase, GameObject> forEachCallback)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -611,7 +611,7 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 	/// Wraps a native object that already exists and runs no native constructor. This is how
 	/// pointers returned from native code become instances of this class.
 	/// </summary>
-	private UIBattleInfoInfo(IntPtr pointer) : base(pointer)
+	public UIBattleInfoInfo(IntPtr pointer) : base(pointer)
 	{
 	}
 
