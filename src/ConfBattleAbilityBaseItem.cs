@@ -1,5 +1,5 @@
 using UnityEngine;
-public class ConfBattleAbilityBaseItem : ConfBaseItem
+public partial class ConfBattleAbilityBaseItem : ConfBaseItem
 {
 	public string name;
 	public string className;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class ConfDramaTriggerBase : ConfBase
+public partial class ConfDramaTriggerBase : ConfBase
 {
 	/// <summary>
 	/// Returns _allConfList itself rather than a copy, and is null until that public field is

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 [Serializable]
-public class ConfNpcAction1048Base : ConfBase
+public partial class ConfNpcAction1048Base : ConfBase
 {
     public List<ConfNpcAction1048Item> _allConfList;
 

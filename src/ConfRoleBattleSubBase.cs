@@ -1,7 +1,7 @@
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 
-public class ConfRoleBattleSubBase : ConfBase
+public partial class ConfRoleBattleSubBase : ConfBase
 {
 	public List<ConfRoleBattleSubItem> _allConfList = new List<ConfRoleBattleSubItem>();
 

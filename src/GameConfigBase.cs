@@ -31,7 +31,7 @@ public class ConfRoleHealthItem : ConfBaseItem
 /// Owns the health table; the public view is read-only, but rows enter only through AddItem while
 /// loading.
 /// </summary>
-public class ConfRoleHealthBase : ConfBase
+public partial class ConfRoleHealthBase : ConfBase
 {
     public IReadOnlyList<ConfRoleHealthItem> allConfList => this._allConfList;
 
@@ -118,7 +118,7 @@ public partial class ConfRoleGradeItem : ConfBaseItem
     }
 }
 
-public class ConfRoleGradeBase : ConfBase
+public partial class ConfRoleGradeBase : ConfBase
 {
     public IReadOnlyList<ConfRoleGradeItem> allConfList => this._allConfList;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-    public class ConfSchoolNameBase : ConfBase
+    public partial class ConfSchoolNameBase : ConfBase
     {
         public List<ConfSchoolNameItem> _allConfList;
 

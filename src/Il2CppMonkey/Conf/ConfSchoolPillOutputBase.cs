@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-	public class ConfSchoolPillOutputBase : ConfBase
+	public partial class ConfSchoolPillOutputBase : ConfBase
 	{
 		/// <summary>
 		/// Wraps the backing list itself rather than a copy, so later edits to _allConfList show

@@ -22,7 +22,7 @@ using System.Collections.Generic;
 		}
 	}
 
-	public class ConfSchoolPlamHouseBase : ConfBase
+	public partial class ConfSchoolPlamHouseBase : ConfBase
 	{
 		/// <summary>
 		/// Same list instance as _allConfList, not a snapshot.
