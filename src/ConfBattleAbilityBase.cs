@@ -77,10 +77,10 @@ private static readonly IntPtr NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0;
 public unsafe void OnInit()
 {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr intPtr;
+    IntPtr intPtr = default;
     // The virtual method is resolved on the runtime object first, so an override in a native
     // subclass runs instead of this class's slot.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
     // A native exception is rethrown here as a managed one, so callers see failures as ordinary
     // exceptions.
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -91,11 +91,11 @@ private static readonly IntPtr NativeMethodInfoPtr_IsWpAndMgItem_Public_Boolean_
 public unsafe bool IsWpAndMgItem(ConfBattleAbilityBaseItem item)
 {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr intPtr;
+    IntPtr intPtr = default;
     // One argument slot is used, and a null item is passed as a zero pointer.
     IntPtr* ptr = stackalloc IntPtr[1];
     *ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWpAndMgItem_Public_Boolean_ConfBattleAbilityBaseItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWpAndMgItem_Public_Boolean_ConfBattleAbilityBaseItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
     // The boxed native bool is unboxed; this is reached only when no exception was raised above.
     return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -105,8 +105,8 @@ private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 [CachedScanResults(RefRangeStart = 229441, RefRangeEnd = 229442, XrefRangeStart = 229421, XrefRangeEnd = 229441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 public unsafe ConfBattleAbilityBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleAbilityBase>.NativeClassPtr))
 {
-    IntPtr intPtr;
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+    IntPtr intPtr = default;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 static ConfBattleAbilityBase()

@@ -41,10 +41,10 @@ public class ConfBattleAbilityCombine : ConfBattleAbilityCombineBase
 public unsafe void OnInit()
 {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr intPtr;
+    IntPtr intPtr = default;
     // OnInit is dispatched virtually on the runtime object, so a native override runs instead of
     // this class's slot.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -52,8 +52,8 @@ private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 [CachedScanResults(RefRangeStart = 229489, RefRangeEnd = 229490, XrefRangeStart = 229481, XrefRangeEnd = 229489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 public unsafe ConfBattleAbilityCombine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleAbilityCombine>.NativeClassPtr))
 {
-    IntPtr intPtr;
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+    IntPtr intPtr = default;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 

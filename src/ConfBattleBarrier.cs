@@ -32,9 +32,9 @@ public class ConfBattleBarrier : ConfBattleBarrierBase
 public unsafe void OnInit()
 {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr intPtr;
+    IntPtr intPtr = default;
     // OnInit is resolved on the runtime object's type, so a native override takes effect.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -42,8 +42,8 @@ private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 [CachedScanResults(RefRangeStart = 229507, RefRangeEnd = 229508, XrefRangeStart = 229499, XrefRangeEnd = 229507, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 public unsafe ConfBattleBarrier() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleBarrier>.NativeClassPtr))
 {
-    IntPtr intPtr;
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+    IntPtr intPtr = default;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 static ConfBattleBarrier()

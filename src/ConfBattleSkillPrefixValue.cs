@@ -57,10 +57,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 	{
 		// Throws at once when the wrapper has no native object, before any native call is made.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// The method is resolved through the object's virtual table so an override in a native
 		// subclass runs instead of this class's own body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfBattleSkillPrefixValue.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfBattleSkillPrefixValue.NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// A native exception is only reported through the out pointer; this call turns it into a
 		// managed exception, so it must come right after the invoke and before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,13 +70,13 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 	public unsafe global::Il2CppSystem.Collections.Generic.List<SkillPrefixData> GetPrefix(DataUnit.ActionMartialData actionMartialData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// One pointer slot per argument; the native invoke reads arguments as an array of
 		// pointers, so the slot count must match the native parameter count exactly.
 		IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(actionMartialData);
 		// Non-virtual invoke: the method pointer is used as resolved in the static constructor.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_GetPrefix_Public_List_1_SkillPrefixData_ActionMartialData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_GetPrefix_Public_List_1_SkillPrefixData_ActionMartialData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		global::Il2CppSystem.Collections.Generic.List<SkillPrefixData> result;
@@ -97,10 +97,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 	public unsafe global::Il2CppSystem.Collections.Generic.List<SkillPrefixData> GetPrefix(DataProps.MartialData martialData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(martialData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_GetPrefix_Public_List_1_SkillPrefixData_MartialData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_GetPrefix_Public_List_1_SkillPrefixData_MartialData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		global::Il2CppSystem.Collections.Generic.List<SkillPrefixData> result;
@@ -119,13 +119,13 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 	public unsafe void SetPrefixsID(DataProps.MartialData martialData, Il2CppStructArray<int> neededPrefixID)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// Two pointer slots, in native parameter order: the martial data first, then the id array.
 		IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)2u * (ulong)sizeof(IntPtr)))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(martialData);
 		// Index 1 written as size over size; the second slot holds the id array.
 		ptr[(ulong)sizeof(IntPtr) / (ulong)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(neededPrefixID);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_SetPrefixsID_Public_Void_MartialData_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_SetPrefixsID_Public_Void_MartialData_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -133,12 +133,12 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 	public unsafe int GetPrefixMaxLevel(DataProps.MartialData martialData, ConfBattleSkillPrefixValueItem prefixValueItem)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// Two pointer slots, in order: martial data, then the prefix item.
 		IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)2u * (ulong)sizeof(IntPtr)))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(martialData);
 		ptr[(ulong)sizeof(IntPtr) / (ulong)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(prefixValueItem);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_GetPrefixMaxLevel_Public_Int32_MartialData_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr_GetPrefixMaxLevel_Public_Int32_MartialData_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native runtime returns value types boxed; the int is read from the unboxed payload.
 		// A null return here would be dereferenced, so the native method must always return a
@@ -150,8 +150,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 	public unsafe ConfBattleSkillPrefixValue()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr intPtr = default;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -282,8 +282,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe __c__DisplayClass5_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue.__c__DisplayClass5_0>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -291,10 +291,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe string _GetPrefix_b__0(string v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass5_0.NativeMethodInfoPtr__GetPrefix_b__0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass5_0.NativeMethodInfoPtr__GetPrefix_b__0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -391,8 +391,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue.__c>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -400,10 +400,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe string _GetPrefix_b__6_0(string v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c.NativeMethodInfoPtr__GetPrefix_b__6_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c.NativeMethodInfoPtr__GetPrefix_b__6_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -504,8 +504,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe __c__DisplayClass9_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue.__c__DisplayClass9_0>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -513,10 +513,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe int _RandomPrefixs_b__0(ConfBattleSkillPrefixValueItem v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_0.NativeMethodInfoPtr__RandomPrefixs_b__0_Internal_Int32_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_0.NativeMethodInfoPtr__RandomPrefixs_b__0_Internal_Int32_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The selector returns an int boxed by the native runtime; it is unboxed here.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -637,8 +637,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe __c__DisplayClass9_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue.__c__DisplayClass9_1>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -646,10 +646,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe bool _RandomPrefixs_b__1(ConfBattleSkillPrefixValueItem v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_1.NativeMethodInfoPtr__RandomPrefixs_b__1_Internal_Boolean_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_1.NativeMethodInfoPtr__RandomPrefixs_b__1_Internal_Boolean_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A native bool is one byte; any non-zero byte counts as true.
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
@@ -745,8 +745,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe __c__DisplayClass9_2()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue.__c__DisplayClass9_2>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -754,10 +754,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe bool _RandomPrefixs_b__2(ConfBattleSkillPrefixValueItem v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_2.NativeMethodInfoPtr__RandomPrefixs_b__2_Internal_Boolean_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_2.NativeMethodInfoPtr__RandomPrefixs_b__2_Internal_Boolean_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 		}
@@ -766,10 +766,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe bool _RandomPrefixs_b__3(ConfBattleSkillPrefixValueItem v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_2.NativeMethodInfoPtr__RandomPrefixs_b__3_Internal_Boolean_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass9_2.NativeMethodInfoPtr__RandomPrefixs_b__3_Internal_Boolean_ConfBattleSkillPrefixValueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 		}
@@ -907,8 +907,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe __c__DisplayClass13_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue.__c__DisplayClass13_0>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -916,10 +916,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe bool _GetLevelJudgeValue_b__0(DataStruct<float, int> v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_0.NativeMethodInfoPtr__GetLevelJudgeValue_b__0_Internal_Boolean_DataStruct_2_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_0.NativeMethodInfoPtr__GetLevelJudgeValue_b__0_Internal_Boolean_DataStruct_2_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 		}
@@ -928,10 +928,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe bool _GetLevelJudgeValue_b__2(DataStruct<float, int> v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_0.NativeMethodInfoPtr__GetLevelJudgeValue_b__2_Internal_Boolean_DataStruct_2_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_0.NativeMethodInfoPtr__GetLevelJudgeValue_b__2_Internal_Boolean_DataStruct_2_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 		}
@@ -1014,8 +1014,8 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe __c__DisplayClass13_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleSkillPrefixValue.__c__DisplayClass13_1>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1023,10 +1023,10 @@ public class ConfBattleSkillPrefixValue : ConfBattleSkillPrefixValueBase
 		public unsafe bool _GetLevelJudgeValue_b__1(DataStruct<float, int> v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[checked((int)unchecked((ulong)1u * (ulong)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_1.NativeMethodInfoPtr__GetLevelJudgeValue_b__1_Internal_Boolean_DataStruct_2_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfBattleSkillPrefixValue.__c__DisplayClass13_1.NativeMethodInfoPtr__GetLevelJudgeValue_b__1_Internal_Boolean_DataStruct_2_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 		}

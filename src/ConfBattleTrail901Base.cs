@@ -30,11 +30,11 @@ public class ConfBattleTrail901Base : ConfBase
 		[CallerCount(1)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// The getter is called directly, not through virtual dispatch. If the native call
 			// returns a zero pointer, the caller gets null rather than an empty list.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail901Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfBattleTrail901Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail901Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfBattleTrail901Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// A native exception comes back in exc and is rethrown here. This must happen before
 			// intPtr is used, because intPtr means nothing once exc is set.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,11 +47,11 @@ public class ConfBattleTrail901Base : ConfBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869153, XrefRangeEnd = 869164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Init()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Init is resolved against the object's actual native class, so an override in a subclass
 		// runs. Init1 below is invoked directly instead.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfBattleTrail901Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfBattleTrail901Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -59,9 +59,9 @@ public class ConfBattleTrail901Base : ConfBase
 	[CachedScanResults(RefRangeStart = 869252, RefRangeEnd = 869253, XrefRangeStart = 869164, XrefRangeEnd = 869252, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Init1()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail901Base.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail901Base.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -69,13 +69,13 @@ public class ConfBattleTrail901Base : ConfBase
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869253, XrefRangeEnd = 869262, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AddItem(ConfBaseItem item)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// This is a one-slot argument array for the native call. A null item becomes a zero
 		// pointer and is passed on rather than rejected here.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfBattleTrail901Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfBattleTrail901Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -83,9 +83,9 @@ public class ConfBattleTrail901Base : ConfBase
 	public unsafe ConfBattleTrail901Base()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleTrail901Base>.NativeClassPtr))
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail901Base.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail901Base.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -128,13 +128,13 @@ public class ConfBattleTrail901Base : ConfBase
 		{
 			// The field offset is looked up on every access. The slot holds a reference, and a
 			// zero slot reads back as null.
-			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail901Base.NativeFieldInfoPtr__allConfList)));
+			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail901Base.NativeFieldInfoPtr__allConfList)));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<ConfBattleTrail901Item>(intPtr2) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the collector sees the new reference.
 			// A null value stores a zero pointer.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail901Base.NativeFieldInfoPtr__allConfList))), IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -34,9 +34,9 @@ public class ConfBattleTrail902Item : ConfBaseItem
 	public unsafe ConfBattleTrail902Item()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleTrail902Item>.NativeClassPtr))
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail902Item.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail902Item.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -44,9 +44,9 @@ public class ConfBattleTrail902Item : ConfBaseItem
 	[CachedScanResults(RefRangeStart = 869273, RefRangeEnd = 869274, XrefRangeStart = 869266, XrefRangeEnd = 869273, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ConfBattleTrail902Item Clone()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail902Item.NativeMethodInfoPtr_Clone_Public_ConfBattleTrail902Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfBattleTrail902Item.NativeMethodInfoPtr_Clone_Public_ConfBattleTrail902Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr value = intPtr;
 		return (value != IntPtr.Zero) ? new ConfBattleTrail902Item(value) : null;
@@ -88,14 +88,14 @@ public class ConfBattleTrail902Item : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_width)));
+			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_width)));
 			// Each read copies the native string into a new managed string. Editing the result
 			// never changes the entry; assign through the setter instead.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The managed string is converted to a new native string and stored through the write
 			// barrier, because the field holds a reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_width))), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -106,12 +106,12 @@ public class ConfBattleTrail902Item : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_bulletNum)));
+			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_bulletNum)));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_bulletNum))), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -120,12 +120,12 @@ public class ConfBattleTrail902Item : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_shotCD)));
+			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_shotCD)));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_shotCD))), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -134,13 +134,13 @@ public class ConfBattleTrail902Item : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_wave)));
+			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_wave)));
 			// Value-type field, so it is read straight from the object at its offset.
 			return *(int*)(void*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_wave)) = value;
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_wave)) = value;
 		}
 	}
 
@@ -148,12 +148,12 @@ public class ConfBattleTrail902Item : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_interval)));
+			IntPtr intPtr = (IntPtr)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_interval)));
 			return *(int*)(void*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_interval)) = value;
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConfBattleTrail902Item.NativeFieldInfoPtr_interval)) = value;
 		}
 	}
 }

@@ -32,8 +32,8 @@ public class ConfDramaDialogueItem : ConfBaseItem
 public unsafe ConfDramaDialogueItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfDramaDialogueItem>.NativeClassPtr))
 {
 IntPtr* args = null;
-IntPtr exceptionPtr;
-IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+IntPtr exceptionPtr = default;
+IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
 // Any exception thrown inside the native constructor is rethrown here as a managed exception,
 // after the native object has already been allocated.
 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -47,8 +47,8 @@ Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// points at a native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
-		IntPtr exceptionPtr;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfDramaDialogueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+		IntPtr exceptionPtr = default;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfDramaDialogueItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		IntPtr clonePtr = ptr;
 		// A zero pointer from native Clone becomes null rather than a wrapper around address zero,

@@ -18,7 +18,7 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_name);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_name);
 			// The stored value is a native string reference. A null reference comes back as a null
 			// managed string; otherwise a new managed copy is returned, so changing it does not
 			// change the record.
@@ -39,7 +39,7 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_grade);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_grade);
 			// Value-type fields are read and written in place, with no conversion and no write
 			// barrier, since they hold no object reference. Writes take effect immediately on the
 			// native record.
@@ -48,7 +48,7 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_grade);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_grade);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -58,13 +58,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_costEnergy);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_costEnergy);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_costEnergy);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_costEnergy);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -74,13 +74,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_basPil);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_basPil);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_basPil);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_basPil);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -94,7 +94,7 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_herbalRequier);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_herbalRequier);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)thisPtr + offset));
 		}
 		set
@@ -113,7 +113,7 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_herbalRequierCount);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_herbalRequierCount);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)thisPtr + offset));
 		}
 		set
@@ -128,13 +128,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_huo);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_huo);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_huo);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_huo);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -144,13 +144,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_shui);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_shui);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_shui);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_shui);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -160,13 +160,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_lei);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_lei);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_lei);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_lei);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -176,13 +176,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_feng);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_feng);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_feng);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_feng);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -192,13 +192,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_tu);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_tu);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_tu);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_tu);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -208,13 +208,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_mu);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_mu);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_mu);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_mu);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -224,13 +224,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yin);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yin);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yin);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yin);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -240,13 +240,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yan);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yan);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yan);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_yan);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -256,13 +256,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillA);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillA);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillA);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillA);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -272,13 +272,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillB);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillB);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillB);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillB);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -288,13 +288,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillC);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillC);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillC);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillC);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -304,13 +304,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillD);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillD);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillD);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillD);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -320,13 +320,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillE);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillE);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillE);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillE);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -336,13 +336,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillF);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillF);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillF);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_pillF);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}
@@ -352,13 +352,13 @@ public class ConfMakePillFormulaItem : ConfBaseItem
 		get
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_outputNum);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_outputNum);
 			return *(int*)((byte*)thisPtr + offset);
 		}
 		set
 		{
 			IntPtr thisPtr = this.Pointer;
-			int offset = IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_outputNum);
+			int offset = (int)IL2CPP.il2cpp_field_get_offset(ConfMakePillFormulaItem.NativeFieldInfoPtr_outputNum);
 			*(int*)((byte*)thisPtr + offset) = value;
 		}
 	}

@@ -578,11 +578,11 @@ public class ConfModConditionItem : ConfBaseItem
     public unsafe ConfModConditionItem() : 
             this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfModConditionItem>.NativeClassPtr))
     {
-        System.IntPtr exception;
+        System.IntPtr exception = default;
         // The native constructor takes no arguments, so a null argument array is passed.
         void** __args = null;
         // The return value is unused, because a constructor returns nothing natively.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exception);
         // A native exception is rethrown as a managed one here. The native object was already
         // allocated, though, and stays half built if this throws.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -594,9 +594,9 @@ public class ConfModConditionItem : ConfBaseItem
     {
         // Throws before the native call if this wrapper has no native object.
         System.IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exception;
+        System.IntPtr exception = default;
         void** __args = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfModConditionItem_0, objectPointer, __args, out exception);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfModConditionItem_0, objectPointer, __args, ref exception);
         // The exception is checked before the return pointer is used, so a failed clone never
         // yields a wrapper.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -16,7 +16,8 @@ public class ConfNpcAction1033Base : ConfBase
 		
 		get
 		{
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1033Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfNpcAction1033Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1033Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfNpcAction1033Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr value = intPtr;
 			// A zero pointer from the native getter comes back as null; otherwise the result wraps
@@ -32,7 +33,8 @@ public class ConfNpcAction1033Base : ConfBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Resolves the virtual override on the object's actual native class before invoking, so a
 		// subclass's Init runs instead of this class's.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfNpcAction1033Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfNpcAction1033Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -41,7 +43,8 @@ public class ConfNpcAction1033Base : ConfBase
 	public unsafe void Init1()
 	{
 		// Init1 is invoked directly, not through the virtual table, so no override can replace it.
-		IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1033Base.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1033Base.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -54,7 +57,8 @@ public class ConfNpcAction1033Base : ConfBase
 		*args = IL2CPP.Il2CppObjectBaseToPtr(item);
 		// AddItem is dispatched virtually like Init; the item pointer goes in a one-slot argument
 		// array, and a null item is passed on as a zero pointer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfNpcAction1033Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfNpcAction1033Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -64,7 +68,8 @@ public class ConfNpcAction1033Base : ConfBase
 	{
 		// Allocates the native object first through the pointer constructor, then runs the native
 		// parameterless constructor on it; any native exception is rethrown here.
-		IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1033Base.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1033Base.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

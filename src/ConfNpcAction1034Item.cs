@@ -13,7 +13,8 @@ public class ConfNpcAction1034Item : ConfBaseItem
 	public unsafe ConfNpcAction1034Item()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcAction1034Item>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1034Item.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1034Item.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -21,7 +22,8 @@ public class ConfNpcAction1034Item : ConfBaseItem
 	[CallerCount(0)]
 	public unsafe ConfNpcAction1034Item Clone()
 	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1034Item.NativeMethodInfoPtr_Clone_Public_ConfNpcAction1034Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1034Item.NativeMethodInfoPtr_Clone_Public_ConfNpcAction1034Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr value = intPtr;
 		// Clone returns a separate wrapper around whatever native object the native Clone gives

@@ -22,10 +22,10 @@ public class ConfNpcFeedback113Base : ConfBase
             // This call only fails fast if the wrapper points at nothing, so a disposed or null
             // object throws before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr ptr = default;
             // The call is non-virtual, so it always runs this class's getter and never an
             // override.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfNpcFeedback113Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfNpcFeedback113Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // A zero pointer from native code becomes null rather than an empty list, so callers
             // must check for null.
@@ -38,10 +38,10 @@ public class ConfNpcFeedback113Base : ConfBase
     public unsafe void Init()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr ptr = default;
         // The method is looked up on the object's runtime class first, so an override in a
         // subclass runs instead of this class's version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -49,9 +49,9 @@ public class ConfNpcFeedback113Base : ConfBase
     public unsafe void Init1()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr ptr = default;
         // Private native method called directly by its pointer, bypassing virtual dispatch.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -60,12 +60,12 @@ public class ConfNpcFeedback113Base : ConfBase
     public unsafe void AddItem(ConfBaseItem item)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exc;
+        IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(item);
         // The single argument slot is built on the stack because the native invoke takes an array
         // of argument pointers.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -74,10 +74,10 @@ public class ConfNpcFeedback113Base : ConfBase
     public unsafe float GetItemValue(string key)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exc;
+        IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result comes back boxed, so it is unboxed and read as a float; a null result here
         // would not be checked before the read.
@@ -89,10 +89,10 @@ public class ConfNpcFeedback113Base : ConfBase
     public unsafe bool ContainsItemKey(string key)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exc;
+        IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Same unboxing as the float lookup, read as a single bool.
         return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -101,8 +101,8 @@ public class ConfNpcFeedback113Base : ConfBase
     [CallerCount(1)]
     public unsafe ConfNpcFeedback113Base() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcFeedback113Base>.NativeClassPtr))
     {
-        IntPtr ptr;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+        IntPtr ptr = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -48,8 +48,8 @@ public class ConfNpcFeedback114Item : ConfBaseItem
     [CallerCount(379)]
     public unsafe ConfNpcFeedback114Item() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcFeedback114Item>.NativeClassPtr))
     {
-        IntPtr ptr;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+        IntPtr ptr = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -58,9 +58,9 @@ public class ConfNpcFeedback114Item : ConfBaseItem
     public unsafe ConfNpcFeedback114Item Clone()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr ptr = default;
         // Non-virtual call; the native method decides how deep the copy goes.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfNpcFeedback114Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_ConfNpcFeedback114Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // A zero pointer from native code comes back as null.
         return (intPtr2 != IntPtr.Zero) ? new ConfNpcFeedback114Item(intPtr2) : null;

@@ -95,8 +95,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfRoleKillItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfRoleKillItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A null native list pointer yields null rather than a wrapper, so callers must check
@@ -116,8 +116,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_hateAddKill_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_hateAddKill_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			// Any managed exception thrown on the native side is rethrown here before the return
 			// value is read, so a failed call never unboxes a bad pointer.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -134,8 +134,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_hateAddPara_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_hateAddPara_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -148,8 +148,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_reputationReducePara_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_reputationReducePara_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -162,8 +162,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_reputationAddPara_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_reputationAddPara_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -176,8 +176,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemInitProb_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemInitProb_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -190,8 +190,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemGrowProb_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemGrowProb_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -208,8 +208,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemPercentMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemPercentMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -222,8 +222,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemPercentMax_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_lostItemPercentMax_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -240,8 +240,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_cureTimeMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_cureTimeMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -254,8 +254,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_cureTimeMax_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_cureTimeMax_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -268,8 +268,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_deadBuryRange_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_deadBuryRange_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -282,8 +282,8 @@ public class ConfRoleKillBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_hateLimited_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr = default;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_get_hateLimited_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -294,10 +294,10 @@ public class ConfRoleKillBase : ConfBase
 	public unsafe void Init()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// Init is virtual on the native side, so the method is first resolved against the object's
 		// actual class; calling the base method info directly would skip any override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRoleKillBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRoleKillBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -306,9 +306,9 @@ public class ConfRoleKillBase : ConfBase
 	public unsafe void Init1()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// Init1 is private on the native side and is called without virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -320,11 +320,11 @@ public class ConfRoleKillBase : ConfBase
 		// The argument array is the address of this single local, which must stay alive until the
 		// invoke returns.
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(item);
-		IntPtr intPtr2;
+		IntPtr intPtr2 = default;
 		// AddItem is dispatched virtually the same way, so a subclass override receives the item.
 		// A null item is passed on as a zero pointer, and what happens then is up to the native
 		// method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRoleKillBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRoleKillBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -336,10 +336,10 @@ public class ConfRoleKillBase : ConfBase
 		// The key is converted to a native string before the call; a null key becomes a zero
 		// pointer.
 		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr2;
+		IntPtr intPtr2 = default;
 		// GetItemValue is called through its own method info with no virtual lookup, since the
 		// native method is final.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The result is an unboxed int; what a missing key returns or throws is decided by the
 		// native method, so callers can check ContainsItemKey first.
@@ -352,8 +352,8 @@ public class ConfRoleKillBase : ConfBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr2;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out intPtr2);
+		IntPtr intPtr2 = default;
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The boxed native bool is read back as a managed bool.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr3));
@@ -363,8 +363,8 @@ public class ConfRoleKillBase : ConfBase
 	[CachedScanResults(RefRangeStart = 1911514, RefRangeEnd = 1911515, XrefRangeStart = 1911506, XrefRangeEnd = 1911514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ConfRoleKillBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRoleKillBase>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IntPtr intPtr = default;
+		IL2CPP.il2cpp_runtime_invoke(ConfRoleKillBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// If the native constructor throws, the exception surfaces here after the object has
 		// already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -15,10 +15,10 @@ public class ConfRuleDungeonNameBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr intPtr = default;
 			// Calls the native getter, so any logic in it runs. A new wrapper is built on each
 			// call, and a zero result becomes null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfRuleDungeonNameItem_0, this.Pointer, null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfRuleDungeonNameItem_0, this.Pointer, null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return intPtr2 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfRuleDungeonNameItem>(intPtr2);
 		}
@@ -29,10 +29,10 @@ public class ConfRuleDungeonNameBase : ConfBase
 	public unsafe void Init()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// Resolves the override for this object's actual class before invoking, so a subclass's
 		// Init runs instead of this one.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRuleDungeonNameBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), this.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRuleDungeonNameBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -41,10 +41,10 @@ public class ConfRuleDungeonNameBase : ConfBase
 	public unsafe void Init1()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// Invoked directly without virtual lookup, because the target is private and has exactly
 		// one native implementation.
-		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameBase.NativeMethodInfoPtr_Init1_Private_Void_0, this.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameBase.NativeMethodInfoPtr_Init1_Private_Void_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -53,13 +53,13 @@ public class ConfRuleDungeonNameBase : ConfBase
 	public unsafe void AddItem(ConfBaseItem item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr intPtr = default;
 		// Native invoke takes its arguments as an array of pointers. This one-slot stack buffer
 		// holds the item's native pointer for the duration of the call.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 		// Dispatched virtually like Init, so a subclass's AddItem override is honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRuleDungeonNameBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), this.Pointer, (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRuleDungeonNameBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), this.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -67,8 +67,8 @@ public class ConfRuleDungeonNameBase : ConfBase
 	[CachedScanResults(RefRangeStart = 2232568, RefRangeEnd = 2232569, XrefRangeStart = 2232560, XrefRangeEnd = 2232568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ConfRuleDungeonNameBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRuleDungeonNameBase>.NativeClassPtr))
 	{
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameBase.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameBase.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -15,8 +15,8 @@ public class ConfRuleDungeonNameItem : ConfBaseItem
 	[CallerCount(379)]
 	public unsafe ConfRuleDungeonNameItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRuleDungeonNameItem>.NativeClassPtr))
 	{
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameItem.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameItem.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
 		// A native exception is turned into a managed one here. Without this check, a failed
 		// constructor would leave a half-built object unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -29,8 +29,8 @@ public class ConfRuleDungeonNameItem : ConfBaseItem
 		// Throws on a wrapper whose native pointer is gone, before any native call is made with
 		// it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameItem.NativeMethodInfoPtr_Clone_Public_ConfRuleDungeonNameItem_0, this.Pointer, null, out intPtr);
+		IntPtr intPtr = default;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonNameItem.NativeMethodInfoPtr_Clone_Public_ConfRuleDungeonNameItem_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return intPtr2 == IntPtr.Zero ? null : new ConfRuleDungeonNameItem(intPtr2);
 	}

@@ -11,8 +11,8 @@ public class ConfRuleDungeonRoomItem : ConfBaseItem
 	[CallerCount(379)]
 	public unsafe ConfRuleDungeonRoomItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRuleDungeonRoomItem>.NativeClassPtr))
 	{
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonRoomItem.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonRoomItem.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -21,8 +21,8 @@ public class ConfRuleDungeonRoomItem : ConfBaseItem
 	public unsafe ConfRuleDungeonRoomItem Clone()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonRoomItem.NativeMethodInfoPtr_Clone_Public_ConfRuleDungeonRoomItem_0, this.Pointer, null, out intPtr);
+		IntPtr intPtr = default;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfRuleDungeonRoomItem.NativeMethodInfoPtr_Clone_Public_ConfRuleDungeonRoomItem_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return intPtr2 == IntPtr.Zero ? null : new ConfRuleDungeonRoomItem(intPtr2);
 	}

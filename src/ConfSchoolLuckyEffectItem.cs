@@ -25,8 +25,8 @@ public class ConfSchoolLuckyEffectItem : ConfBaseItem
 	[CallerCount(379)]
 	public unsafe ConfSchoolLuckyEffectItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolLuckyEffectItem>.NativeClassPtr))
 	{
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(ConfSchoolLuckyEffectItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(ConfSchoolLuckyEffectItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Rethrows any exception raised by the native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -36,8 +36,8 @@ public class ConfSchoolLuckyEffectItem : ConfBaseItem
 	public unsafe ConfSchoolLuckyEffectItem Clone()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfSchoolLuckyEffectItem.NativeMethodInfoPtr_Clone_Public_ConfSchoolLuckyEffectItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfSchoolLuckyEffectItem.NativeMethodInfoPtr_Clone_Public_ConfSchoolLuckyEffectItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr value2 = value;
 		ConfSchoolLuckyEffectItem result;

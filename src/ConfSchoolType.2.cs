@@ -29,10 +29,10 @@ public class ConfSchoolType : ConfSchoolTypeBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
+        IntPtr __exceptionPtr = default;
         // The handle is resolved against the object's own class at call time, so an override in a
         // native subclass runs instead of the base method.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         // A native exception is rethrown here as a managed one, so a failure in the runtime
         // surfaces to the caller rather than being lost.
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
@@ -56,8 +56,8 @@ public class ConfSchoolType : ConfSchoolTypeBase
         // as a null string rather than being rejected here.
         IntPtr* __args = stackalloc IntPtr[1];
         *__args = IL2CPP.ManagedStringToIl2Cpp(name);
-        IntPtr __exceptionPtr;
-        IntPtr __resultPtr = IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.NativeMethodInfoPtr_GetItemInScaleStand_Public_ConfSchoolTypeItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IntPtr __exceptionPtr = default;
+        IntPtr __resultPtr = IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.NativeMethodInfoPtr_GetItemInScaleStand_Public_ConfSchoolTypeItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         // A zero result means no item matched; it is returned as null, so callers must check
         // before using it.
@@ -74,8 +74,8 @@ public class ConfSchoolType : ConfSchoolTypeBase
     public unsafe ConfSchoolType() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolType>.NativeClassPtr))
     {
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IntPtr __exceptionPtr = default;
+        IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
     }
     
@@ -148,8 +148,8 @@ public class ConfSchoolType : ConfSchoolTypeBase
         public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolType.__c__DisplayClass1_0>.NativeClassPtr))
         {
             IntPtr* __args = null;
-            IntPtr __exceptionPtr;
-            IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+            IntPtr __exceptionPtr = default;
+            IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }
 
@@ -161,8 +161,8 @@ public class ConfSchoolType : ConfSchoolTypeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(v);
-            IntPtr __exceptionPtr;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass1_0.NativeMethodInfoPtr__GetItemInScaleStand_b__0_Internal_Boolean_ConfSchoolTypeItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+            IntPtr __exceptionPtr = default;
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass1_0.NativeMethodInfoPtr__GetItemInScaleStand_b__0_Internal_Boolean_ConfSchoolTypeItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             // The native bool comes back boxed and must be unboxed before reading.
             return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
@@ -224,8 +224,8 @@ public class ConfSchoolType : ConfSchoolTypeBase
         public unsafe __c__DisplayClass2_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolType.__c__DisplayClass2_0>.NativeClassPtr))
         {
             IntPtr* __args = null;
-            IntPtr __exceptionPtr;
-            IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+            IntPtr __exceptionPtr = default;
+            IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }
 
@@ -238,8 +238,8 @@ public class ConfSchoolType : ConfSchoolTypeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(v);
-            IntPtr __exceptionPtr;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass2_0.NativeMethodInfoPtr__GetItemInScaleStand_b__0_Internal_Boolean_ConfSchoolTypeItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+            IntPtr __exceptionPtr = default;
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(ConfSchoolType.__c__DisplayClass2_0.NativeMethodInfoPtr__GetItemInScaleStand_b__0_Internal_Boolean_ConfSchoolTypeItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
         }

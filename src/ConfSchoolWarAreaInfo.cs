@@ -24,9 +24,9 @@ public class ConfSchoolWarAreaInfo : ConfSchoolWarAreaInfoBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
+        IntPtr __exceptionPtr = default;
         // Dispatches virtually, so a native override of OnInit runs instead of the base method.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         return;
     }
@@ -45,8 +45,8 @@ public class ConfSchoolWarAreaInfo : ConfSchoolWarAreaInfoBase
     public unsafe ConfSchoolWarAreaInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolWarAreaInfo>.NativeClassPtr))
     {
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolWarAreaInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IntPtr __exceptionPtr = default;
+        IL2CPP.il2cpp_runtime_invoke(ConfSchoolWarAreaInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
     }
     

@@ -24,10 +24,10 @@ public class ConfSchoolWarBattleInfo : ConfSchoolWarBattleInfoBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
+        IntPtr __exceptionPtr = default;
         // The handle is resolved against the object's runtime class, so a native override takes
         // effect.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         return;
     }
@@ -41,8 +41,8 @@ public class ConfSchoolWarBattleInfo : ConfSchoolWarBattleInfoBase
     public unsafe ConfSchoolWarBattleInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolWarBattleInfo>.NativeClassPtr))
     {
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolWarBattleInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IntPtr __exceptionPtr = default;
+        IL2CPP.il2cpp_runtime_invoke(ConfSchoolWarBattleInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
     }
     

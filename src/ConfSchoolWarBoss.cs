@@ -24,10 +24,10 @@ public class ConfSchoolWarBoss : ConfSchoolWarBossBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
+        IntPtr __exceptionPtr = default;
         // The call goes through virtual lookup, so an override in a native subclass is the one
         // that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         return;
     }
@@ -41,8 +41,8 @@ public class ConfSchoolWarBoss : ConfSchoolWarBossBase
     public unsafe ConfSchoolWarBoss() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolWarBoss>.NativeClassPtr))
     {
         IntPtr* __args = null;
-        IntPtr __exceptionPtr;
-        IL2CPP.il2cpp_runtime_invoke(ConfSchoolWarBoss.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
+        IntPtr __exceptionPtr = default;
+        IL2CPP.il2cpp_runtime_invoke(ConfSchoolWarBoss.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
     }
     

@@ -35,8 +35,8 @@ public class UIMystTreasureGiveBase : UIBase
 		// Throws before the native call if this wrapper no longer points to a native object, so a
 		// stale wrapper fails here instead of inside the runtime.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_btnClose_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_btnClose_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Converts a native exception from the getter into a managed throw before the returned
 		// pointer is used, so a failed call never produces a wrapper.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -63,8 +63,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe UnityEngine.UI.Text textTreasureTitle { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702276, XrefRangeEnd = 2702281, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textTreasureTitle_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textTreasureTitle_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Text result;
@@ -84,8 +84,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe UnityEngine.UI.Text textTreasureTips { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702281, XrefRangeEnd = 2702286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textTreasureTips_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textTreasureTips_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Text result;
@@ -105,8 +105,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goPropsRoot { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702286, XrefRangeEnd = 2702291, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goPropsRoot_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goPropsRoot_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -126,8 +126,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goPropsItem { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702291, XrefRangeEnd = 2702296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goPropsItem_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goPropsItem_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -147,8 +147,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe UnityEngine.UI.Text textStudentsTitle { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702296, XrefRangeEnd = 2702301, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textStudentsTitle_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textStudentsTitle_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Text result;
@@ -168,8 +168,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goStudentsRoot { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702301, XrefRangeEnd = 2702306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentsRoot_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentsRoot_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -193,8 +193,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goStudentsRoot_En { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702306, XrefRangeEnd = 2702311, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentsRoot_En_Private_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentsRoot_En_Private_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -214,8 +214,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goDialogue { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702311, XrefRangeEnd = 2702316, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goDialogue_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goDialogue_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -239,8 +239,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goDialogue_En { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702316, XrefRangeEnd = 2702321, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goDialogue_En_Private_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goDialogue_En_Private_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -260,8 +260,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goStudentPropsItem { [CallerCount(1), CachedScanResults(RefRangeStart = 2702326, RefRangeEnd = 2702327, XrefRangeStart = 2702321, XrefRangeEnd = 2702326, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentPropsItem_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentPropsItem_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -281,8 +281,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe GameObject goStudentItem { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702327, XrefRangeEnd = 2702332, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentItem_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_goStudentItem_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		GameObject result;
@@ -302,8 +302,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe UnityEngine.UI.Button btnSubmit { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702332, XrefRangeEnd = 2702337, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_btnSubmit_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_btnSubmit_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		UnityEngine.UI.Button result;
@@ -323,8 +323,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe UnityEngine.UI.Text textBtnSubmit { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702337, XrefRangeEnd = 2702342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textBtnSubmit_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_textBtnSubmit_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Text result;
@@ -348,8 +348,8 @@ public class UIMystTreasureGiveBase : UIBase
 	public unsafe TextMeshProUGUI ptextBottomTips { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2702342, XrefRangeEnd = 2702347, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_ptextBottomTips_Public_get_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr_get_ptextBottomTips_Public_get_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		TextMeshProUGUI result;
@@ -367,8 +367,8 @@ public class UIMystTreasureGiveBase : UIBase
 	[CallerCount(18)]
 	public unsafe UIMystTreasureGiveBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMystTreasureGiveBase>.NativeClassPtr))
 	{
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(UIMystTreasureGiveBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -413,11 +413,11 @@ public class UIMystTreasureGiveBase : UIBase
 	public virtual unsafe void Init()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc;
+		IntPtr exc = default;
 		// The method is resolved against the runtime object, so a native subclass override of Init
 		// runs instead of the base body. Calling the stored pointer directly would skip that
 		// override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIMystTreasureGiveBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIMystTreasureGiveBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// A native exception thrown inside Init is rethrown here as a managed exception, so
 		// callers see failures after the native call has already run.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

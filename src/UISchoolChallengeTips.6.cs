@@ -96,10 +96,10 @@ public sealed partial class UISchoolChallengeTips
             public unsafe __c__DisplayClass13_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr))
             {
                 IntPtr* __args = null;
-                IntPtr __exceptionPtr;
+                IntPtr __exceptionPtr = default;
                 // The constructor passes no arguments, so the argument block is a null pointer
                 // rather than an empty stack allocation.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exceptionPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exceptionPtr);
                 // A native exception comes back through the out pointer and is rethrown here as a
                 // managed exception; nothing after the invoke runs when it is set.
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
@@ -151,8 +151,8 @@ public sealed partial class UISchoolChallengeTips
             // the duration of this constructor call.
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(template);
-            IntPtr __exceptionPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dialogue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exceptionPtr);
+            IntPtr __exceptionPtr = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dialogue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }
         
@@ -199,8 +199,8 @@ public sealed partial class UISchoolChallengeTips
             public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr))
             {
                 IntPtr* __args = null;
-                IntPtr __exceptionPtr;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exceptionPtr);
+                IntPtr __exceptionPtr = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             }
             
@@ -213,8 +213,8 @@ public sealed partial class UISchoolChallengeTips
                 // is the null-object check.
                 var Il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* __args = null;
-                IntPtr __exceptionPtr;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowDialogue_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exceptionPtr);
+                IntPtr __exceptionPtr = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowDialogue_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             }
             
@@ -253,8 +253,8 @@ public sealed partial class UISchoolChallengeTips
                 // Throws before the call if this wrapper has no native object behind it.
                 var Il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* __args = null;
-                IntPtr __exceptionPtr;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exceptionPtr);
+                IntPtr __exceptionPtr = default;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 // The native getter returns a boxed bool; the result is unboxed and read as one
                 // byte-sized bool from the box.
@@ -301,8 +301,8 @@ public sealed partial class UISchoolChallengeTips
         {
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(template);
-            IntPtr __exceptionPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exceptionPtr);
+            IntPtr __exceptionPtr = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }
         
@@ -314,8 +314,8 @@ public sealed partial class UISchoolChallengeTips
             var Il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(unit);
-            IntPtr __exceptionPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitData_Public_Void_WorldUnitBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exceptionPtr);
+            IntPtr __exceptionPtr = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitData_Public_Void_WorldUnitBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }
         private static readonly IntPtr NativeMethodInfoPtr_ShowContent_Public_Void_String_Single_0;

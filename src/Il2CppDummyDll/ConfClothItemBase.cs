@@ -29,9 +29,9 @@ using UnhollowerBaseLib.Runtime;
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception;
+                IntPtr exception = default;
                 IntPtr* __args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(ConfClothItemBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfClothItemItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(ConfClothItemBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfClothItemItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfClothItemItem>(ret);
             }
@@ -69,9 +69,9 @@ using UnhollowerBaseLib.Runtime;
         public unsafe void Init()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfClothItemBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfClothItemBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -85,9 +85,9 @@ using UnhollowerBaseLib.Runtime;
         public unsafe void Init1()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = null;
-            IL2CPP.il2cpp_runtime_invoke(ConfClothItemBase.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(ConfClothItemBase.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -102,10 +102,10 @@ using UnhollowerBaseLib.Runtime;
         public unsafe void AddItem(ConfBaseItem item)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(item);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfClothItemBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfClothItemBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -121,9 +121,9 @@ using UnhollowerBaseLib.Runtime;
         [CallerCount(0)]
         public unsafe ConfClothItemBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfClothItemBase>.NativeClassPtr))
         {
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = null;
-            IL2CPP.il2cpp_runtime_invoke(ConfClothItemBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(ConfClothItemBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -144,9 +144,9 @@ using UnhollowerBaseLib.Runtime;
         [CallerCount(379)]
         public unsafe ConfClothItemItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfClothItemItem>.NativeClassPtr))
         {
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = null;
-            IL2CPP.il2cpp_runtime_invoke(ConfClothItemItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(ConfClothItemItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -163,9 +163,9 @@ using UnhollowerBaseLib.Runtime;
         public unsafe ConfClothItemItem Clone()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(ConfClothItemItem.NativeMethodInfoPtr_Clone_Public_ConfClothItemItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(ConfClothItemItem.NativeMethodInfoPtr_Clone_Public_ConfClothItemItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return ret == IntPtr.Zero ? null : new ConfClothItemItem(ret);
         }

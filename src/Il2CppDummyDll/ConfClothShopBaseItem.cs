@@ -58,9 +58,9 @@ using UnhollowerBaseLib.Runtime;
         [CallerCount(379)]
         public unsafe ConfClothShopBaseItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfClothShopBaseItem>.NativeClassPtr))
         {
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = null;
-            IL2CPP.il2cpp_runtime_invoke(ConfClothShopBaseItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(ConfClothShopBaseItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -77,9 +77,9 @@ using UnhollowerBaseLib.Runtime;
         public unsafe ConfClothShopBaseItem Clone()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception;
+            IntPtr exception = default;
             IntPtr* __args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(ConfClothShopBaseItem.NativeMethodInfoPtr_Clone_Public_ConfClothShopBaseItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(ConfClothShopBaseItem.NativeMethodInfoPtr_Clone_Public_ConfClothShopBaseItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return ret == IntPtr.Zero ? null : new ConfClothShopBaseItem(ret);
         }

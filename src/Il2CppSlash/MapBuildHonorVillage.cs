@@ -21,7 +21,8 @@ using UnhollowerBaseLib.Attributes;
         [CallerCount(0)]
         public unsafe MapBuildHonorVillage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapBuildHonorVillage>.NativeClassPtr))
         {
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildHonorVillage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildHonorVillage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
         #pragma warning restore CS0109
@@ -58,7 +59,8 @@ using UnhollowerBaseLib.Attributes;
             {
                 // This getter is called non-virtually, so a subclass override of buildData in
                 // native code is not reached through this wrapper.
-                var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildHonorVillage.NativeMethodInfoPtr_get_buildData_Public_get_HonorVillageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+                IntPtr exc = IntPtr.Zero;
+                var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildHonorVillage.NativeMethodInfoPtr_get_buildData_Public_get_HonorVillageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
                 if (exc != IntPtr.Zero) throw new Il2CppException(exc);
                 IntPtr ptr = il2cppMethodInfo;
                 DataBuildHonorVillage.HonorVillageData result;
@@ -87,7 +89,8 @@ using UnhollowerBaseLib.Attributes;
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(gridData);
             *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(buildData);
             // Virtual dispatch, so a native subclass's Init runs if one exists.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_Init_Public_Virtual_Void_ArrayOf_Vector2Int_GridData_BuildData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_Init_Public_Virtual_Void_ArrayOf_Vector2Int_GridData_BuildData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -96,7 +99,8 @@ using UnhollowerBaseLib.Attributes;
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2916581, XrefRangeEnd = 2916591, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Destroy()
         {
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -107,7 +111,8 @@ using UnhollowerBaseLib.Attributes;
         {
             // Private in native code, so it is invoked directly instead of through the virtual
             // table.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildHonorVillage.NativeMethodInfoPtr_OnSystem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildHonorVillage.NativeMethodInfoPtr_OnSystem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -118,7 +123,8 @@ using UnhollowerBaseLib.Attributes;
         {
             // Like Init, Destroy and NewCreate, this resolves the override on the live object
             // before invoking it.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_OpenBuild_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_OpenBuild_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -130,7 +136,8 @@ using UnhollowerBaseLib.Attributes;
             // One argument slot for the single createGridData parameter.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(createGridData);
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_NewCreate_Public_Virtual_Void_MapCreateGridData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildHonorVillage.NativeMethodInfoPtr_NewCreate_Public_Virtual_Void_MapCreateGridData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
     }

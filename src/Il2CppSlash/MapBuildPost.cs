@@ -23,7 +23,8 @@ namespace Il2CppSlash
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(school);
             // Called directly, not virtually, so this always runs MapBuildPost's own Init.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildPost.NativeMethodInfoPtr_Init_Public_Void_MapBuildSchool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildPost.NativeMethodInfoPtr_Init_Public_Void_MapBuildSchool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
         
@@ -31,7 +32,8 @@ namespace Il2CppSlash
         [CallerCount(13104)]
         public unsafe void Destroy()
         {
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildPost.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildPost.NativeMethodInfoPtr_Destroy_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
         
@@ -42,7 +44,8 @@ namespace Il2CppSlash
         {
             // Runs the native constructor after allocation; skipping it leaves the native object
             // uninitialised.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildPost.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildPost.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
         #pragma warning restore CS0109

@@ -20,7 +20,8 @@ using UnhollowerBaseLib.Attributes;
         {
             // Runs the native constructor on the object just allocated by il2cpp_object_new;
             // without this call the native fields keep their zeroed defaults.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildSubHonorVillageBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+            IntPtr exc = IntPtr.Zero;
+            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(MapBuildSubHonorVillageBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
         #pragma warning restore CS0109
@@ -54,7 +55,8 @@ using UnhollowerBaseLib.Attributes;
             {
                 // Dispatches through the object's virtual table, so an override in a native
                 // subclass is the one that runs.
-                var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildSubHonorVillageBase.NativeMethodInfoPtr_get_name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc));
+                IntPtr exc = IntPtr.Zero;
+                var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), MapBuildSubHonorVillageBase.NativeMethodInfoPtr_get_name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc));
                 if (exc != IntPtr.Zero) throw new Il2CppException(exc);
                 return IL2CPP.Il2CppStringToManaged(il2cppMethodInfo);
             }
