@@ -37,6 +37,8 @@ public partial class MartialTool : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_go;
+		private static readonly IntPtr NativeMethodInfoPtr__CreateNode_b__0_Internal_Void_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested type is looked up by the runtime's own name, angle brackets included; it
@@ -51,6 +53,8 @@ public partial class MartialTool : Il2CppSystem.Object
 			// this file.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, 100706672);
 			NativeMethodInfoPtr__CreateNode_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, 100706673);
+			NativeFieldInfoPtr_go = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "go");
+			NativeMethodInfoPtr__CreateNode_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, false, "_CreateNode_b__0", "Internal_Void_0");
 		}
 
 		/// <summary>

@@ -305,6 +305,50 @@ public partial class SoundsMgr : Il2CppSystem.Object
         }
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr__isAudioLowPass_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_allBGSounds;
+    private static readonly IntPtr NativeFieldInfoPtr_allEffectSounds;
+    private static readonly IntPtr NativeFieldInfoPtr_animationCurve;
+    private static readonly IntPtr NativeFieldInfoPtr_asyncLoad;
+    private static readonly IntPtr NativeFieldInfoPtr_audioMixer;
+    private static readonly IntPtr NativeFieldInfoPtr_cqBG;
+    private static readonly IntPtr NativeFieldInfoPtr_curCutOffVal;
+    private static readonly IntPtr NativeFieldInfoPtr_debugLog;
+    private static readonly IntPtr NativeFieldInfoPtr_fadeTime;
+    private static readonly IntPtr NativeFieldInfoPtr_lastAllPlaySoundsTime;
+    private static readonly IntPtr NativeFieldInfoPtr_lastPlayBGTime;
+    private static readonly IntPtr NativeFieldInfoPtr_lastPlayEffectTime;
+    private static readonly IntPtr NativeFieldInfoPtr_maxV;
+    private static readonly IntPtr NativeFieldInfoPtr_minV;
+    private static readonly IntPtr NativeFieldInfoPtr_nextBgmPlayTime;
+    private static readonly IntPtr NativeFieldInfoPtr_pool;
+    private static readonly IntPtr NativeFieldInfoPtr_soundRoot;
+    private static readonly IntPtr NativeFieldInfoPtr_tw1;
+    private static readonly IntPtr NativeMethodInfoPtr_GetLerpValue_Private_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_Action_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadClip_Private_Void_String_Action_1_AudioClip_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadStreamingAssetsClip_Private_Void_String_Action_1_AudioClip_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBgmRemoved_Private_Void_DataStruct_4_String_AudioSource_Boolean_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PlayBG_Public_Void_String_Boolean_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PlayEffect_Public_Boolean_String_Int32_Action_1_SoundsEffect_Action_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetAudioLowPass_Public_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetVolume_Public_Void_Single_Single_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopAllSoundsBG_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopAllSoundsEffect_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopAllSounds_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopBG_Public_Void_String_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UnloadSound_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateTopBG_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_TopBgName_Public_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_curCutOffMax_Private_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_curCutOffMin_Private_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_isAudioLowPass_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_volumeBG_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_volumeEffect_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_volumeMaster_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_volumeVocal_Public_get_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_isAudioLowPass_Private_set_Void_Boolean_0;
     static SoundsMgr()
     {
         // This must run before any field or method lookup, because every lookup below uses this
@@ -369,6 +413,50 @@ public partial class SoundsMgr : Il2CppSystem.Object
         SoundsMgr.NativeMethodInfoPtr_LoadStreamingAssetsClip_Private_Void_String_Action_1_AudioClip_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665063);
         SoundsMgr.NativeMethodInfoPtr_SetAudioLowPass_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665064);
         SoundsMgr.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665065);
+        NativeFieldInfoPtr__isAudioLowPass_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "_isAudioLowPass_k__BackingField");
+        NativeFieldInfoPtr_allBGSounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "allBGSounds");
+        NativeFieldInfoPtr_allEffectSounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "allEffectSounds");
+        NativeFieldInfoPtr_animationCurve = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "animationCurve");
+        NativeFieldInfoPtr_asyncLoad = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "asyncLoad");
+        NativeFieldInfoPtr_audioMixer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "audioMixer");
+        NativeFieldInfoPtr_cqBG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "cqBG");
+        NativeFieldInfoPtr_curCutOffVal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "curCutOffVal");
+        NativeFieldInfoPtr_debugLog = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "debugLog");
+        NativeFieldInfoPtr_fadeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "fadeTime");
+        NativeFieldInfoPtr_lastAllPlaySoundsTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "lastAllPlaySoundsTime");
+        NativeFieldInfoPtr_lastPlayBGTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "lastPlayBGTime");
+        NativeFieldInfoPtr_lastPlayEffectTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "lastPlayEffectTime");
+        NativeFieldInfoPtr_maxV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "maxV");
+        NativeFieldInfoPtr_minV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "minV");
+        NativeFieldInfoPtr_nextBgmPlayTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "nextBgmPlayTime");
+        NativeFieldInfoPtr_pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "pool");
+        NativeFieldInfoPtr_soundRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "soundRoot");
+        NativeFieldInfoPtr_tw1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "tw1");
+        NativeMethodInfoPtr_GetLerpValue_Private_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "GetLerpValue", "Private_Single_Single_0");
+        NativeMethodInfoPtr_Init_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "Init", "Public_Void_Action_0");
+        NativeMethodInfoPtr_LoadClip_Private_Void_String_Action_1_AudioClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "LoadClip", "Private_Void_String_Action_1_AudioClip_0");
+        NativeMethodInfoPtr_LoadStreamingAssetsClip_Private_Void_String_Action_1_AudioClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "LoadStreamingAssetsClip", "Private_Void_String_Action_1_AudioClip_0");
+        NativeMethodInfoPtr_OnBgmRemoved_Private_Void_DataStruct_4_String_AudioSource_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "OnBgmRemoved", "Private_Void_DataStruct_4_String_AudioSource_Boolean_Boolean_0");
+        NativeMethodInfoPtr_PlayBG_Public_Void_String_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "PlayBG", "Public_Void_String_Boolean_Boolean_0");
+        NativeMethodInfoPtr_PlayEffect_Public_Boolean_String_Int32_Action_1_SoundsEffect_Action_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "PlayEffect", "Public_Boolean_String_Int32_Action_1_SoundsEffect_Action_Boolean_0");
+        NativeMethodInfoPtr_SetAudioLowPass_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "SetAudioLowPass", "Public_Void_Boolean_0");
+        NativeMethodInfoPtr_SetVolume_Public_Void_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "SetVolume", "Public_Void_Single_Single_Single_Single_0");
+        NativeMethodInfoPtr_StopAllSoundsBG_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "StopAllSoundsBG", "Public_Void_0");
+        NativeMethodInfoPtr_StopAllSoundsEffect_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "StopAllSoundsEffect", "Public_Void_0");
+        NativeMethodInfoPtr_StopAllSounds_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "StopAllSounds", "Public_Void_0");
+        NativeMethodInfoPtr_StopBG_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "StopBG", "Public_Void_String_Single_0");
+        NativeMethodInfoPtr_UnloadSound_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "UnloadSound", "Public_Void_0");
+        NativeMethodInfoPtr_UpdateTopBG_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "UpdateTopBG", "Private_Void_0");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, ".ctor", "Public_Void_0");
+        NativeMethodInfoPtr_get_TopBgName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_TopBgName", "Public_get_String_0");
+        NativeMethodInfoPtr_get_curCutOffMax_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_curCutOffMax", "Private_get_Single_0");
+        NativeMethodInfoPtr_get_curCutOffMin_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_curCutOffMin", "Private_get_Single_0");
+        NativeMethodInfoPtr_get_isAudioLowPass_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_isAudioLowPass", "Public_get_Boolean_0");
+        NativeMethodInfoPtr_get_volumeBG_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_volumeBG", "Public_get_Single_0");
+        NativeMethodInfoPtr_get_volumeEffect_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_volumeEffect", "Public_get_Single_0");
+        NativeMethodInfoPtr_get_volumeMaster_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_volumeMaster", "Public_get_Single_0");
+        NativeMethodInfoPtr_get_volumeVocal_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_volumeVocal", "Public_get_Single_0");
+        NativeMethodInfoPtr_set_isAudioLowPass_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "set_isAudioLowPass", "Private_set_Void_Boolean_0");
     }
 
     /// <summary>

@@ -59,6 +59,9 @@ public partial class SpecialBattle65 : SpecialBattleBase
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_isActive;
+		private static readonly IntPtr NativeMethodInfoPtr__ActiveBattleSimulation_b__0_Internal_Void_SpecialBattle65RoomBase_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass25_0()
 		{
 			// The native class pointer must be resolved first, because every field and method
@@ -72,6 +75,9 @@ public partial class SpecialBattle65 : SpecialBattleBase
 			// the loaded game assembly, or the invokes below target the wrong method.
 			SpecialBattle65.__c__DisplayClass25_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, 100706040);
 			SpecialBattle65.__c__DisplayClass25_0.NativeMethodInfoPtr__ActiveBattleSimulation_b__0_Internal_Void_SpecialBattle65RoomBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, 100706041);
+			NativeFieldInfoPtr_isActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, "isActive");
+			NativeMethodInfoPtr__ActiveBattleSimulation_b__0_Internal_Void_SpecialBattle65RoomBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, false, "_ActiveBattleSimulation_b__0", "Internal_Void_SpecialBattle65RoomBase_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 
 		/// <summary>

@@ -21,6 +21,10 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
             // than a silently skipped callback.
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_unit;
+        private static readonly IntPtr NativeMethodInfoPtr__Init_b__0_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c__DisplayClass12_0()
         {
             // The nested type is looked up by its runtime name under the outer class, so the outer
@@ -37,6 +41,10 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
             // the loaded game assembly exactly.
             __c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, 100719369);
             __c__DisplayClass12_0.NativeMethodInfoPtr__Init_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, 100719370);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "__4__this");
+            NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "unit");
+            NativeMethodInfoPtr__Init_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, "_Init_b__0", "Internal_Void_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
         }
         /// <summary>
         /// Wraps an existing native object without calling its constructor; the pointer must refer
