@@ -64,6 +64,15 @@ public unsafe class Il2CppRuntimeTests
     }
 
     [Fact]
+    public void InjectedClassIsFoundAgainFromItsPointer()
+    {
+        var star = new AStar();
+
+        Assert.Same(star, ClassInjectorBase.GetMonoObjectFromIl2CppPointer(star.Pointer));
+        Assert.Same(star, new Il2CppSystem.Object(star.Pointer).Cast<AStar>());
+    }
+
+    [Fact]
     public void CastChecksTheNativeClass()
     {
         var item = new ModDataValueString();
