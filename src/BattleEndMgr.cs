@@ -5,7 +5,7 @@ using DG.Tweening;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public class BattleEndMgr
+public partial class BattleEndMgr
 {
 	public void Init()
 	{

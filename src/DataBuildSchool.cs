@@ -34,7 +34,7 @@ public partial class DataBuildSchool
   }
 
   
-  public class TaskData
+  public partial class TaskData
     : Il2CppSystem.Object
   {
     public int id;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class DataBuildSchoolRefiningPool
+public partial class DataBuildSchoolRefiningPool : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Plain public fields with no logic; field names appear to form the serialized save shape.
@@ -25,7 +25,7 @@ public class DataBuildSchoolRefiningPool
 		public int occupyIndex;
 	}
 
-	public class EntryData
+	public partial class EntryData
 	{
 		public int id;
 

@@ -13,7 +13,7 @@ using DG.Tweening;
 /// through the DataBase&lt;Globle&gt; base, so renaming a public field changes the stored key and
 /// drops its saved value.
 /// </summary>
-public class DataGloble : DataBase<DataGloble.Globle>
+public partial class DataGloble : DataBase<DataGloble.Globle>
 {
     public class Globle
     {
@@ -32,7 +32,7 @@ public class DataGloble : DataBase<DataGloble.Globle>
     /// Each binding is a Unity KeyCode; battle and map screens keep separate sets, so one physical
     /// key may appear in both.
     /// </summary>
-    public class Key
+    public partial class Key
     {
         public KeyCode battleMoveUp;
         public KeyCode battleMoveDown;

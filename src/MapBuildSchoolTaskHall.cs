@@ -18,7 +18,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		public bool isPlayerAllot = false;
 	}
 
-	public class DepartmentData
+	public partial class DepartmentData
 	{
 		public int departmentID;
 
@@ -41,7 +41,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		public string agentElderUnitID = null;
 	}
 
-	public class AllotTaskData
+	public partial class AllotTaskData
 	{
 		public float curPlan { get; private set; }
 
@@ -68,7 +68,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		public int playerLastAllotNum;
 	}
 
-	public class AllotTaskLogData
+	public partial class AllotTaskLogData
 	{
 		public int month;
 

@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using IntPtr = System.IntPtr;
-using Void = System.Void;
 
 /// <summary>
 /// Managed wrapper over the native MissileTrail11 object; like MissileTrail10, but with an extra

@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using ModAPI.Data;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object of the same name. Each property reads or writes a

@@ -108,7 +108,7 @@ public class ModDataValueTableNpcSpecial : ModDataValueTableBase
 		// exportData is passed through as a null pointer and any failure surfaces from the native
 		// side.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(exportData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exportData);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ModDataValueTableNpcSpecial.NativeMethodInfoPtr_Export_Public_Virtual_Void_ModExportData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

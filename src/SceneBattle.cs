@@ -99,7 +99,7 @@ public class SceneBattle : SceneBase
         IntPtr exc = default(IntPtr);
         // Two slots, one pointer each: slot 0 carries the key converted to a runtime string and
         // slot 1 the callback pointer, in the order the runtime method declares its parameters.
-        IntPtr* ptr = (IntPtr*)stackalloc byte[(int)checked((nuint)2u * (nuint)sizeof(IntPtr))];
+        IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
         // Unlike the this pointer, the callback goes through the non-throwing conversion, so a
         // null defNewTCall reaches the runtime as a zero pointer instead of failing here.
@@ -447,7 +447,7 @@ public class SceneBattle : SceneBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // One pointer-sized slot for the single argument.
-            IntPtr* ptr = (IntPtr*)stackalloc byte[(int)checked((nuint)1u * (nuint)sizeof(IntPtr))];
+            IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__2_Internal_Boolean_DataStruct_2_Int32_List_1_ConfDungeonTriggerItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -460,7 +460,7 @@ public class SceneBattle : SceneBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = (IntPtr*)stackalloc byte[(int)checked((nuint)1u * (nuint)sizeof(IntPtr))];
+            IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__3_Internal_Boolean_DataStruct_2_Int32_List_1_ConfDungeonTriggerItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -538,7 +538,7 @@ public class SceneBattle : SceneBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* ptr = (IntPtr*)stackalloc byte[(int)checked((nuint)1u * (nuint)sizeof(IntPtr))];
+            IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__17_0_Internal_Single_ConfDungeonTriggerItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

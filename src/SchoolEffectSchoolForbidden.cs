@@ -75,7 +75,7 @@ public class SchoolEffectSchoolForbidden : SchoolEffectBase
     }
 
     [CallerCount(20990)]
-    public SchoolEffectSchoolForbidden() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SchoolEffectSchoolForbidden>.NativeClassPtr))
+    public unsafe SchoolEffectSchoolForbidden() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SchoolEffectSchoolForbidden>.NativeClassPtr))
     {
         IntPtr zero = IntPtr.Zero;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SchoolEffectSchoolForbidden.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);

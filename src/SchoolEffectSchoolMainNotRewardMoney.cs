@@ -44,7 +44,7 @@ public class SchoolEffectSchoolMainNotRewardMoney : SchoolEffectBase
     }
 
     [CallerCount(20990)]
-    public SchoolEffectSchoolMainNotRewardMoney() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SchoolEffectSchoolMainNotRewardMoney>.NativeClassPtr))
+    public unsafe SchoolEffectSchoolMainNotRewardMoney() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SchoolEffectSchoolMainNotRewardMoney>.NativeClassPtr))
     {
         IntPtr zero = IntPtr.Zero;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SchoolEffectSchoolMainNotRewardMoney.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);

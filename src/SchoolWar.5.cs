@@ -17,7 +17,7 @@ public partial class SchoolWar
 		public string name;
 	}
 
-	public class Data
+	public partial class Data
 	{
 		public List<SchoolDefendData> defendData;
 		public List<SchoolAttackData> attackData;

@@ -15,5 +15,9 @@ public partial class SpecialBattle44
             NativeFieldInfoPtr___9__9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle44.__c__DisplayClass6_2>.NativeClassPtr, "__9__9");
             NativeFieldInfoPtr_unitPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle44.__c__DisplayClass6_2>.NativeClassPtr, "unitPoint");
         }
+
+        public __c__DisplayClass6_2(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

@@ -121,6 +121,7 @@ public partial class SpecialBattle56 : SpecialBattleBase
 		private static readonly IntPtr NativeMethodInfoPtr__Trigger2_b__1_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__Trigger2_b__2_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__Trigger2_b__3_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass23_1()
 		{
 			// The nested type is looked up by its runtime name, which must match exactly; a

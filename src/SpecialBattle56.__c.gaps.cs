@@ -25,5 +25,9 @@ public partial class SpecialBattle56
             NativeFieldInfoPtr___9__22_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle56.__c>.NativeClassPtr, "__9__22_0");
             NativeFieldInfoPtr___9__24_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle56.__c>.NativeClassPtr, "__9__24_0");
         }
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

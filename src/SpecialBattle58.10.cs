@@ -41,6 +41,7 @@ public partial class SpecialBattle58 : SpecialBattleBase
 		private static readonly IntPtr NativeMethodInfoPtr__WelmeZoEffect_b__2_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__WelmeZoEffect_b__3_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__WelmeZoEffect_b__4_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass81_0()
 		{
 			// The nested type is resolved by name under the outer class pointer, so

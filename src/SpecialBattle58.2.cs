@@ -118,6 +118,7 @@ public partial class SpecialBattle58 : SpecialBattleBase
 	private static readonly IntPtr NativeMethodInfoPtr_set_crystalMonsterGenStones_Private_set_Void_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_crystal_Private_set_Void_CrystalData_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_id_Private_set_Void_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	/// <summary>
 	/// Resolves the native class, then every field and method handle, once before the type is first
 	/// used. The order matters: the class pointer must be set before any lookup that uses it.

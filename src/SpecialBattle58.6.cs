@@ -3,7 +3,7 @@ public partial class SpecialBattle58 : SpecialBattleBase
 	/// <summary>
 	/// Plain holder; setters never clamp Level to MinLevel..MaxLevel.
 	/// </summary>
-	public sealed class CrystalData
+	public sealed partial class CrystalData
 	{
 		public int Level { get; set; }
 

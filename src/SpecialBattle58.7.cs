@@ -49,6 +49,7 @@ public partial class SpecialBattle58 : SpecialBattleBase
         private static readonly IntPtr NativeMethodInfoPtr__OpenCardStoneQueued_b__78_3_Internal_Boolean_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0;
         private static readonly IntPtr NativeMethodInfoPtr__OpenCardStoneQueued_b__78_8_Internal_Int32_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0;
         private static readonly IntPtr NativeMethodInfoPtr__RandomArtifactSprite_b__41_0_Internal_Int32_ConfArtifactSpriteItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c()
         {
             // The nested native type is looked up under its metadata name "<>c" inside

@@ -38,6 +38,7 @@ public sealed partial class SpecialBattle63 : SpecialBattleBase
         private static readonly IntPtr NativeFieldInfoPtr_env;
         private static readonly IntPtr NativeMethodInfoPtr__InitUnitPropsAI_b__3_Internal_Void_0;
         
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c__DisplayClass101_2()
         {
             // The nested type is found by its runtime name "<>c__DisplayClass101_2" under

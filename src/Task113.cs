@@ -52,7 +52,7 @@ public class Task113 : TaskBase
 		*(IntPtr*)((byte*)ptr + (int)(checked((uint)1) * (uint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(taskData);
 		// Arguments are converted with the non-throwing helper, so null for unit or taskData
 		// reaches native code as a zero pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_TaskData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_TaskData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		// A native exception is rethrown here as a managed one; without this check a failure in
 		// native code would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -33,7 +33,7 @@ public class Task117 : TaskBase
 
 	private static readonly IntPtr NativeMethodInfoPtr__OnSetPoint_b__7_2_Private_Void_0;
 
-	public TaskData117 data
+	public unsafe TaskData117 data
 	{
 		[CallerCount(17)]
 		[CachedScanResults(RefRangeStart = 3035914L, RefRangeEnd = 3035931L, XrefRangeStart = 3035913L, XrefRangeEnd = 3035914L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

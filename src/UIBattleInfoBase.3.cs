@@ -160,6 +160,7 @@ public partial class UIBattleInfoBase : UIBase
 		private static readonly IntPtr NativeMethodInfoPtr_get_goRootPass_Public_get_GameObject_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_goRootPlayer_Public_get_GameObject_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static Tip()
 		{
 			// Tip is looked up as a nested type of UIBattleInfoBase, so the outer class pointer

@@ -60,30 +60,4 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 		return (intPtr2 == IntPtr.Zero) ? null : new UnityEngine.GameObject(intPtr2);
 	}
 
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2558964, XrefRangeEnd = 2559062, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void _UpdateUI_b__36_4(UnityEngine.GameObject go, UnitCtrlBase u)
-	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(u);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateUI_b__36_4_Private_Void_GameObject_UnitCtrlBase_0, intPtr, (void**)ptr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2559134, XrefRangeEnd = 2559188, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void _UpdateUnitHP_b__45_5(UnitCtrlBase u, UnityEngine.GameObject go)
-	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value = default(IntPtr);
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(go);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateUnitHP_b__45_5_Private_Void_UnitCtrlBase_GameObject_0, intPtr, (void**)ptr, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
-	}
-
 }

@@ -22,7 +22,7 @@ public class UIBattleInfoStartBattle : UIBattleInfoBase.StartBattle
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** array = stackalloc void*[1];
-        *array = IL2CPP.Il2CppObjectBaseToPtr(transform);
+        *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(transform);
         // Init is virtual in native code, so the method is resolved on the object's runtime class
         // first and a subclass override is called instead of this class's body.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIBattleInfoStartBattle.NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);

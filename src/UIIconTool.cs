@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-public abstract class UIIconTool : Il2CppSystem.Object
+public abstract unsafe class UIIconTool : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr__conf;
 

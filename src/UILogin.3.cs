@@ -13,6 +13,7 @@ public partial class UILogin : UILoginBase
         private static readonly IntPtr NativeMethodInfoPtr__OnCacheItemClick_b__11_Internal_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__OnCacheItemClick_b__13_Internal_Void_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c__DisplayClass17_3()
         {
             // The class pointer must be resolved first, because the class init and every field and

@@ -193,7 +193,7 @@ public class UIModValueButtonBase : UIModValueBase
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
 			void** args = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(pObj, (void*)intPtr, args, ref intPtr2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(pObj, intPtr, args, ref intPtr2);
 			// A native exception comes back through the out pointer instead of unwinding. This
 			// call turns it into a managed exception, so the returned value is only read when no
 			// exception occurred.
@@ -219,7 +219,7 @@ public class UIModValueButtonBase : UIModValueBase
 		IntPtr pObj = UIModValueButtonBase.NativeMethodInfoPtr_InitData_Protected_Void_String_IModDataInfo_String_0;
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(pObj, (void*)intPtr, (void**)ptr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(pObj, intPtr, (void**)ptr, ref intPtr2);
 		// Any exception thrown by the native InitData surfaces here as a managed exception after
 		// the call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -234,7 +234,7 @@ public class UIModValueButtonBase : UIModValueBase
 		IntPtr pObj = UIModValueButtonBase.NativeMethodInfoPtr_Destroy_Public_Void_0;
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(pObj, (void*)intPtr, args, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(pObj, intPtr, args, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -247,7 +247,7 @@ public class UIModValueButtonBase : UIModValueBase
 		IntPtr pObj = UIModValueButtonBase.NativeMethodInfoPtr_OnUpdate_Private_Void_0;
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(pObj, (void*)intPtr, args, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(pObj, intPtr, args, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -260,7 +260,7 @@ public class UIModValueButtonBase : UIModValueBase
 		IntPtr pObj = UIModValueButtonBase.NativeMethodInfoPtr_UpdateUI_Private_Void_0;
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(pObj, (void*)intPtr, args, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(pObj, intPtr, args, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -274,7 +274,7 @@ public class UIModValueButtonBase : UIModValueBase
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(pObj, (void*)intPtr, args, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(pObj, intPtr, args, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr4 = intPtr3;
 		UIBase result;
@@ -298,7 +298,7 @@ public class UIModValueButtonBase : UIModValueBase
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(UIModValueButtonBase.NativeMethodInfoPtr__ctor_Protected_Void_0, (void*)intPtr, args, ref value);
+		IL2CPP.il2cpp_runtime_invoke(UIModValueButtonBase.NativeMethodInfoPtr__ctor_Protected_Void_0, intPtr, args, ref value);
 		// A failure in the native constructor is rethrown here, after the object has already been
 		// allocated.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -313,7 +313,7 @@ public class UIModValueButtonBase : UIModValueBase
 		IntPtr pObj = UIModValueButtonBase.NativeMethodInfoPtr__UpdateUI_b__12_0_Private_Void_0;
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(pObj, (void*)intPtr, args, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(pObj, intPtr, args, ref intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

@@ -9,7 +9,7 @@ using UnityEngine;
 /// Managed wrapper over the native list class: every member forwards to native code through method
 /// handles resolved once in the static constructor, so behaviour lives on the native side.
 /// </summary>
-public class UIModValuePreviewResGridIcon : UIModValuePreview<ConfWorldFortuitousEventBaseItem, ModConfBaseItem>
+public unsafe class UIModValuePreviewResGridIcon : UIModValuePreview<ConfWorldFortuitousEventBaseItem, ModConfBaseItem>
 {
 	private static readonly IntPtr NativeFieldInfoPtr_texPath;
 	private static readonly IntPtr NativeMethodInfoPtr_get_allConfList_Protected_Virtual_get_IReadOnlyList_1_ConfWorldFortuitousEventBaseItem_0;

@@ -4,7 +4,7 @@ using Il2CppSystem.Linq;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class UIModValuePreviewWorldFortuitousEventBase : UIModValuePreview<ConfWorldFortuitousEventBaseItem, ModConfBaseItem>
+public unsafe class UIModValuePreviewWorldFortuitousEventBase : UIModValuePreview<ConfWorldFortuitousEventBaseItem, ModConfBaseItem>
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_allConfList_Protected_Virtual_get_IReadOnlyList_1_ConfWorldFortuitousEventBaseItem_0;
 

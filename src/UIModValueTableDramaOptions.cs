@@ -4,7 +4,6 @@ using UnityEngine.UI;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Attributes;
-using ModAPI.Data;
 
 /// <summary>
 /// Wrapper for the native story-options table, using the same call pattern as its sibling tables.

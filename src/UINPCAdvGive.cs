@@ -34,7 +34,7 @@ public class UINPCAdvGive : UINPCAdvGiveBase
 		// propsDatas, onOKCall, onNOCall. Reordering them hands the wrong object to each native
 		// parameter. A null managed argument becomes a zero slot rather than an error.
 		void** ptr = stackalloc void*[4];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(unit);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(unit);
 		*(nint*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(propsDatas);
 		*(nint*)((byte*)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(onOKCall);
 		*(nint*)((byte*)ptr + (nint)3 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(onNOCall);

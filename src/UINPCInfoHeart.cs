@@ -40,7 +40,7 @@ public class UINPCInfoHeart : UINPCInfoBase.Heart
 		// native pointer goes in it, and a null transform passes a zero pointer rather than
 		// throwing here.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(transform);
 		// The method is resolved against the object's runtime class rather than invoked directly,
 		// so an override of Init in a derived native class runs instead of this class's version.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UINPCInfoHeart.NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -356,7 +356,7 @@ public class UINPCInfoHeart : UINPCInfoBase.Heart
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(entry);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UINPCInfoHeart.__c.NativeMethodInfoPtr__SetFateFateure_b__10_0_Internal_Single_DataStruct_2_Int32_GradeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Reads the float from inside the boxed result. A callback that returns no box would
@@ -373,7 +373,7 @@ public class UINPCInfoHeart : UINPCInfoBase.Heart
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UINPCInfoHeart.__c.NativeMethodInfoPtr__SetTipFateFateure_b__11_0_Internal_Single_ConfRoleGradeItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
@@ -847,7 +847,7 @@ public class UINPCInfoHeart : UINPCInfoBase.Heart
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UINPCInfoHeart.__c__DisplayClass8_0.NativeMethodInfoPtr__UpdateHeartEffectUI_b__0_Internal_Boolean_DataStruct_3_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class UIPlayerInfoBase : UIBase
+public unsafe partial class UIPlayerInfoBase : UIBase
 {
 	public partial class Prop : UIGroupBase
 	{

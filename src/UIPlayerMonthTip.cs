@@ -109,7 +109,7 @@ public class UIPlayerMonthTip : UIPlayerTaskBase.MonthTip
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the GC write barrier so the collector sees the new reference; a
                 // plain pointer write could let the referenced object be collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -127,7 +127,7 @@ public class UIPlayerMonthTip : UIPlayerTaskBase.MonthTip
             set
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

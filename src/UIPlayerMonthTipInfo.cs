@@ -99,7 +99,7 @@ public class UIPlayerMonthTipInfo : UIPlayerTaskBase.MonthTipInfo
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Written through the GC write barrier so the collector tracks the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monthTipData), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monthTipData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

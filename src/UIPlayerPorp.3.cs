@@ -95,6 +95,7 @@ public partial class UIPlayerPorp : global::UIPlayerInfoBase.Prop
         private static readonly System.IntPtr NativeFieldInfoPtr_propsData;
         private static readonly System.IntPtr NativeMethodInfoPtr__UpdateUI_b__1_Internal_Void_0;
 
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c__DisplayClass11_0()
         {
             // The native class pointer must be stored before anything else runs, because the

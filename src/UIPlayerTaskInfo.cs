@@ -178,7 +178,7 @@ public class UIPlayerTaskInfo : UIPlayerTaskBase.TaskInfo
 			// Stores must go through the GC write barrier so the native collector sees the new
 			// reference; writing the pointer directly into the field could let the task be
 			// collected while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_task)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_task)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -194,7 +194,7 @@ public class UIPlayerTaskInfo : UIPlayerTaskBase.TaskInfo
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assigning null clears the stored tween reference; it does not stop or kill a tween
 			// that is already running.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tw)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tw)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -27,6 +27,7 @@ public partial class UISchoolAdmin : UISchoolAdminBase {
             private static readonly IntPtr NativeFieldInfoPtr_unitID;
             private static readonly IntPtr NativeMethodInfoPtr__ItemOperation_b__8_Internal_Boolean_MemberData_0;
 
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static __c__DisplayClass22_3() {
                 // The nested type is resolved by its native name, including the angle brackets,
                 // under the outer UIItem class; the outer class pointer must be set before this

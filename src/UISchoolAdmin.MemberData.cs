@@ -81,7 +81,7 @@ public partial class UISchoolAdmin : UISchoolAdminBase
             // Reference fields must be written through the GC write barrier rather than a raw
             // pointer store, or the collector may miss the new reference and free the unit while
             // it is still stored here.
-            set { var __this = (IntPtr)this.Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((IntPtr) (((IntPtr) __this)) + IL2CPP.il2cpp_field_get_offset(UISchoolAdmin.MemberData.NativeFieldInfoPtr_unit)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+            set { var __this = (IntPtr)this.Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((IntPtr) (((IntPtr) __this)) + (int)IL2CPP.il2cpp_field_get_offset(UISchoolAdmin.MemberData.NativeFieldInfoPtr_unit)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
         
         public unsafe System.Int32 departmentID 
@@ -101,7 +101,7 @@ public partial class UISchoolAdmin : UISchoolAdminBase
             get { var __fieldValue = *(IntPtr*) (((IntPtr) this.Pointer) + IL2CPP.il2cpp_field_get_offset(UISchoolAdmin.MemberData.NativeFieldInfoPtr_exData)); return __fieldValue == (IntPtr) 0 ? null : new Il2CppReferenceArray<Il2CppSystem.Object>(__fieldValue);}
             // Assigning null stores a zero pointer because Il2CppObjectBaseToPtr is used here, not
             // the NotNull variant.
-            set { var __this = (IntPtr)this.Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((IntPtr) (((IntPtr) __this)) + IL2CPP.il2cpp_field_get_offset(UISchoolAdmin.MemberData.NativeFieldInfoPtr_exData)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+            set { var __this = (IntPtr)this.Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(__this, ((IntPtr) (((IntPtr) __this)) + (int)IL2CPP.il2cpp_field_get_offset(UISchoolAdmin.MemberData.NativeFieldInfoPtr_exData)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
         
         [CachedScanResults(RefRangeStart=2789368, RefRangeEnd=2789373, XrefRangeStart=2789351, XrefRangeEnd=2789368, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]

@@ -57,6 +57,7 @@ public sealed partial class UISchoolBigFightSelection : UISchoolBigFightSelectio
 		private static readonly IntPtr NativeMethodInfoPtr__AddSortOrderObject_b__42_2_Internal_Int32_Renderer_0;
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateSortingGroups_b__43_0_Internal_Boolean_SortingGroup_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c()
 		{
 			// The class pointer has to be resolved first, because every field and method lookup

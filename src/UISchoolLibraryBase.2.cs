@@ -1,3 +1,4 @@
+using UnhollowerBaseLib;
 public partial class UISchoolLibraryBase : UIBase
 {
 	public partial class MartialFilter : UIGroupBase

@@ -215,7 +215,7 @@ public partial class UISchoolMapBase : UIBase
 			// One slot on the stack holds the argument array for the native call. It is valid only
 			// for the length of this method.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(transform);
 			// Init is dispatched through the object's native vtable rather than the base method
 			// pointer. That way, a native override of Init on a derived class runs instead of this
 			// class's version.

@@ -7,7 +7,7 @@ using DG.Tweening;
 /// <summary>
 /// 公会管理
 /// </summary>
-public class UISchoolNewAdmin : UISchoolNewAdminBase
+public partial class UISchoolNewAdmin : UISchoolNewAdminBase
 {
     /// <summary>
     /// The sect this screen shows and manages.
@@ -52,7 +52,7 @@ public class UISchoolNewAdmin : UISchoolNewAdminBase
     /// <summary>
     /// Per-member display row holding its widgets and the MemberData it shows.
     /// </summary>
-    public class UIItem
+    public partial class UIItem
     {
         public UnityEngine.UI.Toggle toggle;
 
@@ -82,7 +82,7 @@ public class UISchoolNewAdmin : UISchoolNewAdminBase
     /// <summary>
     /// Data for one member: unit, department, post and extra values.
     /// </summary>
-    public class MemberData
+    public partial class MemberData
     {
         public int index;
 

@@ -118,7 +118,7 @@ public class UISchoolRelocateBuildBoat : UISchoolRelocateBase.BuildBoat
 	}
 
 	[CallerCount(18)]
-	public UISchoolRelocateBuildBoat() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UISchoolRelocateBuildBoat>.NativeClassPtr))
+	public unsafe UISchoolRelocateBuildBoat() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UISchoolRelocateBuildBoat>.NativeClassPtr))
 	{
 		IntPtr exc = default;
 		IL2CPP.il2cpp_runtime_invoke(UISchoolRelocateBuildBoat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);

@@ -173,6 +173,7 @@ public partial class UITownStorage : UITownStorageBase
 			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__4_Internal_Void_GameObject_0;
 			private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__5_Internal_Void_GameObject_0;
 
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 			static __c__DisplayClass12_0()
 			{
 				// The class pointer must be resolved and the class initialised before any field or

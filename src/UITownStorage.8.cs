@@ -93,6 +93,7 @@ public partial class UITownStorage : UITownStorageBase
 		private static readonly IntPtr NativeFieldInfoPtr_units;
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__4_Internal_Void_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass6_1()
 		{
 			// The nested type must be resolved from the outer class pointer, so UITownStorage's

@@ -14,7 +14,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using global::MahjongEvo;
 using global::UnhollowerBaseLib;
 using global::UnhollowerBaseLib.Attributes;
 using global::UnhollowerRuntimeLib;

@@ -22,8 +22,8 @@ public class UnitActionFeedback112 : UnitActionFeedbackBase {
         void** INTERNAL_CALL_ARG_EXCEPTION_3 = stackalloc void*[2];
         // A null argument is passed as a zero pointer, so the native constructor receives a null
         // field value rather than an error here.
-        INTERNAL_CALL_ARG_EXCEPTION_3[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(requestUnit);
-        INTERNAL_CALL_ARG_EXCEPTION_3[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(taoistHeart);
+        INTERNAL_CALL_ARG_EXCEPTION_3[0] = (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(requestUnit);
+        INTERNAL_CALL_ARG_EXCEPTION_3[1] = (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(taoistHeart);
         // The native constructor runs on the object allocated just above. The argument array order
         // must match its parameters: unit first, then heart item.
         System.IntPtr ret = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_WorldUnitBase_ConfTaoistHeartItem_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), INTERNAL_CALL_ARG_EXCEPTION_3, ref exception);

@@ -19,7 +19,7 @@ public class UnitActionFeedback114 : UnitActionFeedbackBase {
         void** INTERNAL_CALL_ARG_EXCEPTION_2 = stackalloc void*[1];
         // A single slot holds the unit pointer. Null becomes a zero pointer and reaches the native
         // constructor as a null unit.
-        INTERNAL_CALL_ARG_EXCEPTION_2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(requestUnit);
+        INTERNAL_CALL_ARG_EXCEPTION_2[0] = (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(requestUnit);
         // Runs the native constructor on the freshly allocated object, with the one-element
         // argument array.
         System.IntPtr ret = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_WorldUnitBase_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), INTERNAL_CALL_ARG_EXCEPTION_2, ref exception);

@@ -15,7 +15,7 @@ public class UnitActionPropArtifactShapeMade : UnitActionBase
 	/// <summary>
 	/// Leaves creation empty; the base OnCreate is never called.
 	/// </summary>
-	protected override void OnCreate()
+	public override void OnCreate()
 	{
 	}
 

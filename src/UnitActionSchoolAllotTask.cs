@@ -123,7 +123,7 @@ public partial class UnitActionSchoolAllotTask : UnitActionBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(unit);
 		// Init is dispatched through il2cpp_object_get_virtual_method, so an override on the
 		// runtime type of this object runs, not necessarily this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UnitActionSchoolAllotTask.NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UnitActionSchoolAllotTask.NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		// A managed exception thrown on the native side comes back through intPtr and is rethrown
 		// here; without this check the failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -136,7 +136,7 @@ public partial class UnitActionSchoolAllotTask : UnitActionBase
 		void** ptr = null;
 		// The native side takes no arguments here, so a null argument array is passed instead of a
 		// stackalloc buffer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UnitActionSchoolAllotTask.NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, UnitActionSchoolAllotTask.NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	[CallerCount(1)]
@@ -147,7 +147,7 @@ public partial class UnitActionSchoolAllotTask : UnitActionBase
 		void** ptr = null;
 		// Unlike Init and OnCreate, this call uses the method handle directly with no virtual
 		// lookup, so a subclass override would be bypassed.
-		IL2CPP.il2cpp_runtime_invoke(UnitActionSchoolAllotTask.NativeMethodInfoPtr_AllotNormalTask_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UnitActionSchoolAllotTask.NativeMethodInfoPtr_AllotNormalTask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3009095, XrefRangeEnd = 3009100, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -156,7 +156,7 @@ public partial class UnitActionSchoolAllotTask : UnitActionBase
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(UnitActionSchoolAllotTask.NativeMethodInfoPtr_AllotHideTask_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UnitActionSchoolAllotTask.NativeMethodInfoPtr_AllotHideTask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	[CachedScanResults(RefRangeStart = 3009166, RefRangeEnd = 3009167, XrefRangeStart = 3009100, XrefRangeEnd = 3009166, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -165,7 +165,7 @@ public partial class UnitActionSchoolAllotTask : UnitActionBase
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(UnitActionSchoolAllotTask.NativeMethodInfoPtr_AllotBigElderAllot_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UnitActionSchoolAllotTask.NativeMethodInfoPtr_AllotBigElderAllot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	static UnitActionSchoolAllotTask()

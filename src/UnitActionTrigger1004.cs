@@ -75,7 +75,7 @@ public class UnitActionTrigger1004 : UnitActionTriggerBase
         // One slot per native parameter; the runtime reads arguments from this array in
         // declaration order.
         void** unsafePtr = stackalloc void*[1];
-        *unsafePtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+        *unsafePtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__2_0_Private_Boolean_WorldUnitBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)unsafePtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

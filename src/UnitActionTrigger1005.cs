@@ -43,7 +43,7 @@ public class UnitActionTrigger1005 : UnitActionTriggerBase
         IntPtr exc = default;
         // Single argument slot for the ETypeData parameter.
         void** unsafePtr = stackalloc void*[1];
-        *unsafePtr = IL2CPP.Il2CppObjectBaseToPtr(e);
+        *unsafePtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
 
         // Private native method, invoked directly through its cached pointer.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OneUnitCreateActionRoleToUnitBack_Private_Void_ETypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)unsafePtr, ref exc);

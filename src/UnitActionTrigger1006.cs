@@ -42,7 +42,7 @@ public class UnitActionTrigger1006 : UnitActionTriggerBase
         IntPtr exc = default;
         // One argument slot, holding the ETypeData pointer.
         void** unsafePtr = stackalloc void*[1];
-        *unsafePtr = IL2CPP.Il2CppObjectBaseToPtr(e);
+        *unsafePtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
 
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OneUnitCreateActionRoleToUnitBack_Private_Void_ETypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)unsafePtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

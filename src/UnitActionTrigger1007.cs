@@ -42,7 +42,7 @@ public class UnitActionTrigger1007 : UnitActionTriggerBase
         IntPtr exc = default;
         // Single argument slot for the ETypeData callback parameter.
         void** unsafePtr = stackalloc void*[1];
-        *unsafePtr = IL2CPP.Il2CppObjectBaseToPtr(e);
+        *unsafePtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
 
         // Private callback, invoked directly through its cached method pointer.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOneUnitCreateOneActionBack_Private_Void_ETypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)unsafePtr, ref exc);

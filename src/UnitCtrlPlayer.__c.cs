@@ -47,8 +47,8 @@ public partial class UnitCtrlPlayer
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 			System.IntPtr intPtr3 = default(System.IntPtr);
-			System.IntPtr* intPtr4;
-			*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
+			System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+			*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
 			System.IntPtr intPtr5 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.__c.NativeMethodInfoPtr__OnUnitDie_b__32_0_Internal_Boolean_ActionMartialData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 			// The bool returned by the predicate passed to OnUnitDie arrives boxed and is read
@@ -62,8 +62,8 @@ public partial class UnitCtrlPlayer
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 			System.IntPtr intPtr3 = default(System.IntPtr);
-			System.IntPtr* intPtr4;
-			*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
+			System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+			*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
 			System.IntPtr intPtr5 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.__c.NativeMethodInfoPtr__OnUnitHit_b__33_0_Internal_Int32_DataStruct_2_Single_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 			return *(System.Int32*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr5);

@@ -33,8 +33,8 @@ public partial class UnitCtrlPlayer
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 			System.IntPtr intPtr3 = default(System.IntPtr);
-			System.IntPtr* intPtr4;
-			*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
+			System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+			*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
 			System.IntPtr intPtr5 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.__c__DisplayClass28_0.NativeMethodInfoPtr__CreateSkillAttack_b__0_Internal_Boolean_SkillAttack_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 			// The bool from the filter on SkillAttack values is read from its box after the
@@ -58,8 +58,8 @@ public partial class UnitCtrlPlayer
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 			System.IntPtr intPtr3 = default(System.IntPtr);
-			System.IntPtr* intPtr4;
-			*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)go);
+			System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+			*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)go);
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.__c__DisplayClass28_0.NativeMethodInfoPtr__CreateSkillAttack_b__2_Internal_Void_GameObject_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 		}

@@ -28,8 +28,8 @@ public partial class UnitCtrlPlayer
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 			System.IntPtr intPtr3 = default(System.IntPtr);
-			System.IntPtr* intPtr4;
-			*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
+			System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+			*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.__c__DisplayClass30_0.NativeMethodInfoPtr__CreateUltimate_b__0_Internal_Void_MissileShotData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 		}
@@ -39,8 +39,8 @@ public partial class UnitCtrlPlayer
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 			System.IntPtr intPtr3 = default(System.IntPtr);
-			System.IntPtr* intPtr4;
-			*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
+			System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+			*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)v);
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.__c__DisplayClass30_0.NativeMethodInfoPtr__CreateUltimate_b__1_Internal_Void_MissileShotData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 		}

@@ -71,8 +71,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 		// fails here, before any argument is marshalled.
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(path);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(path);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr_CustomMask_Internal_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		// il2cpp_runtime_invoke does not throw. A native exception comes back as a pointer in
 		// intPtr3, and this line turns a non-zero pointer into a managed exception. Code placed
@@ -130,8 +130,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr_OnUnitDie_Private_Void_ETypeData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 	}
@@ -146,8 +146,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)e);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr_OnUnitHit_Private_Void_ETypeData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 	}
@@ -168,8 +168,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)data);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)data);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr_OnOneUnitHit_Private_Void_ETypeData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 	}
@@ -204,8 +204,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(tip);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(tip);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr_AddUnitTextTip_Public_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 	}
@@ -220,8 +220,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[2]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)martialData1);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[2];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)martialData1);
 		*(intPtr4 + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)martialData2);
 		// For a method returning a value type, runtime_invoke returns a boxed object. intPtr5
 		// points to that box, not to a bool.
@@ -276,8 +276,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)effectGo);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)effectGo);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr__OnOneUnitHit_b__35_0_Private_Void_GameObject_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 	}
@@ -288,8 +288,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)effectGo);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)effectGo);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr__CreateSkillUpEffect_b__36_0_Private_Void_GameObject_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 	}
@@ -300,8 +300,8 @@ public partial class UnitCtrlPlayer : UnitCtrlHuman
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr3 = default(System.IntPtr);
-		System.IntPtr* intPtr4;
-		*(intPtr4 = stackalloc System.IntPtr[1]) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)effectGo);
+		System.IntPtr* intPtr4 = stackalloc System.IntPtr[1];
+		*intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)effectGo);
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnitCtrlPlayer.NativeMethodInfoPtr__CreatePlayerUpEffect_b__37_0_Private_Void_GameObject_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)intPtr4, ref intPtr3);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)intPtr3);
 	}

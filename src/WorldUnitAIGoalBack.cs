@@ -1,7 +1,7 @@
 using DG.Tweening;
 using UnityEngine;
 
-public class WorldUnitAIGoalBack : WorldUnitAIGoalBase
+public partial class WorldUnitAIGoalBack : WorldUnitAIGoalBase
 {
 	/// <summary>
 	/// Protected: only derived goal types can construct this goal.

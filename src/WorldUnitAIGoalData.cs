@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Empty data holder with no fields; construction takes no arguments.
 /// </summary>
-public class WorldUnitAIGoalData
+public partial class WorldUnitAIGoalData
 {
 	#region 方法组
 

@@ -164,7 +164,7 @@ public class WorldUnitAITool : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result may be a subclass of T or a zero pointer. The generic conversion
 		// handles both, rather than constructing a T wrapper directly.
-		return IL2CPP.PointerToValueGeneric<T>(value, valueTypeWasBoxed: false, isWeakRef: true);
+		return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 	}
 
 	/// <summary>

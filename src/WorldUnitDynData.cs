@@ -126,71 +126,71 @@ public partial class WorldUnitDynData : Il2CppSystem.Object
 		// Methods are matched by return type name, method name, static flag and parameter type
 		// names. The parameter list must match the native signature in count and order, or no
 		// method is found.
-		WorldUnitDynData.NativeMethodInfoPtr__ctor_Public_Void_UnitInfoData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Void", ".ctor", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr__ctor_Public_Void_UnitInfoData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
 		{
 			"UnitInfoData"
 		});
 		// An empty parameter array means the method has no arguments, so only a method with no
 		// parameters of this name and return type is matched.
-		WorldUnitDynData.NativeMethodInfoPtr_GetCurUseAbilityPoint_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Int32", "GetCurUseAbilityPoint", false, new string[0]);
-		WorldUnitDynData.NativeMethodInfoPtr_GetGrade_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Int32", "GetGrade", false, new string[0]);
-		WorldUnitDynData.NativeMethodInfoPtr_GetStand01_Public_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Single", "GetStand01", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetCurUseAbilityPoint_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetCurUseAbilityPoint", "System.Int32", new string[0]);
+		WorldUnitDynData.NativeMethodInfoPtr_GetGrade_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetGrade", "System.Int32", new string[0]);
+		WorldUnitDynData.NativeMethodInfoPtr_GetStand01_Public_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetStand01", "System.Single", new string[]
 		{
 			"Boolean"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_AddEffectBaseValues_Public_Void_String_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Void", "AddEffectBaseValues", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_AddEffectBaseValues_Public_Void_String_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "AddEffectBaseValues", "System.Void", new string[]
 		{
 			"String",
 			"Int32",
 			"Int32",
 			"Boolean"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetAddEffectBaseValues_Public_Int32_DynInt_DynInt_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Int32", "GetAddEffectBaseValues", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetAddEffectBaseValues_Public_Int32_DynInt_DynInt_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetAddEffectBaseValues", "System.Int32", new string[]
 		{
 			"DynInt",
 			"DynInt",
 			"Int32",
 			"Int32"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetValues_Public_List_1_DynInt_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "Il2CppSystem.Collections.Generic.List`1<DynInt>", "GetValues", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetValues_Public_List_1_DynInt_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetValues", "Il2CppSystem.Collections.Generic.List`1<DynInt>", new string[]
 		{
 			"String"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetValueName_Public_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.String", "GetValueName", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetValueName_Public_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetValueName", "System.String", new string[]
 		{
 			"String"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetValueKey_Public_String_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.String", "GetValueKey", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetValueKey_Public_String_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetValueKey", "System.String", new string[]
 		{
 			"DynInt"
 		});
 		// GetBasWp and GetBasMg each have two native overloads, one taking an Int32 and one taking
 		// a DynInt. The parameter type strings are what keep the two handles apart.
-		WorldUnitDynData.NativeMethodInfoPtr_GetBasWp_Public_DynInt_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "DynInt", "GetBasWp", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetBasWp_Public_DynInt_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetBasWp", "DynInt", new string[]
 		{
 			"Int32"
 		});
 		// This overload differs from the one above in both its parameter and its return type. Both
 		// must be given, or the lookup could bind to the wrong overload.
-		WorldUnitDynData.NativeMethodInfoPtr_GetBasWp_Public_Int32_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Int32", "GetBasWp", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetBasWp_Public_Int32_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetBasWp", "System.Int32", new string[]
 		{
 			"DynInt"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetBasMg_Public_DynInt_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "DynInt", "GetBasMg", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetBasMg_Public_DynInt_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetBasMg", "DynInt", new string[]
 		{
 			"Int32"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetBasMg_Public_Int32_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "System.Int32", "GetBasMg", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetBasMg_Public_Int32_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetBasMg", "System.Int32", new string[]
 		{
 			"DynInt"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetBasWpOrMg_Public_DynInt_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "DynInt", "GetBasWpOrMg", false, new string[]
+		WorldUnitDynData.NativeMethodInfoPtr_GetBasWpOrMg_Public_DynInt_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetBasWpOrMg", "DynInt", new string[]
 		{
 			"Int32"
 		});
-		WorldUnitDynData.NativeMethodInfoPtr_GetTopBasWp_Public_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "DynInt", "GetTopBasWp", false, new string[0]);
-		WorldUnitDynData.NativeMethodInfoPtr_GetTopBasMg_Public_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "DynInt", "GetTopBasMg", false, new string[0]);
-		WorldUnitDynData.NativeMethodInfoPtr_GetTopBasArt_Public_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "DynInt", "GetTopBasArt", false, new string[0]);
+		WorldUnitDynData.NativeMethodInfoPtr_GetTopBasWp_Public_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetTopBasWp", "DynInt", new string[0]);
+		WorldUnitDynData.NativeMethodInfoPtr_GetTopBasMg_Public_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetTopBasMg", "DynInt", new string[0]);
+		WorldUnitDynData.NativeMethodInfoPtr_GetTopBasArt_Public_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, false, "GetTopBasArt", "DynInt", new string[0]);
 	}
 
 	/// <summary>

@@ -27,7 +27,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 		*(IntPtr*)((nuint)intPtr2 + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(propsSoleID);
 		// Resolving through il2cpp_object_get_virtual_method makes an override in a native
 		// subclass run rather than this class's own body. That matters because Init is virtual.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WorldUnitEquipMartial.NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_String_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WorldUnitEquipMartial.NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		// A native exception comes back through intPtr instead of being thrown across the
 		// boundary. This call rethrows it as a managed exception, so it must run before any
 		// further use of the object.
@@ -44,7 +44,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WorldUnitEquipMartial.NativeMethodInfoPtr_Equip_Public_Virtual_Void_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WorldUnitEquipMartial.NativeMethodInfoPtr_Equip_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -64,7 +64,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionMartialData);
 		// Passing actionMartialData as null sends a null pointer to the native method. Only 'this'
 		// is checked for null here.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr_CreateAbilityPassiveEffect_Public_Void_ActionMartialData_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr_CreateAbilityPassiveEffect_Public_Void_ActionMartialData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -81,7 +81,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 		void** intPtr2 = stackalloc void*[1];
 
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionMartialData);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr_CreateStepPassiveEffect_Public_Void_ActionMartialData_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr_CreateStepPassiveEffect_Public_Void_ActionMartialData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -99,7 +99,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 		void** intPtr2 = stackalloc void*[1];
 
 		*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionMartialData);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr_CreatePrefixEquipEffect_Public_Void_ActionMartialData_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr_CreatePrefixEquipEffect_Public_Void_ActionMartialData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -111,7 +111,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 	public unsafe WorldUnitEquipMartial() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WorldUnitEquipMartial>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -215,7 +215,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 		public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WorldUnitEquipMartial.__c__DisplayClass3_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -231,7 +231,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(effect);
 			// Runs the native lambda body once for the effect it is given. The captured fields
 			// should be set on this instance before it is invoked.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass3_0.NativeMethodInfoPtr__CreateAbilityPassiveEffect_b__0_Internal_Void_WorldUnitEffectBase_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass3_0.NativeMethodInfoPtr__CreateAbilityPassiveEffect_b__0_Internal_Void_WorldUnitEffectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -333,7 +333,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 		public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WorldUnitEquipMartial.__c__DisplayClass4_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -348,7 +348,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(effect);
 			// Like the ability lambda, this reads the captured stepData and actionMartialData from
 			// this instance on the native side.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass4_0.NativeMethodInfoPtr__CreateStepPassiveEffect_b__0_Internal_Void_WorldUnitEffectBase_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass4_0.NativeMethodInfoPtr__CreateStepPassiveEffect_b__0_Internal_Void_WorldUnitEffectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -449,7 +449,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 		public unsafe __c__DisplayClass5_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WorldUnitEquipMartial.__c__DisplayClass5_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -463,7 +463,7 @@ public class WorldUnitEquipMartial : WorldUnitEquipBase
 			void** intPtr2 = stackalloc void*[1];
 
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(effect);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass5_0.NativeMethodInfoPtr__CreatePrefixEquipEffect_b__0_Internal_Void_WorldUnitEffectBase_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WorldUnitEquipMartial.__c__DisplayClass5_0.NativeMethodInfoPtr__CreatePrefixEquipEffect_b__0_Internal_Void_WorldUnitEffectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

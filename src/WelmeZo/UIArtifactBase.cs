@@ -16,6 +16,7 @@ using UnityEngine.UI;
             private static readonly IntPtr NativeMethodInfoPtr_get_textTalent_En_Private_get_Text_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_textTalent_Public_get_Text_0;
 
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static Talent()
             {
                 // The outer class's pointer must already be resolved, because the nested type is

@@ -4,7 +4,7 @@ using System;
 
 namespace UnhollowerBaseLib.Attributes
 {
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field)]
     public class HideFromIl2CppAttribute : Attribute
     {
     }

@@ -1,0 +1,11 @@
+using System;
+
+public partial class SchoolBigFight
+{
+    public partial class __c
+    {
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

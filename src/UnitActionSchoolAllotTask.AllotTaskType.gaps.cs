@@ -1,0 +1,6 @@
+public partial class UnitActionSchoolAllotTask
+{
+    public enum AllotTaskType
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class WorldUnitAIGoalBack
+{
+    public WorldUnitAIGoalBack(IntPtr pointer) : base(pointer)
+    {
+    }
+}
