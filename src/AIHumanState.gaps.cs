@@ -11,4 +11,8 @@ public partial class AIHumanState
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AIHumanState>.NativeClassPtr);
         NativeMethodInfoPtr_GetAISkillTriggers_Public_List_1_T_ReturnAction_2_Boolean_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIHumanState>.NativeClassPtr, false, "GetAISkillTriggers", "Public_List_1_T_ReturnAction_2_Boolean_T_0");
     }
+
+    public AIHumanState(IntPtr pointer) : base(pointer)
+    {
+    }
 }

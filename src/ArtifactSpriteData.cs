@@ -142,7 +142,7 @@ public partial class DataUnit : DataBase<DataUnit.Unit>
                     // Argument block for the runtime call: one slot holding the talent's native
                     // pointer, or zero when v is null.
                     void** intPtr = stackalloc void*[1];
-                    *intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+                    *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass16_0.NativeMethodInfoPtr__ActiveTalent_b__0_Internal_Boolean_Talent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     // The runtime returns the bool boxed; unboxing reads it back. A null return
@@ -389,7 +389,7 @@ public partial class DataUnit : DataBase<DataUnit.Unit>
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void** intPtr = stackalloc void*[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+                *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
                 // Runs the first AddSprite predicate in native code with v as its single argument;
                 // a native exception is turned into a managed one below.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass5_0.NativeMethodInfoPtr__AddSprite_b__0_Internal_Boolean_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
@@ -403,7 +403,7 @@ public partial class DataUnit : DataBase<DataUnit.Unit>
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void** intPtr = stackalloc void*[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+                *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
                 // Second predicate on the same captured spriteID; what each one tests lives in
                 // native code, so only their order of use there sets which applies.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass5_0.NativeMethodInfoPtr__AddSprite_b__1_Internal_Boolean_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
@@ -438,7 +438,7 @@ public partial class DataUnit : DataBase<DataUnit.Unit>
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void** intPtr = stackalloc void*[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(v);
+                *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
                 // Predicate invoked natively; it reads the captured sole id held on this object,
                 // so that value must be set before the call.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass6_0.NativeMethodInfoPtr__GetSpriteInSoleID_b__0_Internal_Boolean_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// Holds no loading logic itself; loading code is expected to set root and spriteAnim, then invoke
 /// onLoadCompleted.
 /// </summary>
-public class ArtifactSpriteModel
+public partial class ArtifactSpriteModel : Il2CppSystem.Object
 {
     /// <summary>
     /// Setter is private, so the id cannot be reassigned from outside.

@@ -53,7 +53,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 		// One slot per argument; the native invoke reads the argument list from this stack buffer,
 		// so it must stay alive for the whole call.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cor);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(cor);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAutoDestroy_Public_Void_TimerCoroutine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
@@ -65,7 +65,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cor);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(cor);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelAutoDestroy_Public_Void_TimerCoroutine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
@@ -77,7 +77,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyEffect_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
@@ -330,7 +330,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateSync_b__0_Internal_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
@@ -398,7 +398,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Create_b__0_Internal_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
@@ -502,7 +502,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(effectGo);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(effectGo);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Create_b__0_Internal_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
@@ -529,7 +529,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Create_b__3_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
@@ -849,7 +849,7 @@ public class BattleEffectMgr : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Create_b__4_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

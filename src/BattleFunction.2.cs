@@ -25,7 +25,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 		// method has one parameter, so the buffer is 1 × sizeof(IntPtr) bytes: 8 on a 64-bit
 		// process, 4 on a 32-bit one. The slot lives on the stack and is only valid for the rest
 		// of this call.
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		// The values slot is filled with Il2CppObjectBaseToPtr rather than the NotNull variant, so
 		// a null array is passed to the native method as a null pointer. How null is handled is
@@ -48,7 +48,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_CreateMonstGroup_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -64,7 +64,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_CreateMonstGroupWaveNum_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -79,7 +79,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_MoveUnit_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -94,7 +94,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_MaskEffect_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -109,7 +109,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_AddAttribute_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -125,7 +125,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_MoveCam_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -140,7 +140,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_MoveCamPosition_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -155,7 +155,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_UnitAnim_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -170,7 +170,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_CreateTreasure_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -185,7 +185,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_IntoLastRoom_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -200,7 +200,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_AddBattleUnit_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -215,7 +215,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_NpcBattleGive_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -230,7 +230,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_NpcBattleReward_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -245,7 +245,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_NpcBegMercy_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -260,7 +260,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_LockEndBattle_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -276,7 +276,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_ModifyCountdown_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -291,7 +291,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_SetModifyCountdownUI_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -306,7 +306,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_UnitRun_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -321,7 +321,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_SetNPCUnitDialogue_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -336,7 +336,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_DelNPC_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -352,7 +352,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_AddBattleNPCData_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -367,7 +367,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_NPCAIChaseUnit_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -382,7 +382,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void* ptr = (void*)stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
+		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)1) * (ulong)sizeof(IntPtr))];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BattleFunction.NativeMethodInfoPtr_ClearDungeonWaveUnit_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -76,6 +76,7 @@ public partial class BattleFunction : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_unitCtrlHuman;
 		private static readonly IntPtr NativeFieldInfoPtr_waitChaseTime;
 		private static readonly IntPtr NativeMethodInfoPtr__AddBattleUnit_b__1_Internal_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// The native class pointer must be resolved and the class initialised before the field and
 		/// method lookups below, because every lookup takes that class pointer as its argument.
@@ -93,10 +94,6 @@ public partial class BattleFunction : Il2CppSystem.Object
 			// the loaded game assembly; a mismatch binds the wrong method or none.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass57_1>.NativeClassPtr, 100706358);
 			NativeMethodInfoPtr__AddBattleUnit_b__1_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass57_1>.NativeClassPtr, 100706359);
-			NativeFieldInfoPtr_chaseUnitState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass57_1>.NativeClassPtr, "chaseUnitState");
-			NativeFieldInfoPtr_unitCtrlHuman = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass57_1>.NativeClassPtr, "unitCtrlHuman");
-			NativeFieldInfoPtr_waitChaseTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass57_1>.NativeClassPtr, "waitChaseTime");
-			NativeMethodInfoPtr__AddBattleUnit_b__1_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass57_1>.NativeClassPtr, false, "_AddBattleUnit_b__1", "Internal_Boolean_0");
 		}
 
 		/// <summary>

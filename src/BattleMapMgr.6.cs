@@ -139,16 +139,6 @@ public partial class BattleMapMgr : Il2CppSystem.Object
 			BattleMapMgr.__c__DisplayClass93_2.NativeMethodInfoPtr__CreateNextWaveUnit_b__1_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, 100704140);
 			BattleMapMgr.__c__DisplayClass93_2.NativeMethodInfoPtr__CreateNextWaveUnit_b__2_Internal_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, 100704141);
 			BattleMapMgr.__c__DisplayClass93_2.NativeMethodInfoPtr__CreateNextWaveUnit_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, 100704142);
-			NativeFieldInfoPtr___9__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, "__9__2");
-			NativeFieldInfoPtr_field_Public___c__DisplayClass93_1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, "field_Public___c__DisplayClass93_1_0");
-			NativeFieldInfoPtr_isDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, "isDelay");
-			NativeFieldInfoPtr_posi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, "posi");
-			NativeFieldInfoPtr_range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, "range");
-			NativeFieldInfoPtr_unitBaseItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, "unitBaseItem");
-			NativeMethodInfoPtr__CreateNextWaveUnit_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, false, "_CreateNextWaveUnit_b__0", "Internal_Void_0");
-			NativeMethodInfoPtr__CreateNextWaveUnit_b__1_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, false, "_CreateNextWaveUnit_b__1", "Internal_Boolean_0");
-			NativeMethodInfoPtr__CreateNextWaveUnit_b__2_Internal_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, false, "_CreateNextWaveUnit_b__2", "Internal_Boolean_Vector2_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass93_2>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 
 		/// <summary>

@@ -82,7 +82,7 @@ public class BuildTownData : BuildDataBase
 		// A single-slot argument buffer on the stack, matching the one parameter of the native
 		// method.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
 		IL2CPP.il2cpp_runtime_invoke(BuildTownData.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
@@ -94,7 +94,7 @@ public class BuildTownData : BuildDataBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
 		// The method is looked up on the object's runtime class so that subclass overrides apply.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BuildTownData.NativeMethodInfoPtr_ValuesToData_Protected_Virtual_Void_ArrayOf_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);

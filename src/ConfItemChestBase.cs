@@ -82,7 +82,7 @@ public class ConfItemChestBase : ConfBase
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value2 = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		void* args = ptr;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfItemChestBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), value, (void**)args, ref value2);
 		Il2CppException.RaiseExceptionIfNecessary(value2);

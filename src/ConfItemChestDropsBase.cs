@@ -83,7 +83,7 @@ public class ConfItemChestDropsBase : ConfBase
 		// One-slot argument array on the stack that holds the item's native pointer. It lives only
 		// for this call, and a null item is passed as zero.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		void* args = ptr;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfItemChestDropsBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), value, (void**)args, ref value2);
 		Il2CppException.RaiseExceptionIfNecessary(value2);

@@ -389,7 +389,7 @@ public class ConfNpcAction1027Base : ConfBase
 		// 8 >> 2 gives 2 pointer slots. Only the first slot carries the argument; the runtime
 		// reads one argument for this method.
 		void** ptr = stackalloc void*[8 >> 2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		// Virtual dispatch, as in Init, so a subclass override of AddItem is the one that runs.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfNpcAction1027Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -402,7 +402,7 @@ public class ConfNpcAction1027Base : ConfBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[8 >> 2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
 		// Called without virtual lookup: the handle names a final method, so no override can
 		// exist.
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1027Base.NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -419,7 +419,7 @@ public class ConfNpcAction1027Base : ConfBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[8 >> 2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ConfNpcAction1027Base.NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed Boolean is read as a one-byte bool.

@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using ReadOnlyAttribute = UnhollowerBaseLib.Attributes.ReadOnlyAttribute;
 
 /// <summary>
 /// Managed proxy over a native object of the same name in the game's main assembly. Every member

@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using ReadOnlyAttribute = UnhollowerBaseLib.Attributes.ReadOnlyAttribute;
 
 /// <summary>
 /// Managed proxy for a single native key/value entry. The handles are resolved in the static

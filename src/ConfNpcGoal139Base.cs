@@ -218,14 +218,14 @@ public class ConfNpcGoal139Base : ConfBase
 		{
 			// The field is read straight from native memory at its runtime offset, so a zero
 			// pointer there surfaces as null rather than as an empty list.
-			IntPtr ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
+			IntPtr ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
 			IntPtr intPtr = *(nint*)ptr;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ConfNpcGoal139Item>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr ptr = (nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
+			IntPtr ptr = (nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList);
 			// The store must go through the GC write barrier so the native collector sees the new
 			// reference; a raw pointer write could let the list be collected while still
 			// referenced. Assigning null stores a zero pointer.

@@ -65,7 +65,7 @@ public class ConfNpcGoal140Item : ConfBaseItem
 	{
 		get
 		{
-			IntPtr ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
+			IntPtr ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
 			// The native string is converted into a new managed string on each read, so edits to
 			// the returned string never reach the row.
 			return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
@@ -73,7 +73,7 @@ public class ConfNpcGoal140Item : ConfBaseItem
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr ptr = (nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
+			IntPtr ptr = (nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key);
 			// The key is stored through the write barrier because it is a reference; the value
 			// field below is a plain int and is written directly.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)ptr, IL2CPP.ManagedStringToIl2Cpp(value));
@@ -84,14 +84,14 @@ public class ConfNpcGoal140Item : ConfBaseItem
 	{
 		get
 		{
-			IntPtr value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+			IntPtr value = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
 			// Reads the int in place at the field offset; no boxing is involved, unlike the method
 			// getters.
 			return *(int*)(void*)value;
 		}
 		set
 		{
-			IntPtr value2 = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+			IntPtr value2 = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
 			*(int*)(void*)value2 = value;
 		}
 	}

@@ -227,7 +227,7 @@ public unsafe class ConfNpcGoal209Base : ConfBase
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes go through the GC write barrier so the collector sees the new reference; a
 			// raw pointer store could let the list be collected while still referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfNpcGoal209Base.NativeFieldInfoPtr__allConfList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfNpcGoal209Base.NativeFieldInfoPtr__allConfList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -76,7 +76,7 @@ public class ConfNpcGoal210Item : ConfBaseItem
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The value is turned into a new native string and stored through the write barrier so
 			// the GC keeps it alive.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfNpcGoal210Item.NativeFieldInfoPtr_key)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfNpcGoal210Item.NativeFieldInfoPtr_key)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -90,7 +90,7 @@ public class ConfNpcGoal210Item : ConfBaseItem
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfNpcGoal210Item.NativeFieldInfoPtr_value)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ConfNpcGoal210Item.NativeFieldInfoPtr_value)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

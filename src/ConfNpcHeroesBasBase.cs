@@ -50,7 +50,7 @@ public class ConfNpcHeroesBasBase : ConfBase
     [CallerCount(1)]
     public unsafe ConfNpcHeroesBasBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcHeroesBasBase>.NativeClassPtr))
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         void** __args = null;
         var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
         // Any exception thrown by the native method is captured in __exception and rethrown here
@@ -95,7 +95,7 @@ public class ConfNpcHeroesBasBase : ConfBase
         [CallerCount(1)]
         get
         {
-            var __exception = default(Il2CppException);
+            var __exception = default(IntPtr);
             void** __args = null;
             var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfNpcHeroesBasItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -110,7 +110,7 @@ public class ConfNpcHeroesBasBase : ConfBase
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1840889, XrefRangeEnd = 1840900, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Init()
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         void** __args = null;
         // Init is declared virtual, so the method is resolved against the runtime object before
         // invoking it. An override in a native subclass therefore runs instead of this class's
@@ -123,7 +123,7 @@ public class ConfNpcHeroesBasBase : ConfBase
     [CachedScanResults(RefRangeStart = 1841049, RefRangeEnd = 1841050, XrefRangeStart = 1840900, XrefRangeEnd = 1841049, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Init1()
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         void** __args = null;
         var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -133,11 +133,11 @@ public class ConfNpcHeroesBasBase : ConfBase
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1841050, XrefRangeEnd = 1841059, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void AddItem(ConfBaseItem item)
     {
-        var __exception = default(Il2CppException);
+        var __exception = default(IntPtr);
         var __params = stackalloc void*[1];
         // A null item becomes a zero pointer and is passed through to the native method as is.
         // Only the instance pointer is null-checked here.
-        __params[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(item);
+        __params[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(item);
         // AddItem is resolved the same virtual way as Init, so a native subclass override receives
         // the item.
         var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);

@@ -74,7 +74,7 @@ public unsafe class ConfNpcPartMatchBase : ConfBase
     public unsafe void Init()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void* ptr = null;
+        void** ptr = null;
         IntPtr exc = default(IntPtr);
         // The method is looked up through the object's virtual table, so an override on the native
         // runtime type runs instead of this class's own body.
@@ -86,7 +86,7 @@ public unsafe class ConfNpcPartMatchBase : ConfBase
     public unsafe void Init1()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void* ptr = null;
+        void** ptr = null;
         IntPtr exc = default(IntPtr);
         // Being private on the native side, this is invoked directly with no virtual lookup.
         IL2CPP.il2cpp_runtime_invoke(ConfNpcPartMatchBase.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);

@@ -26,7 +26,7 @@ public class ConfNpcRefillItem : ConfBaseItem
     public unsafe ConfNpcRefillItem Clone()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void* ptr = null;
+        void** ptr = null;
         IntPtr exc = default(IntPtr);
         // A zero result pointer maps to null. Otherwise the returned native object is wrapped in a
         // fresh proxy.

@@ -65,7 +65,7 @@ public class ConfRoleStartReveBase : ConfBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			void* ptr = null;
+			void** ptr = null;
 			// No arguments, so the argument pointer is null; any native exception is written into
 			// zero and rethrown on the next line.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfRoleStartReveBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfRoleStartReveItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
@@ -93,7 +93,7 @@ public class ConfRoleStartReveBase : ConfBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			void* ptr = null;
+			void** ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfRoleStartReveBase.NativeMethodInfoPtr_get_dramaID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native call returns a boxed int, so it must be unboxed before reading; a null
@@ -108,7 +108,7 @@ public class ConfRoleStartReveBase : ConfBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void* ptr = null;
+		void** ptr = null;
 		// Init and AddItem resolve the virtual method on the actual object first, so a subclass
 		// override runs instead of this class's version.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfRoleStartReveBase.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
@@ -121,7 +121,7 @@ public class ConfRoleStartReveBase : ConfBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void* ptr = null;
+		void** ptr = null;
 		// Init1 is private in the game and is invoked directly, with no virtual lookup.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfRoleStartReveBase.NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -172,7 +172,7 @@ public class ConfRoleStartReveBase : ConfBase
 	public unsafe ConfRoleStartReveBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRoleStartReveBase>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		void* ptr = null;
+		void** ptr = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfRoleStartReveBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}

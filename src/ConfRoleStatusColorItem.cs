@@ -32,7 +32,7 @@ public class ConfRoleStatusColorItem : ConfBaseItem
 	public unsafe ConfRoleStatusColorItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRoleStatusColorItem>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		void* ptr = null;
+		void** ptr = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfRoleStatusColorItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
@@ -43,7 +43,7 @@ public class ConfRoleStatusColorItem : ConfBaseItem
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void* ptr = null;
+		void** ptr = null;
 		// Clone is not virtual-dispatched, so an override in a subclass is not used.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ConfRoleStatusColorItem.NativeMethodInfoPtr_Clone_Public_ConfRoleStatusColorItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -57,11 +57,10 @@ public class ConfSchoolEquipRoomBase : ConfBase
 	public unsafe void AddItem(ConfBaseItem item)
 	{
 		IntPtr intPtr;
-		IntPtr* ptr;
 		IntPtr exception = default;
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The argument array holds one pointer, the native item, in declaration order.
-		ptr = stackalloc IntPtr[1];
+		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
 		// AddItem is also resolved virtually, so the item goes to whichever override the runtime
 		// class defines.

@@ -98,7 +98,7 @@ public class ConfSchoolGodExcrete : ConfSchoolGodExcreteBase
 			// One argument slot holding the item pointer; a null item passes a zero pointer
 			// through to the native predicate.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
 			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolGodExcrete.__c__DisplayClass1_0.NativeMethodInfoPtr__GetItemByArea_b__0_Internal_Boolean_ConfSchoolGodExcreteItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns a boxed bool; unboxing assumes a non-null result, which

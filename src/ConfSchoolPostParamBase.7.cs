@@ -175,18 +175,6 @@ public partial class ConfSchoolPostParamBase : ConfBase
     /// Returns a managed view over the native read-only list of all rows. A zero native result maps
     /// to null, so callers must handle null as well as an empty list.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<ConfSchoolPostParamItem> get_allConfList()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        // The getter takes no arguments, so a null argument array is passed.
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfSchoolPostParamItem_0, this.Pointer, (void**) null, ref var_exception);
-        // Must run before the result is used: if the native side threw, the returned pointer is
-        // not valid to wrap.
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        // The wrapper refers to the native list, so whatever the native code later does to that
-        // list is seen through it.
-        return __0 != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfSchoolPostParamItem>(__0) : null;
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_joinAddIntimMin_Public_get_Int32_0;
     /// <summary>
@@ -194,1167 +182,300 @@ public partial class ConfSchoolPostParamBase : ConfBase
     /// configuration. Nothing here checks ranges or that a Min value is no greater than its Max;
     /// values come back as the native code returns them.
     /// </summary>
-    public unsafe System.Int32 get_joinAddIntimMin()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        // The runtime invoke returns value types boxed, so even an int result arrives as an object
-        // pointer.
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_joinAddIntimMin_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        // Any native exception is rethrown before unboxing; unboxing after a failed call would
-        // read through a pointer that is not valid.
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        // Unboxing gives a pointer to the int inside the box, and it is read at once, while the
-        // box is still live.
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_joinAddIntimMax_Public_get_Int32_0;
     /// <summary>
     /// Paired with get_joinAddIntimMin; callers that draw a value between the two must cope with
     /// the pair being equal or reversed, because neither is checked here.
     /// </summary>
-    public unsafe System.Int32 get_joinAddIntimMax()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_joinAddIntimMax_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outStartMonth_Public_get_Int32_0;
     /// <summary>
     /// Months here and in the other *Month getters are whole numbers as stored in the table, with
     /// no conversion applied.
     /// </summary>
-    public unsafe System.Int32 get_outStartMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outStartMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outNPCAddRate1_Public_get_Int32_0;
     /// <summary>
     /// The three outNPCAddRate getters are separate native properties, and no sum or normalisation
     /// is applied across them.
     /// </summary>
-    public unsafe System.Int32 get_outNPCAddRate1()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outNPCAddRate1_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outNPCAddRate2_Public_get_Int32_0;
-    public unsafe System.Int32 get_outNPCAddRate2()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outNPCAddRate2_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outNPCAddRate3_Public_get_Int32_0;
-    public unsafe System.Int32 get_outNPCAddRate3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outNPCAddRate3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outNPCMaxCount_Public_get_Int32_0;
-    public unsafe System.Int32 get_outNPCMaxCount()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outNPCMaxCount_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outJoinDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_outJoinDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outJoinDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outNotBattleDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_outNotBattleDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outNotBattleDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outStartBattleDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_outStartBattleDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outStartBattleDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outJoinCompleteDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_outJoinCompleteDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outJoinCompleteDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outJoinFailDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_outJoinFailDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outJoinFailDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outMaxJoinCount_Public_get_Int32_0;
-    public unsafe System.Int32 get_outMaxJoinCount()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outMaxJoinCount_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outYearAddUnitCount_Public_get_Int32_0;
-    public unsafe System.Int32 get_outYearAddUnitCount()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outYearAddUnitCount_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outExitSchoolWeight_Public_get_Int32_0;
     /// <summary>
     /// The exit and die weights are returned raw. Any weighted choice between them is made by the
     /// caller, and a zero weight is passed through unchanged.
     /// </summary>
-    public unsafe System.Int32 get_outExitSchoolWeight()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outExitSchoolWeight_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outDieSchoolWeight_Public_get_Int32_0;
-    public unsafe System.Int32 get_outDieSchoolWeight()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outDieSchoolWeight_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outExitSchoolMinMonth_Public_get_Int32_0;
     /// <summary>
     /// Min and max exit months are separate reads, so a table edit made between the two calls could
     /// be seen half-applied.
     /// </summary>
-    public unsafe System.Int32 get_outExitSchoolMinMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outExitSchoolMinMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_outExitSchoolMaxMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_outExitSchoolMaxMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_outExitSchoolMaxMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inTipMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_inTipMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inTipMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inStartMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_inStartMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inStartMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inMaxUnitCount_Public_get_Int32_0;
-    public unsafe System.Int32 get_inMaxUnitCount()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inMaxUnitCount_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inJionDrama_Public_get_Int32_0;
     /// <summary>
     /// The misspelling in the name matches the native property name, which is also used for method
     /// lookup, so it must stay as it is.
     /// </summary>
-    public unsafe System.Int32 get_inJionDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inJionDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inNotBattleDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inNotBattleDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inNotBattleDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inStartBattleDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inStartBattleDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inStartBattleDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inJoinCompleteDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inJoinCompleteDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inJoinCompleteDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inJoinFailDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inJoinFailDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inJoinFailDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inMaxJoinCount_Public_get_Int32_0;
-    public unsafe System.Int32 get_inMaxJoinCount()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inMaxJoinCount_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inExitSchoolWeight_Public_get_Int32_0;
-    public unsafe System.Int32 get_inExitSchoolWeight()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inExitSchoolWeight_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inDieSchoolWeight_Public_get_Int32_0;
-    public unsafe System.Int32 get_inDieSchoolWeight()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inDieSchoolWeight_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inExitSchoolMinMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_inExitSchoolMinMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inExitSchoolMinMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inExitSchoolMaxMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_inExitSchoolMaxMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inExitSchoolMaxMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inAddUnitParam3_Public_get_Int32_0;
-    public unsafe System.Int32 get_inAddUnitParam3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inAddUnitParam3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inAddUnitParam4_Public_get_Int32_0;
-    public unsafe System.Int32 get_inAddUnitParam4()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inAddUnitParam4_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inAddUnitParam5_Public_get_Int32_0;
-    public unsafe System.Int32 get_inAddUnitParam5()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inAddUnitParam5_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritTipMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritTipMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritTipMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritStartMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritStartMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritStartMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritMaxUnitCount_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritMaxUnitCount()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritMaxUnitCount_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritJionDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritJionDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritJionDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritStartDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritStartDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritStartDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritNotBattleDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritNotBattleDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritNotBattleDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritStartBattleDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritStartBattleDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritStartBattleDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritJoinCompleteDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritJoinCompleteDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritJoinCompleteDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritJoinFailDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritJoinFailDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritJoinFailDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritNotAgreeJoin_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritNotAgreeJoin()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritNotAgreeJoin_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritHertValue_Public_get_Int32_0;
     /// <summary>
     /// The spelling matches the native property name and must stay as it is.
     /// </summary>
-    public unsafe System.Int32 get_inheritHertValue()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritHertValue_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritAddUnitParam3_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritAddUnitParam3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritAddUnitParam3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritAddUnitParam4_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritAddUnitParam4()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritAddUnitParam4_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritAddUnitParam5_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritAddUnitParam5()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritAddUnitParam5_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritAddUnitIntim_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritAddUnitIntim()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritAddUnitIntim_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritAddHate_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritAddHate()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritAddHate_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     /// <summary>
     /// inheritDrama1 to inheritDrama6 are six independent native properties, not an indexed array,
     /// so adding a seventh needs a new token and a new getter.
     /// </summary>
     private static IntPtr NativeMethodInfoPtr_get_inheritDrama1_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritDrama1()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritDrama1_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritDrama2_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritDrama2()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritDrama2_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritDrama3_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritDrama3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritDrama3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritDrama4_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritDrama4()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritDrama4_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritDrama5_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritDrama5()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritDrama5_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_inheritDrama6_Public_get_Int32_0;
-    public unsafe System.Int32 get_inheritDrama6()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_inheritDrama6_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersJionDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersJionDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersJionDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms1_Public_get_Int32_0;
     /// <summary>
     /// eldersParms1 to eldersParms11 are positional native properties; the number in each name is
     /// the only key that ties a getter to its column.
     /// </summary>
-    public unsafe System.Int32 get_eldersParms1()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms1_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersStartMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersStartMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersStartMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersStartDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersStartDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersStartDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     /// <summary>
     /// A battle identifier is returned as a plain int; whether it names an existing battle is not
     /// checked here.
     /// </summary>
     private static IntPtr NativeMethodInfoPtr_get_eldersBattleID_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersBattleID()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersBattleID_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms2_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms2()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms2_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms3_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms4_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms4()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms4_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms5_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms5()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms5_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms6_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms6()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms6_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms7_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms7()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms7_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms8_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms8()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms8_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms9_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms9()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms9_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms10_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms10()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms10_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersParms11_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersParms11()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersParms11_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersBattleCompleteDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersBattleCompleteDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersBattleCompleteDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersBattleFailedDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersBattleFailedDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersBattleFailedDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersAddUnitParam3_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersAddUnitParam3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersAddUnitParam3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersAddUnitParam4_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersAddUnitParam4()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersAddUnitParam4_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersAddUnitMinMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersAddUnitMinMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersAddUnitMinMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_eldersAddUnitMaxMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_eldersAddUnitMaxMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_eldersAddUnitMaxMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersParms1_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersParms1()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersParms1_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersJionDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersJionDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersJionDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersStartMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersStartMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersStartMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersStartDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersStartDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersStartDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersBattleID_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersBattleID()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersBattleID_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersParms2_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersParms2()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersParms2_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersParms3_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersParms3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersParms3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersParms4_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersParms4()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersParms4_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersParms5_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersParms5()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersParms5_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersParms6_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersParms6()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersParms6_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersParms7_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersParms7()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersParms7_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersAddEffect_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersAddEffect()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersAddEffect_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitMinMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersAddUnitMinMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersAddUnitMinMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitMaxMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersAddUnitMaxMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersAddUnitMaxMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitParam3_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersAddUnitParam3()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersAddUnitParam3_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitParam4_Public_get_Int32_0;
-    public unsafe System.Int32 get_bigEldersAddUnitParam4()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_bigEldersAddUnitParam4_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType1M_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType1M()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType1M_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType1RelationType_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType1RelationType()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType1RelationType_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType1IntimValue_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType1IntimValue()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType1IntimValue_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType1TriggerRate_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType1TriggerRate()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType1TriggerRate_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType1Drama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType1Drama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType1Drama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType2TriggerRate_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType2TriggerRate()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType2TriggerRate_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType2Drama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType2Drama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType2Drama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType3TriggerRate_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType3TriggerRate()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType3TriggerRate_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType3Drama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType3Drama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType3Drama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainStartInheritDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainStartInheritDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainStartInheritDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainInheritCompleteDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainInheritCompleteDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainInheritCompleteDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainInheritFailedDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainInheritFailedDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainInheritFailedDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainGiveDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainGiveDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainGiveDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainGiveReward_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainGiveReward()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainGiveReward_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainHideYearMin_Public_get_Int32_0;
     /// <summary>
     /// Paired with get_mainHideYearMax; this value is counted in years, while the neighbouring
     /// fields count months.
     /// </summary>
-    public unsafe System.Int32 get_mainHideYearMin()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainHideYearMin_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainHideYearMax_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainHideYearMax()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainHideYearMax_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainUpGrade_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainUpGrade()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainUpGrade_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType2EndDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType2EndDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType2EndDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType2Heat_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType2Heat()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType2Heat_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_mainType3EndDrama_Public_get_Int32_0;
-    public unsafe System.Int32 get_mainType3EndDrama()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_mainType3EndDrama_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_InheritDramaMaxTime_Public_get_Int32_0;
     /// <summary>
     /// The capital letter differs from the other getters but matches the native name, so it must
     /// not be normalised.
     /// </summary>
-    public unsafe System.Int32 get_InheritDramaMaxTime()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_InheritDramaMaxTime_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_schoolMainAddUnitMinMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_schoolMainAddUnitMinMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_schoolMainAddUnitMinMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_schoolMainAddUnitMaxMonth_Public_get_Int32_0;
-    public unsafe System.Int32 get_schoolMainAddUnitMaxMonth()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_schoolMainAddUnitMaxMonth_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_leavePostMin_Public_get_Int32_0;
-    public unsafe System.Int32 get_leavePostMin()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_leavePostMin_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_leavePostMax_Public_get_Int32_0;
-    public unsafe System.Int32 get_leavePostMax()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_leavePostMax_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_leavePercentMin_Public_get_Int32_0;
-    public unsafe System.Int32 get_leavePercentMin()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_leavePercentMin_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_recruitCD_Public_get_Int32_0;
-    public unsafe System.Int32 get_recruitCD()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_recruitCD_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_refuseDialogue_Public_get_Int32_0;
-    public unsafe System.Int32 get_refuseDialogue()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_refuseDialogue_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_maxRealPolulationIndex_Public_get_Int32_0;
     /// <summary>
     /// The spelling matches the native property name and must stay as it is.
     /// </summary>
-    public unsafe System.Int32 get_maxRealPolulationIndex()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_maxRealPolulationIndex_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_get_exceedPopulationReduce_Public_get_Int32_0;
-    public unsafe System.Int32 get_exceedPopulationReduce()
-    {
-        IntPtr var_exception = IntPtr.Zero;
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ConfSchoolPostParamBase.NativeMethodInfoPtr_get_exceedPopulationReduce_Public_get_Int32_0, this.Pointer, (void**) null, ref var_exception);
-        Il2CppException.RaiseExceptionIfNecessary(var_exception);
-        return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__0);
-    }
     
     private static IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
     

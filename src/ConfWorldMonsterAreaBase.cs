@@ -64,7 +64,7 @@ public class ConfWorldMonsterAreaBase : ConfBase
 		IntPtr zero = IntPtr.Zero;
 		// One argument slot holding the item's raw pointer; a null item is passed as a zero
 		// pointer, since the non-throwing conversion is used here.
-		void** ptr = (void**)stackalloc void*[(int)(UIntPtr)1];
+		void** ptr = stackalloc void*[(int)(UIntPtr)1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfWorldMonsterAreaBase.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -93,7 +93,7 @@ public class DataBuildBase<T1, T2> : DataBase<T1> where T1 : new() where T2 : Bu
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 2426662, RefRangeEnd = 2426663, XrefRangeStart = 2426642, XrefRangeEnd = 2426662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe BuildDataBase AddBuild(Il2CppSystem.Collections.Generic.List<Vector2Int> points, Il2CppStringArray values)
+		public unsafe virtual BuildDataBase AddBuild(Il2CppSystem.Collections.Generic.List<Vector2Int> points, Il2CppStringArray values)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
@@ -121,7 +121,7 @@ public class DataBuildBase<T1, T2> : DataBase<T1> where T1 : new() where T2 : Bu
 
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 2426664, RefRangeEnd = 2426666, XrefRangeStart = 2426663, XrefRangeEnd = 2426664, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void DelBuild(string id)
+		public unsafe virtual void DelBuild(string id)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;

@@ -365,7 +365,7 @@ public class DataBuildHonorVillage : DataBuildBase<DataBuildHonorVillage.HonorVi
     /// This holds all save state for the feature: props, legends, dreams, the bear and the ranking
     /// list. All of it is stored in native fields.
     /// </summary>
-    public class HonorVillageData : DataBuildBase<DataBuildHonorVillage.HonorVillage, DataBuildHonorVillage.HonorVillageData>.BuildData
+    public class HonorVillageData : DataBuildBase.BuildData
     {
         // Nested Types
         [System.Serializable]

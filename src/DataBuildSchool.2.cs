@@ -6,25 +6,25 @@ public partial class DataBuildSchool : DataBuildBase<DataBuildSchool.School, Dat
         // Nested type: DataBuildSchool.SchoolFightData.FightItemData
         public partial class FightItemData : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_bigElderEmpty;
-            private static readonly IntPtr NativeFieldInfoPtr_bigElderFightUnits;
-            private static readonly IntPtr NativeFieldInfoPtr_bigElderUnitID;
-            private static readonly IntPtr NativeFieldInfoPtr_departmentID;
-            private static readonly IntPtr NativeFieldInfoPtr_elderEmpty;
-            private static readonly IntPtr NativeFieldInfoPtr_elderUnitID;
-            private static readonly IntPtr NativeFieldInfoPtr_failUnits;
-            private static readonly IntPtr NativeFieldInfoPtr_fightBigElderID;
-            private static readonly IntPtr NativeFieldInfoPtr_fightUnits;
-            private static readonly IntPtr NativeFieldInfoPtr_id;
-            private static readonly IntPtr NativeFieldInfoPtr_inheritFightApplyDic;
-            private static readonly IntPtr NativeFieldInfoPtr_inheritRegisterNum;
-            private static readonly IntPtr NativeFieldInfoPtr_isNotice;
-            private static readonly IntPtr NativeFieldInfoPtr_missUnits;
-            private static readonly IntPtr NativeFieldInfoPtr_noticeMonth;
-            private static readonly IntPtr NativeFieldInfoPtr_playerFightUnits;
-            private static readonly IntPtr NativeFieldInfoPtr_units;
-            private static readonly IntPtr NativeMethodInfoPtr_StartFightDownMonth_Public_Int32_0;
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_bigElderEmpty;
+            private static readonly System.IntPtr NativeFieldInfoPtr_bigElderFightUnits;
+            private static readonly System.IntPtr NativeFieldInfoPtr_bigElderUnitID;
+            private static readonly System.IntPtr NativeFieldInfoPtr_departmentID;
+            private static readonly System.IntPtr NativeFieldInfoPtr_elderEmpty;
+            private static readonly System.IntPtr NativeFieldInfoPtr_elderUnitID;
+            private static readonly System.IntPtr NativeFieldInfoPtr_failUnits;
+            private static readonly System.IntPtr NativeFieldInfoPtr_fightBigElderID;
+            private static readonly System.IntPtr NativeFieldInfoPtr_fightUnits;
+            private static readonly System.IntPtr NativeFieldInfoPtr_id;
+            private static readonly System.IntPtr NativeFieldInfoPtr_inheritFightApplyDic;
+            private static readonly System.IntPtr NativeFieldInfoPtr_inheritRegisterNum;
+            private static readonly System.IntPtr NativeFieldInfoPtr_isNotice;
+            private static readonly System.IntPtr NativeFieldInfoPtr_missUnits;
+            private static readonly System.IntPtr NativeFieldInfoPtr_noticeMonth;
+            private static readonly System.IntPtr NativeFieldInfoPtr_playerFightUnits;
+            private static readonly System.IntPtr NativeFieldInfoPtr_units;
+            private static readonly System.IntPtr NativeMethodInfoPtr_StartFightDownMonth_Public_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             // Methods
             
             static FightItemData()
@@ -57,25 +57,6 @@ public partial class DataBuildSchool : DataBuildBase<DataBuildSchool.School, Dat
                 // game build these wrappers were generated against.
                 DataBuildSchool.SchoolFightData.FightItemData.NativeMethodInfoPtr_StartFightDownMonth_Public_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, 100720930);
                 DataBuildSchool.SchoolFightData.FightItemData.NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, 100720931);
-                NativeFieldInfoPtr_bigElderEmpty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "bigElderEmpty");
-                NativeFieldInfoPtr_bigElderFightUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "bigElderFightUnits");
-                NativeFieldInfoPtr_bigElderUnitID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "bigElderUnitID");
-                NativeFieldInfoPtr_departmentID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "departmentID");
-                NativeFieldInfoPtr_elderEmpty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "elderEmpty");
-                NativeFieldInfoPtr_elderUnitID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "elderUnitID");
-                NativeFieldInfoPtr_failUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "failUnits");
-                NativeFieldInfoPtr_fightBigElderID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "fightBigElderID");
-                NativeFieldInfoPtr_fightUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "fightUnits");
-                NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "id");
-                NativeFieldInfoPtr_inheritFightApplyDic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "inheritFightApplyDic");
-                NativeFieldInfoPtr_inheritRegisterNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "inheritRegisterNum");
-                NativeFieldInfoPtr_isNotice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "isNotice");
-                NativeFieldInfoPtr_missUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "missUnits");
-                NativeFieldInfoPtr_noticeMonth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "noticeMonth");
-                NativeFieldInfoPtr_playerFightUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "playerFightUnits");
-                NativeFieldInfoPtr_units = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, "units");
-                NativeMethodInfoPtr_StartFightDownMonth_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, false, "StartFightDownMonth", "Public_Int32_0");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.SchoolFightData.FightItemData>.NativeClassPtr, false, ".ctor", "Public_Void_0");
             }
             
             /// <summary>

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public class DataBuildSchoolRefiningPool
+public partial class DataBuildSchoolRefiningPool : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Plain public fields with no logic; field names appear to form the serialized save shape.

@@ -69,6 +69,7 @@ public partial class DataProps : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr_get_group_Public_get_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_rate_Public_get_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_set_rate_Public_set_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Class lookup must come before class init and before any method lookup, since every token
 		/// below is resolved against this class pointer.
@@ -82,9 +83,6 @@ public partial class DataProps : Il2CppSystem.Object
 			// A setter for rate is resolved here, but this wrapper exposes rate as read-only.
 			NativeMethodInfoPtr_set_rate_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PropsHerbalUpGradeData>.NativeClassPtr, 100707753);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PropsHerbalUpGradeData>.NativeClassPtr, 100707754);
-			NativeMethodInfoPtr_get_group_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PropsHerbalUpGradeData>.NativeClassPtr, false, "get_group", "Public_get_Int32_0");
-			NativeMethodInfoPtr_get_rate_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PropsHerbalUpGradeData>.NativeClassPtr, false, "get_rate", "Public_get_Int32_0");
-			NativeMethodInfoPtr_set_rate_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PropsHerbalUpGradeData>.NativeClassPtr, false, "set_rate", "Public_set_Void_Int32_0");
 		}
 	}
 }

@@ -58,6 +58,7 @@ public partial class DataUnit : DataBase<DataUnit.Unit>
 		private static readonly IntPtr NativeFieldInfoPtr_appellationItems;
 		private static readonly IntPtr NativeFieldInfoPtr_equipAppellationID;
 		private static readonly IntPtr NativeMethodInfoPtr_GetAppellationID_Public_List_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		// Methods
 
 		static AppellationTitle()
@@ -75,9 +76,6 @@ public partial class DataUnit : DataBase<DataUnit.Unit>
 			// loaded game assembly or the handle will not resolve.
 			NativeMethodInfoPtr_GetAppellationID_Public_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppellationTitle>.NativeClassPtr, 100708224);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AppellationTitle>.NativeClassPtr, 100708225);
-			NativeFieldInfoPtr_appellationItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AppellationTitle>.NativeClassPtr, "appellationItems");
-			NativeFieldInfoPtr_equipAppellationID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AppellationTitle>.NativeClassPtr, "equipAppellationID");
-			NativeMethodInfoPtr_GetAppellationID_Public_List_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AppellationTitle>.NativeClassPtr, false, "GetAppellationID", "Public_List_1_Int32_0");
 		}
 
 		/// <summary>

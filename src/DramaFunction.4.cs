@@ -20,7 +20,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       // One slot per native parameter. il2cpp_runtime_invoke reads the arguments from this pointer
       // array, so the size must match the method's single string-array parameter.
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // The return pointer is ignored because the native method returns void. Any exception the
       // script command raises comes back through zero, not through this value.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_DramaInfo1Attr_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -40,7 +40,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_TownAuctionAddItem_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -52,7 +52,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Dungeon entry happens entirely on the native side. Bad arguments show up as an exception
       // raised on the next line, not as a managed check.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_IntoDistrictDungeon_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -66,7 +66,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_BattleFunction_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -78,7 +78,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Same shape as BattleFunction but bound to a different native method pointer. Swapping the
       // two pointers would silently run the wrong command.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_BattleFunctionList_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -92,7 +92,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_SetEventDuration_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -104,7 +104,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // InitTask and ClearTask take the same argument shape. Only the method-info pointer decides
       // which one runs.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_InitTask_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -118,7 +118,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_ClearTask_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -130,7 +130,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_NpcItem_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -142,7 +142,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // The method-info name marks the native method as private, yet the wrapper is public.
       // il2cpp_runtime_invoke does not enforce the native access level, so managed callers can
       // still reach it.
@@ -157,7 +157,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Bound to a separate native method from NpcAttack. Keep the two pointers distinct when
       // editing.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_NpcAttackForce_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -171,7 +171,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Private native target, reached through the public wrapper in the same way as NpcAttack.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_ClearFeature_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -184,7 +184,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // ClearFeatureGroup and ClearFeature differ only in the method pointer used here.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_ClearFeatureGroup_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -197,7 +197,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_ItemSelectElement_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -230,7 +230,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // The string array is handed over as one object pointer. Its contents are not copied or
       // checked on the managed side.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_SetDramaUnitData_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -244,7 +244,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Screen-filter command. Same single-argument invoke, and a null values array is not
       // rejected here.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_BlackFilter_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -258,7 +258,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_NpcMapPositionClose_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -270,7 +270,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Private native method invoked through a public wrapper, like the other Private-bound calls
       // in this class.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_RewardNPCBegMercy_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -284,7 +284,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Item deletion runs in native code. An unknown ID or a malformed array surfaces only
       // through the exception check below.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_DelItemID_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -298,7 +298,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // The arguments reach native code unparsed. Any numeric conversion of the strings happens on
       // the native side.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_ItemQuantityTimes_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -312,7 +312,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Tip text and parameters pass through as the raw array.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_SystemTips_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -325,7 +325,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Background-music reset. It uses the same argument array layout as PlayBG below.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_ResetBattlerSoundBG_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -342,7 +342,7 @@ public partial class DramaFunction : Il2CppSystem.Object
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
       // Same invoke shape as ResetBattlerSoundBG, but bound to the PlayBG native method.
       IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DramaFunction.NativeMethodInfoPtr_PlayBG_Private_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -251,4 +251,8 @@ public partial class DramaFunction
         NativeMethodInfoPtr__LearnSkill_b__145_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DramaFunction>.NativeClassPtr, false, "_LearnSkill_b__145_1", "Private_Void_0");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DramaFunction>.NativeClassPtr, false, ".ctor", "Public_Void_0");
     }
+
+    public DramaFunction(IntPtr pointer) : base(pointer)
+    {
+    }
 }

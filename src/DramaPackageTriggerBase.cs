@@ -40,12 +40,12 @@ public class DramaPackageTriggerBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         void** param = stackalloc void* [4];
-        param[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-        param[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
+        param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
         // Optional arguments left out reach native code as null pointers, which the native method
         // has to accept.
-        param[2] = IL2CPP.Il2CppObjectBaseToPtr(dramaFunctionData);
-        param[3] = IL2CPP.Il2CppObjectBaseToPtr(ingoreUI);
+        param[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dramaFunctionData);
+        param[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ingoreUI);
         // TriggerItem is invoked with the stored method pointer as is, with no virtual lookup, so
         // subclasses reach the same native body. The four slots must keep the native parameter
         // order: item, data, function data, then the UI array.
@@ -63,9 +63,9 @@ public class DramaPackageTriggerBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         void** param = stackalloc void* [3];
-        param[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-        param[1] = IL2CPP.Il2CppObjectBaseToPtr(dramaFunctionData);
-        param[2] = IL2CPP.Il2CppObjectBaseToPtr(ingoreUI);
+        param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
+        param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dramaFunctionData);
+        param[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ingoreUI);
         // DramaPackageTrigger takes no UnitConditionData. Its three slots are item, function data
         // and the UI array, in that order.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DramaPackageTrigger_Public_Boolean_ConfDramaPackageActiveItem_DramaFunctionData_ArrayOf_UITypeBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
@@ -80,8 +80,8 @@ public class DramaPackageTriggerBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         void** param = stackalloc void* [2];
-        param[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-        param[1] = IL2CPP.Il2CppObjectBaseToPtr(dramaFunctionData);
+        param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
+        param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dramaFunctionData);
         // CreateFunctionData is looked up virtually like Init and Destroy. A subclass can return
         // its own function data, and a null native result comes back as null rather than as a
         // wrapper.
@@ -96,7 +96,7 @@ public class DramaPackageTriggerBase : Il2CppSystem.Object
     {
         IntPtr exc = IntPtr.Zero;
         void** param = stackalloc void* [1];
-        param[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
+        param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
         // TriggerCD is static, so it passes a zero instance pointer. No wrapper object has to
         // exist to start a cooldown.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerCD_Public_Static_Void_ConfDramaPackageActiveItem_0, IntPtr.Zero, param, ref exc);
@@ -109,8 +109,8 @@ public class DramaPackageTriggerBase : Il2CppSystem.Object
     {
         IntPtr exc = IntPtr.Zero;
         void** param = stackalloc void* [2];
-        param[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-        param[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
+        param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
         // IsTrigger is also static. It answers for a given item and unit condition data without
         // touching trigger state.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTrigger_Public_Static_Boolean_ConfDramaPackageActiveItem_UnitConditionData_0, IntPtr.Zero, param, ref exc);

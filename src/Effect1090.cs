@@ -40,7 +40,7 @@ public class Effect1090 : EffectBase
 		IntPtr val = default(IntPtr);
 		// One-slot native argument array on the stack, which lives only for this call; the runtime
 		// reads the ETypeData pointer from slot 0.
-		void** ptr = (void**)stackalloc IntPtr[1];
+		void** ptr = stackalloc void*[1];
 		// A null e passes as a null pointer; the non-throwing conversion is used here, unlike the
 		// one for this.
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e);

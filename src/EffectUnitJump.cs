@@ -76,7 +76,7 @@ public sealed class EffectUnitJump : MonoBehaviour
             // A one-slot argument array on the stack. The native invoke reads the object pointer
             // from it, and the slot is valid only for the length of this call.
             void** ptr = stackalloc void*[(int)(UIntPtr)1];
-            *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *ptr = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             // The instance pointer uses the NotNull conversion, so calling this on a wrapper whose
             // native object is gone throws before the native call is made.
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(EffectUnitJump.NativeMethodInfoPtr_set_timer_Public_set_Void_TimerMgr_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -102,7 +102,7 @@ public sealed class EffectUnitJump : MonoBehaviour
         // The target is passed by native pointer. A null target is sent as zero and is not
         // rejected here.
         void** ptr = stackalloc void*[(int)(UIntPtr)1];
-        *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(target);
+        *ptr = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(target);
         IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(EffectUnitJump.NativeMethodInfoPtr_Stop_Internal_Void_GameObject_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -19,7 +19,7 @@ public class FixPatch29 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// The override is looked up on the native object itself, so a native subclass's version
 		// runs. With no arguments, a null argument pointer is passed.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsCacheUpdateData_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
@@ -34,7 +34,7 @@ public class FixPatch29 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CacheUpdateDataBack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -43,7 +43,7 @@ public class FixPatch29 : FixPatchBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FixPatch29>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// Allocation alone does not run the native constructor, so it is invoked here on the new
 		// object.
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);

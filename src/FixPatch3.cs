@@ -18,7 +18,7 @@ public class FixPatch3 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// Resolving the virtual method on the object picks the native override. The argument
 		// pointer is null because there are no arguments.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsCacheUpdateData_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
@@ -33,7 +33,7 @@ public class FixPatch3 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CacheUpdateDataBack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -42,7 +42,7 @@ public class FixPatch3 : FixPatchBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FixPatch3>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// The object from il2cpp_object_new is only allocated; this call runs the native
 		// constructor on it.
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);

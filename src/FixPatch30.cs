@@ -18,7 +18,7 @@ public class FixPatch30 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// Dispatch is virtual on the native object, so an override in a native subclass is called.
 		// No arguments means a null argument pointer.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsCacheUpdateData_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
@@ -32,7 +32,7 @@ public class FixPatch30 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CacheUpdateDataBack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -41,7 +41,7 @@ public class FixPatch30 : FixPatchBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FixPatch30>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// Allocation above leaves the object unconstructed; the native constructor is run here.
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -18,7 +18,7 @@ public class FixPatch31 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// The method is resolved on the object's runtime class, so overrides apply. A null
 		// argument pointer stands for no arguments.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsCacheUpdateData_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
@@ -32,7 +32,7 @@ public class FixPatch31 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CacheUpdateDataBack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -41,7 +41,7 @@ public class FixPatch31 : FixPatchBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FixPatch31>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// Runs the native constructor on the freshly allocated object; allocation does not do
 		// this.
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);

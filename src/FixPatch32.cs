@@ -18,7 +18,7 @@ public class FixPatch32 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// Virtual lookup on the object means a native override is used. With no arguments, null is
 		// passed for the argument array.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsCacheUpdateData_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
@@ -33,7 +33,7 @@ public class FixPatch32 : FixPatchBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CacheUpdateDataBack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -42,7 +42,7 @@ public class FixPatch32 : FixPatchBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FixPatch32>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		void*[] array = null;
+		IntPtr[] array = null;
 		// il2cpp_object_new only allocates; the native constructor is invoked explicitly.
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -65,7 +65,7 @@ public abstract partial class FormulaTool : Il2CppSystem.Object
             private static readonly IntPtr NativeMethodInfoPtr__GetMartialEffects_b__1_Internal_String_String_0;
             
             [CallerCount(20990)]
-            public __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr))
+            public unsafe __c__DisplayClass8_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr))
             {
                 IntPtr intPtr = default;
                 IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref intPtr);
@@ -164,7 +164,7 @@ public abstract partial class FormulaTool : Il2CppSystem.Object
             private static readonly IntPtr NativeMethodInfoPtr__GetMartialEffects_b__2_Internal_Boolean_DataStruct_2_String_Boolean_0;
             
             [CallerCount(20990)]
-            public __c__DisplayClass8_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr))
+            public unsafe __c__DisplayClass8_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr))
             {
                 IntPtr intPtr = default;
                 IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass8_1.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref intPtr);

@@ -64,7 +64,7 @@ public class FortuitousTrigger1 : FortuitousTriggerBase
         IntPtr exc = IntPtr.Zero;
         void** param = stackalloc void* [1];
         // A null event is passed on as a zero pointer. How it is handled is left to native code.
-        param[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
+        param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
         // OnMove is private on the native side and is called directly with no virtual lookup. Its
         // single slot carries the movement event data.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMove_Private_Void_ETypeData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);

@@ -236,7 +236,7 @@ public class GuideBase : Il2CppSystem.Object
             // The field offset is taken from the runtime on every access rather than cached, so
             // each read pays for one native call.
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guideBaseItem));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             ConfGuideBaseItem unityTextManaged;
             // A zero native reference maps to null. Any other value is wrapped in a new
             // ConfGuideBaseItem on every read, so two reads give different wrapper objects over
@@ -269,7 +269,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guideItems));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             Il2CppSystem.Collections.Generic.List<ConfGuideBaseItem> unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {
@@ -296,7 +296,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endTriggers));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             Il2CppSystem.Collections.Generic.List<GuideTriggerBase> unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {
@@ -325,7 +325,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onNextGuideEndCall));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             Il2CppSystem.Action<ConfGuideBaseItem> unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {
@@ -354,7 +354,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onGuideEndCall));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             Il2CppSystem.Action unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {
@@ -383,7 +383,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onGuideExitCall));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             Il2CppSystem.Action unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {
@@ -412,7 +412,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objValues));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             Il2CppSystem.Collections.Generic.Dictionary<System.String, System.String> unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {
@@ -463,7 +463,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curConditionBases));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             Il2CppSystem.Collections.Generic.List<GuideTriggerBase> unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {
@@ -492,7 +492,7 @@ public class GuideBase : Il2CppSystem.Object
         get
         {
             var ptr = (IntPtr) ((IntPtr) ((Il2CppObjectBase) this).Pointer + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_completeTriggerBase));
-            var unityText = (IntPtr) *(IntPtr*) ptr;
+            var unityText = *(IntPtr*) ptr;
             GuideTriggerBase unityTextManaged;
             if ((IntPtr) unityText == IntPtr.Zero)
             {

@@ -67,7 +67,7 @@ public unsafe class HeadAtlasTool : Il2CppSystem.Object
         // The argument block holds one pointer-sized slot per argument. With 8-byte pointers, 1 *
         // 8 / 4 gives 2 slots, so there is spare room. With 4-byte pointers it gives exactly 1.
         void** ptr = stackalloc void*[1 * sizeof(void*) / 4];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(ui);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ui);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(HeadAtlasTool.NativeMethodInfoPtr__ctor_Public_Void_UIBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         // A native exception is written to exc rather than thrown. This call converts it into a
         // managed exception, so any failure surfaces here instead of being lost.
@@ -82,8 +82,8 @@ public unsafe class HeadAtlasTool : Il2CppSystem.Object
         // Two arguments give a slot count of 2 * 8 / 4 = 4 on a 64-bit build. Only the first two
         // slots are filled.
         void** ptr = stackalloc void*[2 * sizeof(void*) / 4];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(ui);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customUnits);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ui);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customUnits);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(HeadAtlasTool.NativeMethodInfoPtr__ctor_Public_Void_UIBase_List_1_WorldUnitBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -94,8 +94,8 @@ public unsafe class HeadAtlasTool : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2 * sizeof(void*) / 4];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(ui);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(customUnits);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ui);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customUnits);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(HeadAtlasTool.NativeMethodInfoPtr__ctor_Public_Void_UIBase_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -109,8 +109,8 @@ public unsafe class HeadAtlasTool : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2 * sizeof(void*) / 4];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(getUnits);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(getUnits);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(HeadAtlasTool.NativeMethodInfoPtr_GetUIHeadAtlasItem_Private_UIHeadAtlasItem_String_ReturnAction_1_List_1_WorldUnitBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr4 = intPtr3;
@@ -234,7 +234,7 @@ public unsafe class HeadAtlasTool : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1 * sizeof(void*) / 4];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(v);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HeadAtlasTool.NativeMethodInfoPtr__GetUIHeadAtlasItem_b__12_0_Private_Boolean_WorldUnitBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, which is unboxed here. If the native side returned

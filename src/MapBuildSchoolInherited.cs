@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class MapBuildSchoolInherited : Il2CppSystem.Object
+public unsafe class MapBuildSchoolInherited : Il2CppSystem.Object
 {
 	public ConfSchoolInheritedInfoItem curItem
 	{

@@ -136,11 +136,6 @@ public partial class MapBuildSchoolPostInherit : MapBuildSchoolPostBase {
 			// this exact native build and must be updated together with it.
 			MapBuildSchoolPostInherit.__c__DisplayClass9_4.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass9_4>.NativeClassPtr, 100717539);
 			MapBuildSchoolPostInherit.__c__DisplayClass9_4.NativeMethodInfoPtr__InheritBattle_b__15_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass9_4>.NativeClassPtr, 100717540);
-			NativeFieldInfoPtr___9__15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass9_4>.NativeClassPtr, "__9__15");
-			NativeFieldInfoPtr_cq2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass9_4>.NativeClassPtr, "cq2");
-			NativeFieldInfoPtr_field_Public___c__DisplayClass9_3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass9_4>.NativeClassPtr, "field_Public___c__DisplayClass9_3_0");
-			NativeMethodInfoPtr__InheritBattle_b__15_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass9_4>.NativeClassPtr, false, "_InheritBattle_b__15", "Internal_Void_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass9_4>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 	}
 

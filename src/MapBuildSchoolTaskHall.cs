@@ -41,7 +41,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		public string agentElderUnitID = null;
 	}
 
-	public class AllotTaskData
+	public class AllotTaskData : Il2CppSystem.Object
 	{
 		public float curPlan { get; private set; }
 

@@ -18,8 +18,8 @@ public class MapBuildTownData : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		// Two stack slots for the two arguments: slot 0 holds town and slot 1 holds buildTownData.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(town);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(buildTownData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(town);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(buildTownData);
 		// This call is non-virtual, so the method resolved in the static constructor is always
 		// invoked directly.
 		IL2CPP.il2cpp_runtime_invoke(MapBuildTownData.NativeMethodInfoPtr_Init_Public_Void_MapBuildTown_BuildTownData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);

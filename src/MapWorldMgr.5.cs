@@ -42,18 +42,6 @@ public partial class MapWorldMgr : Il2CppSystem.Object
 			MapWorldMgr.__c__DisplayClass88_0.NativeMethodInfoPtr__MovePlayerPosi_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, 100708477);
 			MapWorldMgr.__c__DisplayClass88_0.NativeMethodInfoPtr__MovePlayerPosi_b__4_Internal_Void_SoundsEffect_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, 100708478);
 			MapWorldMgr.__c__DisplayClass88_0.NativeMethodInfoPtr__MovePlayerPosi_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, 100708479);
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, "__4__this");
-			NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, "__9__3");
-			NativeFieldInfoPtr_lastPlayerPosi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, "lastPlayerPosi");
-			NativeFieldInfoPtr_moveOneGridPointCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, "moveOneGridPointCall");
-			NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, "p");
-			NativeFieldInfoPtr_stopMoveCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, "stopMoveCall");
-			NativeMethodInfoPtr__MovePlayerPosi_b__0_Internal_Void_Vector2Int_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, false, "_MovePlayerPosi_b__0", "Internal_Void_Vector2Int_Action_1_Boolean_0");
-			NativeMethodInfoPtr__MovePlayerPosi_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, false, "_MovePlayerPosi_b__1", "Internal_Void_0");
-			NativeMethodInfoPtr__MovePlayerPosi_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, false, "_MovePlayerPosi_b__3", "Internal_Void_0");
-			NativeMethodInfoPtr__MovePlayerPosi_b__4_Internal_Void_SoundsEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, false, "_MovePlayerPosi_b__4", "Internal_Void_SoundsEffect_0");
-			NativeMethodInfoPtr__MovePlayerPosi_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, false, "_MovePlayerPosi_b__5", "Internal_Void_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapWorldMgr.__c__DisplayClass88_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 
 		/// <summary>

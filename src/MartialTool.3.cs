@@ -33,12 +33,13 @@ public partial class MartialTool : Il2CppSystem.Object
 				// Reference fields go through the GC write barrier rather than a raw store, so the
 				// collector sees the new reference; a null value writes a zero pointer and clears
 				// the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (void*)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_go;
 		private static readonly IntPtr NativeMethodInfoPtr__CreateNode_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass6_0()
 		{
 			// The nested type is looked up by the runtime's own name, angle brackets included; it
@@ -53,8 +54,6 @@ public partial class MartialTool : Il2CppSystem.Object
 			// this file.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, 100706672);
 			NativeMethodInfoPtr__CreateNode_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, 100706673);
-			NativeFieldInfoPtr_go = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, "go");
-			NativeMethodInfoPtr__CreateNode_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr, false, "_CreateNode_b__0", "Internal_Void_0");
 		}
 
 		/// <summary>
@@ -93,7 +92,7 @@ public partial class MartialTool : Il2CppSystem.Object
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (void*)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_call)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_call)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -165,7 +164,7 @@ public partial class MartialTool : Il2CppSystem.Object
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (void*)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_call)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_call)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -261,7 +260,7 @@ public partial class MartialTool : Il2CppSystem.Object
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (void*)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -298,7 +297,7 @@ public partial class MartialTool : Il2CppSystem.Object
 			set
 			{
 				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (void*)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((IntPtr)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_go)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class PropItemBase : Il2CppSystem.Object
+public partial class PropItemBase : Il2CppSystem.Object
 {
     /// <summary>
     /// Empty in the base; subclasses override to set the item up from its unit and settings.

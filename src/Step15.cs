@@ -3,7 +3,7 @@ using static DataProps;
 using DG.Tweening;
 using UnityEngine;
 
-public class Step15 : StepBase
+public partial class Step15 : StepBase
 {
 	public override void Init(UnitCtrlBase unit, PropsStepData stepData)
 	{

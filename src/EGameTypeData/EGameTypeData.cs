@@ -35,7 +35,7 @@ namespace EGameTypeData
             // unwinding into managed code.
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // The native object is allocated in the base call above, then its array constructor
             // runs here on that same instance.
             IL2CPP.il2cpp_runtime_invoke(IntoWorld.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
@@ -62,7 +62,7 @@ namespace EGameTypeData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Looks up the override for the object's actual runtime class, so a subclass's
             // ObjToData runs instead of this base one.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IntoWorld.NativeMethodInfoPtr_ObjToData_Protected_Virtual_Void_ArrayOf_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);

@@ -55,7 +55,7 @@ namespace EGameTypeData
         {
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Runs the native array constructor on the object allocated by the base call.
             IL2CPP.il2cpp_runtime_invoke(LoadScene.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ namespace EGameTypeData
         {
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(sceneType);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(sceneType);
             IL2CPP.il2cpp_runtime_invoke(LoadScene.NativeMethodInfoPtr__ctor_Public_Void_SceneTypeBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -79,7 +79,7 @@ namespace EGameTypeData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Virtual dispatch picks the override of the object's runtime class.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LoadScene.NativeMethodInfoPtr_ObjToData_Protected_Virtual_Void_ArrayOf_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

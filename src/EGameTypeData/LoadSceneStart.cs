@@ -56,7 +56,7 @@ namespace EGameTypeData
         {
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // The instance is allocated in the base call, and the native constructor then fills it
             // from the array.
             IL2CPP.il2cpp_runtime_invoke(LoadSceneStart.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
@@ -69,7 +69,7 @@ namespace EGameTypeData
         {
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(sceneType);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(sceneType);
             IL2CPP.il2cpp_runtime_invoke(LoadSceneStart.NativeMethodInfoPtr__ctor_Public_Void_SceneTypeBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             // Surfaces a native constructor failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -82,7 +82,7 @@ namespace EGameTypeData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Resolves the override for the object's real class before invoking.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LoadSceneStart.NativeMethodInfoPtr_ObjToData_Protected_Virtual_Void_ArrayOf_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

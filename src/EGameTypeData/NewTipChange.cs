@@ -27,7 +27,7 @@ namespace EGameTypeData
             // Holds any exception raised by the native call, checked right after it.
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Runs the native array constructor on the object just allocated by the base call.
             IL2CPP.il2cpp_runtime_invoke(NewTipChange.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ namespace EGameTypeData
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** param = stackalloc void*[1];
-            *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Virtual lookup makes a subclass override of ObjToData take effect.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NewTipChange.NativeMethodInfoPtr_ObjToData_Protected_Virtual_Void_ArrayOf_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -65,7 +65,7 @@ namespace EGameTypeData
                 // The write goes through the GC write barrier so the native collector sees the new
                 // reference; a plain pointer store could let it free the object. Assigning null
                 // stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (void*)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskGive.NativeFieldInfoPtr_unit)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskGive.NativeFieldInfoPtr_unit)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -79,7 +79,7 @@ namespace EGameTypeData
             set
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (void*)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskGive.NativeFieldInfoPtr_task)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskGive.NativeFieldInfoPtr_task)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -60,7 +60,7 @@ namespace EGameTypeData
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the GC write barrier so the native collector tracks the
                 // reference; null writes a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (void*)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskOverl.NativeFieldInfoPtr_unit)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskOverl.NativeFieldInfoPtr_unit)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -74,7 +74,7 @@ namespace EGameTypeData
             set
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (void*)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskOverl.NativeFieldInfoPtr_task)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (IntPtr)IL2CPP.il2cpp_field_get_offset(TaskOverl.NativeFieldInfoPtr_task)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

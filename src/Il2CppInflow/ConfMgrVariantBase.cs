@@ -6,10 +6,8 @@ using UnhollowerRuntimeLib;
 using Il2CppInflow;
 using static ConfMgrVariantBase;
 using Array = Il2CppSystem.Array;
-using Enum = UnhollowerBaseLib.Il2CppSystem.Enum;
 using IntPtr = System.IntPtr;
 using String = Il2CppSystem.String;
-using ValueType = UnhollowerBaseLib.Il2CppSystem.ValueType;
 
 
 public partial class ConfMgrVariantBase : Il2CppSystem.Object

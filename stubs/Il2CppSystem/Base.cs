@@ -167,6 +167,9 @@ namespace Il2CppSystem
         }
 
         public ValueTuple(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A zeroed boxed value of the tuple, as a by-ref slot the runtime writes into.</summary>
+        public ValueTuple() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr)) { }
     }
 
     public sealed class ValueTuple<T1, T2, T3> : ValueType
@@ -177,6 +180,9 @@ namespace Il2CppSystem
         }
 
         public ValueTuple(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A zeroed boxed value of the tuple, as a by-ref slot the runtime writes into.</summary>
+        public ValueTuple() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2, T3>>.NativeClassPtr)) { }
     }
 
     public sealed class ValueTuple<T1, T2, T3, T4> : ValueType

@@ -13,6 +13,23 @@ namespace Il2CppSystem.IO
         }
 
         public Stream(IntPtr pointer) : base(pointer) { }
+
+        // A stream with no data of its own; the wrappers of the native streams override these.
+        public virtual int ReadByte() => -1;
+
+        public virtual void Flush() { }
+
+        public virtual long Position => 0;
+
+        public virtual long Length => 0;
+
+        public virtual bool CanRead => false;
+
+        public virtual bool CanSeek => false;
+
+        public virtual bool CanWrite => false;
+
+        public virtual bool CanTimeout => false;
     }
 
     public class MemoryStream : Stream

@@ -15,7 +15,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace CG.Game
 {
-    public partial class ModMain
+    public partial class ModMain : UIType
     {
         /// <summary>
         /// Wrapper constructor for an IL2CPP object: it takes the native object pointer and passes

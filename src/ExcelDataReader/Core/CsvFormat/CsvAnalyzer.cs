@@ -254,7 +254,7 @@ public abstract class CsvAnalyzer : Il2CppSystem.Object
                 // The field holds a managed reference inside a garbage-collected object, so it
                 // must be written through the write barrier; a raw pointer store like the int
                 // fields use could let the collector miss the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Buffer_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -69,7 +69,7 @@ public sealed class CellRecord : Record
 		}
 	}
 
-	public Il2CppSystem.Object Value
+	public unsafe Il2CppSystem.Object Value
 	{
 		[CallerCount(10)]
 		get
@@ -85,7 +85,7 @@ public sealed class CellRecord : Record
 		}
 	}
 
-	public Il2CppSystem.Nullable<CellError> Error
+	public unsafe Il2CppSystem.Nullable<CellError> Error
 	{
 		[CallerCount(0)]
 		get

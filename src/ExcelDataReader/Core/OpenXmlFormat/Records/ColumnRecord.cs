@@ -20,7 +20,7 @@ public sealed class ColumnRecord : Record
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ColumnRecord>.NativeClassPtr));
 
-	public Column Column
+	public unsafe Column Column
 	{
 		[CallerCount(9)]
 		get

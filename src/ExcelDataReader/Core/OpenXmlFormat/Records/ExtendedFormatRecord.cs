@@ -20,7 +20,7 @@ public sealed class ExtendedFormatRecord : Record
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ExtendedFormatRecord>.NativeClassPtr));
 
-	public ExtendedFormat ExtendedFormat
+	public unsafe ExtendedFormat ExtendedFormat
 	{
 		[CallerCount(9)]
 		get

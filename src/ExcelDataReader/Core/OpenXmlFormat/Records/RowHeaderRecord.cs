@@ -3,7 +3,7 @@ namespace ExcelDataReader.Core.OpenXmlFormat.Records
     /// <summary>
     /// Header of one worksheet row: its index, optional height and hidden flag.
     /// </summary>
-    public sealed class RowHeaderRecord : Record
+    public sealed partial class RowHeaderRecord : Record
     {
         public int RowIndex { get; }
 

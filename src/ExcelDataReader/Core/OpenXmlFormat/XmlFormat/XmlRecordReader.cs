@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 namespace ExcelDataReader.Core.OpenXmlFormat.XmlFormat
 {
-    public class XmlRecordReader : RecordReader
+    public partial class XmlRecordReader : RecordReader
     {
 
         static XmlRecordReader()

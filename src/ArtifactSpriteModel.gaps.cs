@@ -1,0 +1,12 @@
+using System;
+
+public partial class ArtifactSpriteModel
+{
+    public ArtifactSpriteModel(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public ArtifactSpriteModel()
+    {
+    }
+}

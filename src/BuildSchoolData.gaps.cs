@@ -1,0 +1,8 @@
+using System;
+
+public partial class BuildSchoolData
+{
+	public BuildSchoolData(IntPtr pointer) : base(pointer)
+	{
+	}
+}

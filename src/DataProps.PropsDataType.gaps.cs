@@ -1,0 +1,6 @@
+public partial class DataProps
+{
+    public enum PropsDataType
+    {
+    }
+}

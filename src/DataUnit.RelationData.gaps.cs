@@ -1,0 +1,11 @@
+using System;
+
+public partial class DataUnit
+{
+    public partial class RelationData
+    {
+        public RelationData(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+public partial class DataUnit
+{
+    public partial class TaoistHeart
+    {
+        public enum HeartState
+        {
+        }
+    }
+}

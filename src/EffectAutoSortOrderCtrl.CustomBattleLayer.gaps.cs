@@ -1,0 +1,6 @@
+public partial class EffectAutoSortOrderCtrl
+{
+    public enum CustomBattleLayer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public partial class EffectMapSortOrderCtrl
+{
+    public enum CustomMapLayer
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ExcelDataReader.Core.OpenXmlFormat.Records
+{
+    public partial class RowHeaderRecord
+    {
+        public RowHeaderRecord(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ExcelDataReader.Core.OpenXmlFormat
+{
+	public partial class XlsxWorkbook
+	{
+		public XlsxWorkbook(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class MapBuildSchoolTaskHall
+{
+	public MapBuildSchoolTaskHall(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public MapBuildSchoolTaskHall()
+	{
+	}
+}

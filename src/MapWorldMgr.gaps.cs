@@ -1,0 +1,8 @@
+using System;
+
+public partial class MapWorldMgr
+{
+	public MapWorldMgr(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public partial class MartialTool
+{
+	public MartialTool(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class PropItemBase
+{
+	public PropItemBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public PropItemBase()
+	{
+	}
+}

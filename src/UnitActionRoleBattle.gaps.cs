@@ -1,0 +1,8 @@
+using System;
+
+public partial class UnitActionRoleBattle
+{
+	public UnitActionRoleBattle(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+public partial class UnitDataBase
+{
+	public UnitDataBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public UnitDataBase()
+	{
+	}
+}
