@@ -9,7 +9,7 @@ using Il2CppSystem.Collections.Generic;
 /// Managed wrapper over a native CallQueue. Besides the action list, it exposes the native run
 /// position and running flag. Unlike AutoCallQueue, it can also run every queued action at once.
 /// </summary>
-public class CallQueue : Il2CppSystem.Object
+public partial class CallQueue : Il2CppSystem.Object
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_allCall;
     

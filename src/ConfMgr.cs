@@ -17,6 +17,7 @@ public partial class ConfMgr : ConfMgrVariant
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfMgr>.NativeClassPtr);
 		NativeMethodInfoPtr_GetConfData_Public_Static_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgr>.NativeClassPtr, true, "GetConfData", "T", new string[0]);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgr>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		NativeMethodInfoPtr_LoadFromText_Public_Void_TextAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgr>.NativeClassPtr, false, "LoadFromText", "System.Void", "UnityEngine.TextAsset");
 	}
 
 	public ConfMgr(IntPtr pointer) : base(pointer)

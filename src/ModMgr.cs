@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-public class ModMgr : Il2CppSystem.Object
+public partial class ModMgr : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Wraps an object that already exists on the game side and does not run the game's
@@ -403,6 +403,7 @@ public class ModMgr : Il2CppSystem.Object
 		ModMgr.NativeMethodInfoPtr_SaveLoadOrderData_Public_Void_ModLoadData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr>.NativeClassPtr, 100665013);
 		ModMgr.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr>.NativeClassPtr, 100665014);
 		ModMgr.NativeMethodInfoPtr__Init_b__17_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr>.NativeClassPtr, 100665015);
+		ModMgr.NativeMethodInfoPtr_LoadAssembly_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ModMgr>.NativeClassPtr, false, "LoadAssembly", "System.Void", "System.String");
 	}
 
 	/// <summary>

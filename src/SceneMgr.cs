@@ -7,7 +7,7 @@ using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public class SceneMgr : Il2CppSystem.Object
+public partial class SceneMgr : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_camera;
 	private static readonly IntPtr NativeFieldInfoPtr_allScene;
@@ -142,10 +142,8 @@ public class SceneMgr : Il2CppSystem.Object
 		// the open generic definition, which cannot be invoked directly.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetScene_Public_T_SceneTypeBase_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// isWeakRef: true wraps the returned native object without a strong GC handle of its own,
-		// so the caller should keep the result reachable, for example through allScene, if it is
-		// held across frames. A zero pointer comes back as null.
-		return IL2CPP.PointerToValueGeneric<T>(result, valueTypeWasBoxed: false, isWeakRef: true);
+		// A zero pointer comes back as null.
+		return IL2CPP.PointerToValueGeneric<T>(result, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	[CachedScanResults(RefRangeStart = 97305, RefRangeEnd = 97306, XrefRangeStart = 97297, XrefRangeEnd = 97305, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -169,6 +167,7 @@ public class SceneMgr : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SceneMgr>.NativeClassPtr);
 		NativeFieldInfoPtr_camera = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneMgr>.NativeClassPtr, "camera");
 		NativeFieldInfoPtr_allScene = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneMgr>.NativeClassPtr, "allScene");
+		NativeFieldInfoPtr_animationManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneMgr>.NativeClassPtr, "animationManager");
 		// Methods are resolved by metadata token, so these numbers must match the loaded
 		// Assembly-CSharp exactly. A mismatch yields a wrong or zero method pointer and the invoke
 		// calls fail.

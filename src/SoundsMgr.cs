@@ -457,6 +457,8 @@ public partial class SoundsMgr : Il2CppSystem.Object
         NativeMethodInfoPtr_get_volumeMaster_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_volumeMaster", "Public_get_Single_0");
         NativeMethodInfoPtr_get_volumeVocal_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "get_volumeVocal", "Public_get_Single_0");
         NativeMethodInfoPtr_set_isAudioLowPass_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "set_isAudioLowPass", "Private_set_Void_Boolean_0");
+        NativeMethodInfoPtr_EventsInit_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "EventsInit", "System.Void", new string[0]);
+        NativeMethodInfoPtr_PreLoadSoundGroup_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, false, "PreLoadSoundGroup", "System.Void", "System.String");
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class UIMgr
+public partial class UIMgr
 {
 	public Camera uiCamera { get; set; }
 

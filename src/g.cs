@@ -2,21 +2,20 @@
 using UnityEngine;
 
 /// <summary>
-/// Each property forwards to a static member of the game type. The global:: prefix is needed
-/// because inside g the bare name game means the static field below, not the type.
+/// Each property reads the running game, the static field below, which game.Start sets.
 /// </summary>
 public class g : MonoBehaviour{
     /// <summary>
     /// isDestroyMono compares this field with null, and Unity's overloaded == treats a destroyed
-    /// object as null. isDestroy instead reads the IsDestroy flag kept by the game type, so the two
-    /// can differ.
+    /// object as null. isDestroy instead reads the isDestroy flag kept by the game, so the two can
+    /// differ.
     /// </summary>
     public static game game;
 
     /// <summary>
     /// 是否已被销毁
     /// </summary>
-    public static bool isDestroy => global::game.IsDestroy;
+    public static bool isDestroy => game.isDestroy;
 
     /// <summary>
     /// 是否已被销毁（使用Mono判断）
@@ -26,72 +25,72 @@ public class g : MonoBehaviour{
     /// <summary>
     /// 游戏根物体
     /// </summary>
-    public static GameObject root => global::game.Root;
+    public static GameObject root => game.root;
 
     /// <summary>
     /// 计时器管理
     /// </summary>
-    public static TimerMgr timer => global::game.Timer;
+    public static TimerMgr timer => game.timer;
 
     /// <summary>
     /// 对象池管理
     /// </summary>
-    public static PoolMgr pool => global::game.Pool;
+    public static PoolMgr pool => game.pool;
 
     /// <summary>
     /// 事件管理
     /// </summary>
-    public static EventsMgr events => global::game.Events;
+    public static EventsMgr events => game.events;
 
     /// <summary>
     /// 资源管理
     /// </summary>
-    public static ResMgr res => global::game.Res;
+    public static ResMgr res => game.res;
 
     /// <summary>
     /// 音乐管理
     /// </summary>
-    public static SoundsMgr sounds => global::game.Sounds;
+    public static SoundsMgr sounds => game.sounds;
 
     /// <summary>
     /// 配置管理
     /// </summary>
-    public static ConfMgr conf => global::game.Conf;
+    public static ConfMgr conf => game.conf;
 
     /// <summary>
     /// 缓存管理
     /// </summary>
-    public static CacheMgr cache => global::game.Cache;
+    public static CacheMgr cache => game.cache;
 
     /// <summary>
     /// 数据管理
     /// </summary>
-    public static DataMgr data => global::game.Data;
+    public static DataMgr data => game.data;
 
     /// <summary>
     /// UI管理
     /// </summary>
-    public static UIMgr ui => global::game.UI;
+    public static UIMgr ui => game.ui;
 
     /// <summary>
     /// 日志管理
     /// </summary>
-    public static LogMgr log => global::game.Log;
+    public static LogMgr log => game.log;
 
     /// <summary>
     /// 场景管理
     /// </summary>
-    public static SceneMgr scene => global::game.Scene;
+    public static SceneMgr scene => game.scene;
 
     /// <summary>
     /// Mod管理
     /// </summary>
-    public static ModMgr mod => global::game.Mod;
+    public static ModMgr mod => game.mod;
 
     /// <summary>
     /// 世界管理
     /// </summary>
-    public static WorldMgr world => global::game.World;
+    public static WorldMgr world => game.world;
     
     public void Start()
     {

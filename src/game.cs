@@ -48,6 +48,7 @@ public partial class game : MonoBehaviour
     }
     void Start()
     {
+        g.game = this;
         // Records the Unity main thread so other code can compare against it later.
         mainThreadId = Thread.CurrentThread.ManagedThreadId;
 
@@ -56,24 +57,24 @@ public partial class game : MonoBehaviour
         var cq = CallQueue.Create(this);
 
         root = transform.gameObject;
-        // These four are fetched at once, not queued, because the queued steps below call res
+        // These four are made at once, not queued, because the queued steps below call res
         // directly.
-        timer = GetCustomMono<TimerMgr>();
-        pool = GetCustomMono<PoolMgr>();
-        events = GetCustomMono<EventsMgr>();
-        res = GetCustomMono<ResMgr>();
+        (timer = AddCustomMono<TimerMgr>()).Init(() => { });
+        (pool = new PoolMgr()).Init(null);
+        (events = new EventsMgr()).Init(null);
+        (res = new ResMgr()).Init(null);
 
-        cq.SetHandle("Start.1.Init").OnCall(() => { sounds = GetCustomMono<SoundsMgr>(); });
-        cq.SetHandle("Start.1.Init").OnCall(() => { conf = GetCustomMono<ConfMgr>(); });
-        cq.SetHandle("Start.1.Init").OnCall(() => { cache = GetCustomMono<CacheMgr>(); });
+        cq.SetHandle("Start.1.Init").OnCall(() => { (sounds = new SoundsMgr()).Init(null); });
+        cq.SetHandle("Start.1.Init").OnCall(() => { conf = new ConfMgr(); });
+        cq.SetHandle("Start.1.Init").OnCall(() => { cache = new CacheMgr(); });
 
-        cq.SetHandle("Start.2.Init").OnCall(() => { data = GetCustomMono<DataMgr>(); });
-        cq.SetHandle("Start.2.Init").OnCall(() => { ui = GetCustomMono<UIMgr>(); });
+        cq.SetHandle("Start.2.Init").OnCall(() => { data = new DataMgr(); });
+        cq.SetHandle("Start.2.Init").OnCall(() => { ui = new UIMgr(); });
 
-        cq.SetHandle("Start.3.Init").OnCall(() => log = GetCustomMono<LogMgr>());
-        cq.SetHandle("Start.3.Init").OnCall(() => mod = GetCustomMono<ModMgr>());
-        cq.SetHandle("Start.3.Init").OnCall(() => scene = GetCustomMono<SceneMgr>());
-        cq.SetHandle("Start.3.Init").OnCall(() => world = GetCustomMono<WorldMgr>());
+        cq.SetHandle("Start.3.Init").OnCall(() => (log = new LogMgr()).Init(null));
+        cq.SetHandle("Start.3.Init").OnCall(() => (mod = new ModMgr()).Init(null));
+        cq.SetHandle("Start.3.Init").OnCall(() => (scene = new SceneMgr()).Init(null));
+        cq.SetHandle("Start.3.Init").OnCall(() => (world = new WorldMgr()).Init());
 
         // The config load waits for "Start.1.Init" because it reads through conf, which that
         // handle assigns.
@@ -88,7 +89,7 @@ public partial class game : MonoBehaviour
             sounds.PreLoadSoundGroup(Develop_ConfMgr.TM_Sound_A); 
         }, "Start.2.Init");
 
-        cq.SetHandle("LoadData").OnCall(() => { data.Init(); }, "Start.2.Init");
+        cq.SetHandle("LoadData").OnCall(() => { data.Init(() => { }); }, "Start.2.Init");
 
         cq.SetHandle("LoadUI").OnCall(() => { ui.Init(); }, "Start.3.Init");
 
@@ -122,9 +123,8 @@ public partial class game : MonoBehaviour
         {
             Destroy(item);
         }
-        // gameScene is only set by LoadGameScene; if that never ran, this line reaches a null
-        // field.
-        Destroy(gameScene.gameObject);
+        // gameScene is only set by LoadGameScene, which may never have run.
+        gameScene?.Destroy();
         _isDestroy = true;
     }
 
@@ -166,7 +166,7 @@ public partial class game : MonoBehaviour
     {
         if (allStaticObj.TryGetValue(key, out var value) == false)
         {
-            var nt = defNewTCall != null ? defNewTCall() : (T)FormatterServices.GetUninitializedObject(typeof(T));
+            var nt = defNewTCall != null ? defNewTCall.Invoke() : (T)FormatterServices.GetUninitializedObject(typeof(T));
             allStaticObj[key] = nt;
 
             return nt;
@@ -176,7 +176,6 @@ public partial class game : MonoBehaviour
 
     public void LoadGameScene()
     {
-        var gameScene = Resources.Load<SceneGame>("SceneGame");
-        this.gameScene = Instantiate(gameScene);
+        this.gameScene = new SceneGame();
     }
 }
