@@ -7,7 +7,7 @@ using UnityEngine;
 /// Managed wrapper over a native game object; every member reads or writes the native instance at
 /// this.Pointer, and field offsets and method handles are resolved once in the static constructor.
 /// </summary>
-public class BuildDataBase : Il2CppSystem.Object
+public partial class BuildDataBase : Il2CppSystem.Object
 {
 	public unsafe Il2CppStringArray points
 	{
@@ -133,6 +133,7 @@ public class BuildDataBase : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<BuildDataBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BuildDataBase");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BuildDataBase>.NativeClassPtr);
+		InitValuesMembers();
 		BuildDataBase.NativeFieldInfoPtr_points = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuildDataBase>.NativeClassPtr, "points");
 		BuildDataBase.NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuildDataBase>.NativeClassPtr, "id");
 		BuildDataBase.NativeFieldInfoPtr_values = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuildDataBase>.NativeClassPtr, "values");

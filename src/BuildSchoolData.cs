@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-public class BuildSchoolData : BuildDataBase
+public partial class BuildSchoolData : BuildDataBase
 {
 	public int schoolSloganItem1Type1 { get; private set; }
 

@@ -13,7 +13,7 @@ using Object = Il2CppSystem.Object;
 /// object, so state lives only on the native side and two wrappers around the same pointer see the
 /// same data.
 /// </summary>
-public class DataObjectData : Object
+public partial class DataObjectData : Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_allObject;
     private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_DataObjectData_0;
@@ -232,6 +232,7 @@ public class DataObjectData : Object
         Il2CppClassPointerStore<DataObjectData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataObjectData");
         // Runs the native static initialiser so the class is ready before any instance is used.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataObjectData>.NativeClassPtr);
+        InitEventMembers();
         IntPtr classPtr = Il2CppClassPointerStore<DataObjectData>.NativeClassPtr;
         // The field is resolved by name, so renaming the native field breaks the allObject
         // accessor.

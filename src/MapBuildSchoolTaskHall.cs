@@ -18,7 +18,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		public bool isPlayerAllot = false;
 	}
 
-	public class DepartmentData
+	public partial class DepartmentData
 	{
 		public int departmentID;
 
@@ -41,7 +41,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		public string agentElderUnitID = null;
 	}
 
-	public class AllotTaskData
+	public partial class AllotTaskData
 	{
 		public float curPlan { get; private set; }
 
@@ -68,7 +68,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		public int playerLastAllotNum;
 	}
 
-	public class AllotTaskLogData
+	public partial class AllotTaskLogData
 	{
 		public int month;
 
@@ -118,7 +118,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 
 	public Dictionary<int, int> curMonthTaskMaxCount;
 
-	public Dictionary<SchoolDepartmentType, List<SchoolAllotTask>> departmentTasks;
+	public Dictionary<SchoolDepartmentType, List<MapBuildSchoolTaskHall.AllotTaskData>> departmentTasks;
 
 	public MapBuildSchoolTaskHall.Data data;
 
@@ -128,7 +128,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 	{
 		get
 		{
-			return DataConfig.DataSchoolTaskHall.items[this.id];
+			return g.conf.schoolTaskHall.GetItem(this.id)?.TryCast<ConfSchoolTaskHallItem>();
 		}
 	}
 
@@ -162,13 +162,13 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		{
 			data.data = 2424949;
 		}
-		foreach (KeyValuePair<SchoolDepartmentType, List<SchoolAllotTask>> keyValuePair in this.departmentTasks)
+		foreach (KeyValuePair<SchoolDepartmentType, List<MapBuildSchoolTaskHall.AllotTaskData>> keyValuePair in this.departmentTasks)
 		{
 			// Iterating from the end keeps each remaining index valid even if an entry is removed
 			// from this list while the loop runs.
 			for (int i = keyValuePair.Value.Count - 1; i >= 0; i--)
 			{
-				SchoolAllotTask task = keyValuePair.Value[i];
+				MapBuildSchoolTaskHall.AllotTaskData task = keyValuePair.Value[i];
 				if (this.ExcuteSchoolAllotTask(keyValuePair.Key, task, data))
 				{
 					// Only tasks whose execution returns true get startMonth reset to 0; the rest
@@ -206,9 +206,9 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 	{
 		List<int> triggerConfId = GameDataMgr.instance.schoolTaskHall.GetTriggerConfId();
 		List<int> list = new List<int>();
-		foreach (KeyValuePair<SchoolDepartmentType, List<SchoolAllotTask>> keyValuePair in this.departmentTasks)
+		foreach (KeyValuePair<SchoolDepartmentType, List<MapBuildSchoolTaskHall.AllotTaskData>> keyValuePair in this.departmentTasks)
 		{
-			foreach (SchoolAllotTask allotTaskData in keyValuePair.Value)
+			foreach (MapBuildSchoolTaskHall.AllotTaskData allotTaskData in keyValuePair.Value)
 			{
 				// Tasks are matched on conTask.id, but the list collects confAllotTaskID, so the
 				// returned IDs are not the trigger config IDs.
@@ -226,7 +226,7 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 		// Lists each department with its elder, then the unit name and current progress of every
 		// task in it.
 		string text = "SchoolTaskHallDebug Log:\n";
-		foreach (KeyValuePair<SchoolDepartmentType, List<SchoolAllotTask>> keyValuePair in this.departmentTasks)
+		foreach (KeyValuePair<SchoolDepartmentType, List<MapBuildSchoolTaskHall.AllotTaskData>> keyValuePair in this.departmentTasks)
 		{
 			text = string.Concat(new object[]
 			{
@@ -236,10 +236,10 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 				GameDataMgr.instance.schoolTaskHall.GetDepartmentData(keyValuePair.Key).elderUnitID,
 				" *************\n"
 			});
-			foreach (SchoolAllotTask allotTaskData in keyValuePair.Value)
+			foreach (MapBuildSchoolTaskHall.AllotTaskData allotTaskData in keyValuePair.Value)
 			{
-				Unit unit = allotTaskData.manorID.GetUnit();
-				text = text + unit.Name + "  当前进度" + allotTaskData.curPlan.ToString() + "\n";
+				string unit = allotTaskData.manorID;
+				text = text + unit + "  当前进度" + allotTaskData.curPlan.ToString() + "\n";
 			}
 		}
 		return text;
@@ -261,9 +261,9 @@ public partial class MapBuildSchoolTaskHall : MapBuildSubSchoolBase
 			this.allottedUnits = new List<string>();
 		}
 		this.allottedUnits.Clear();
-		foreach (KeyValuePair<SchoolDepartmentType, List<SchoolAllotTask>> keyValuePair in this.departmentTasks)
+		foreach (KeyValuePair<SchoolDepartmentType, List<MapBuildSchoolTaskHall.AllotTaskData>> keyValuePair in this.departmentTasks)
 		{
-			foreach (SchoolAllotTask allotTaskData in keyValuePair.Value)
+			foreach (MapBuildSchoolTaskHall.AllotTaskData allotTaskData in keyValuePair.Value)
 			{
 				foreach (string unitID in allotTaskData.npcUnitIDs)
 				{

@@ -59,7 +59,7 @@ public class MapBuildSubBase : Il2CppSystem.Object
     /// each step actually does.
     /// </summary>
     [CallerCount(13104)]
-    public unsafe void Destroy()
+    public virtual unsafe void Destroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
@@ -69,7 +69,7 @@ public class MapBuildSubBase : Il2CppSystem.Object
     }
 
     [CallerCount(13104)]
-    public unsafe void NewCreate()
+    public virtual unsafe void NewCreate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
@@ -79,7 +79,7 @@ public class MapBuildSubBase : Il2CppSystem.Object
     }
 
     [CallerCount(13104)]
-    public unsafe void OpenBuild(GameObject goBuild)
+    public virtual unsafe void OpenBuild(GameObject goBuild)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using static MartialTool;
 
-public class UnitDataBase
+public partial class UnitDataBase
 {
 	public UnitType unitType
 	{

@@ -14,9 +14,9 @@ public class WorldUnitAIAction1035 : WorldUnitAIActionBase
 	/// <summary>
 	/// Reports success immediately; no study work runs here.
 	/// </summary>
-	public override void ActionStart(Action<bool> onEndCall)
+	public override void ActionStart(Il2CppSystem.Action<bool> onEndCall)
 	{
-		onEndCall(true);
+		onEndCall.Invoke(true);
 	}
 
     public static void RandomUnlockPrefix(WorldUnitBase unit, MartialData martialData)

@@ -24,7 +24,7 @@ public class WorldUnitAIActionBase : Il2CppSystem.Object
     }
 
     [CallerCount(20)]
-    public unsafe bool IsCreateAction()
+    public virtual unsafe bool IsCreateAction()
     {
         IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -58,7 +58,7 @@ public class WorldUnitAIActionBase : Il2CppSystem.Object
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3023821, XrefRangeEnd = 3023825, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ActionStart(Il2CppSystem.Action<bool> onEndCall)
+    public virtual unsafe void ActionStart(Il2CppSystem.Action<bool> onEndCall)
     {
         IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;

@@ -1,13 +1,14 @@
 using System;
 using UnhollowerBaseLib;
 
-public class WorldUnitAIBase : Il2CppSystem.Object
+public partial class WorldUnitAIBase : Il2CppSystem.Object
 {
 
     static WorldUnitAIBase()
     {
         Il2CppClassPointerStore<WorldUnitAIBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitAIBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitAIBase>.NativeClassPtr);
+        InitAIMembers();
     }
 
     public WorldUnitAIBase(IntPtr pointer) : base(pointer) { }

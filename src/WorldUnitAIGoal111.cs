@@ -16,11 +16,11 @@ public class WorldUnitAIGoal111 : WorldUnitAIGoalSelf
 	}
 	public override void GoalStartLog()
 	{
-		this.AI.AddLog(" DAMAGE TAKE", Array.Empty<object>());
+		this.unitAI.AddLog(" DAMAGE TAKE", Array.Empty<object>());
 	}
 	public override void GoalFailedLog()
 	{
-		this.AI.AddLog(" DAMAGE TAKE ： " + this.targetUnitID, Array.Empty<object>());
+		this.unitAI.AddLog(" DAMAGE TAKE ： " + this.targetUnitID, Array.Empty<object>());
 	}
 	public string targetUnitID;
 

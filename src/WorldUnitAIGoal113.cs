@@ -23,10 +23,10 @@ public class WorldUnitAIGoal113 : WorldUnitAIGoalSelf
 	}
 	public override void GoalStartLog()
 	{
-		this.AI.AddLog(" WAIT", Array.Empty<object>());
+		this.unitAI.AddLog(" WAIT", Array.Empty<object>());
 	}
 	public override void GoalFailedLog()
 	{
-		this.AI.AddLog(" WAIT　FAILED", Array.Empty<object>());
+		this.unitAI.AddLog(" WAIT　FAILED", Array.Empty<object>());
 	}
 }

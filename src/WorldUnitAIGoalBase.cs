@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Attributes;
 /// native method through the IL2CPP runtime, so the managed object holds no state of its own beyond
 /// the native pointer.
 /// </summary>
-public class WorldUnitAIGoalBase : Il2CppSystem.Object
+public partial class WorldUnitAIGoalBase : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_unitAI;
 	private static readonly IntPtr NativeFieldInfoPtr_goalBaseItem;
@@ -49,6 +49,7 @@ public class WorldUnitAIGoalBase : Il2CppSystem.Object
 		// Running the native class initializer first makes sure the static fields read later, such
 		// as lastAction and timeLog, hold their initialized values.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitAIGoalBase>.NativeClassPtr);
+		InitGoalMembers();
 		NativeFieldInfoPtr_unitAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitAIGoalBase>.NativeClassPtr, "unitAI");
 		NativeFieldInfoPtr_goalBaseItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitAIGoalBase>.NativeClassPtr, "goalBaseItem");
 		NativeFieldInfoPtr_goalRunSoleID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitAIGoalBase>.NativeClassPtr, "goalRunSoleID");
@@ -192,7 +193,7 @@ public class WorldUnitAIGoalBase : Il2CppSystem.Object
 	}
 	
 	[CallerCount(20)]
-	public unsafe bool IsCreateGoal()
+	public virtual unsafe bool IsCreateGoal()
 	{
 		// The result of this call is discarded. It is kept because it throws if the wrapper has no
 		// native object, before any native call is made.
@@ -325,7 +326,7 @@ public class WorldUnitAIGoalBase : Il2CppSystem.Object
 	}
 
 	[CallerCount(31), CachedScanResults(RefRangeStart = 3029474, RefRangeEnd = 3029505, XrefRangeStart = 3029474, XrefRangeEnd = 3029474, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void UpdateWeightAdd()
+	public virtual unsafe void UpdateWeightAdd()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;

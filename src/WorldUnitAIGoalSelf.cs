@@ -4,7 +4,7 @@ using System;
 /// Managed proxy over a native WorldUnitAIGoalSelf object; it holds only a pointer, so every
 /// property and method reads or calls into native memory rather than keeping managed state.
 /// </summary>
-public class WorldUnitAIGoalSelf : WorldUnitAIGoalBase
+public partial class WorldUnitAIGoalSelf : WorldUnitAIGoalBase
 {
     static WorldUnitAIGoalSelf()
     {
@@ -14,6 +14,7 @@ public class WorldUnitAIGoalSelf : WorldUnitAIGoalBase
         // Runs the native static initializer so that native static state exists before any field
         // offset is read or any method is invoked through this type.
         UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<WorldUnitAIGoalSelf>.NativeClassPtr);
+        InitGoalSelfMembers();
         WorldUnitAIGoalSelf.NativeFieldInfoPtr_partType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<WorldUnitAIGoalSelf>.NativeClassPtr, "partType");
         WorldUnitAIGoalSelf.NativeFieldInfoPtr_toPartType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<WorldUnitAIGoalSelf>.NativeClassPtr, "toPartType");
         WorldUnitAIGoalSelf.NativeFieldInfoPtr_appellationTitle = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<WorldUnitAIGoalSelf>.NativeClassPtr, "appellationTitle");

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Attributes;
 /// its runtime offset. Each method forwards to the native method through the runtime's invoke call,
 /// so all state lives on the native side.
 /// </summary>
-public class WorldUnitBase : Il2CppSystem.Object
+public partial class WorldUnitBase : Il2CppSystem.Object
 {
     /// <summary>
     /// This is a read-only view of the unit's death state, taken from the native getter.
@@ -326,6 +326,7 @@ public class WorldUnitBase : Il2CppSystem.Object
         // constructor before any member is used.
         Il2CppClassPointerStore<WorldUnitBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitBase>.NativeClassPtr);
+        InitUnitMembers();
         // Fields are looked up by name, so each name here must match the field in the game's
         // assembly exactly. A wrong name leaves the pointer unresolved, and every later access to
         // that property would use a bad offset.

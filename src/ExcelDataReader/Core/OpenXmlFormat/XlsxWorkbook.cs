@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using ExcelDataReader.Core.OpenXmlFormat.Records;
-using ExcelDataReader.Log;
+using ExcelDataReader.Core.OpenXmlFormat.XmlFormat;
 namespace ExcelDataReader.Core.OpenXmlFormat
 {
 	public partial class XlsxWorkbook : CommonWorkbook
@@ -44,7 +44,7 @@ namespace ExcelDataReader.Core.OpenXmlFormat
 			foreach (SheetRecord sheetRecord in this.Sheets)
 			{
 				// Each enumeration creates new readers, and they all share this workbook's SST.
-				XlsxWorksheet xlsxWorksheet = new XlsxWorksheet(this._zipWorker, this.SST, sheetRecord);
+				XlsxWorksheet xlsxWorksheet = new XlsxWorksheet(this._zipWorker, this, sheetRecord);
 				yield return xlsxWorksheet;
 			}
 		}
@@ -58,7 +58,7 @@ namespace ExcelDataReader.Core.OpenXmlFormat
 				{
 					// A false result from ReadSheet stops the scan, so later sheet elements are
 					// skipped.
-					if (reader.LocalName.Equals(XlsxWorkbook.ElementSheet) && !this.ReadSheet(reader))
+					if (reader.LocalName.Equals(XmlWorkbookReader.ElementSheet) && !this.ReadSheet(reader))
 					{
 						break;
 					}
@@ -99,7 +99,7 @@ namespace ExcelDataReader.Core.OpenXmlFormat
 								SheetRecord sheet = enumerator.Current;
 								// Only the first sheet with a matching Id gets the target. A
 								// relationship with no matching sheet is ignored.
-								if (sheet.Id != id)
+								if (sheet.Rid != id)
 								{
 									continue;
 								}

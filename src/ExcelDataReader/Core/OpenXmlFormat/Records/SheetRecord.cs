@@ -5,7 +5,7 @@ namespace ExcelDataReader.Core.OpenXmlFormat.Records
 {
     using System.Diagnostics.CodeAnalysis;
 
-    public sealed class SheetRecord : Record
+    public sealed partial class SheetRecord : Record
     {
         public string Name { get; }
 
