@@ -7,7 +7,7 @@ using UnityEngine;
 /// Wrapper over the native base of every config table: the rows it holds, their lookup by id and by
 /// key. The tables derive it and override Init and AddItem.
 /// </summary>
-public class ConfBase : Il2CppSystem.Object
+public partial class ConfBase : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfBaseItem_0;
 
@@ -41,6 +41,7 @@ public class ConfBase : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<ConfBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBase");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBase>.NativeClassPtr);
+		InitTableMembers();
 		NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBase>.NativeClassPtr, false, "get_allConfList", "System.Collections.Generic.IReadOnlyList<ConfBaseItem>", new string[0]);
 		NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBase>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
 		NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBase>.NativeClassPtr, false, "AddItem", "System.Void", "ConfBaseItem");

@@ -21,7 +21,7 @@ public partial class ConfHonorVillage5004Base : ConfBase
 	{
 		// Reset first, so an empty source still leaves an empty list rather than null.
 		this._allConfList = new List<ConfHonorVillage5004Item>();
-		List<ConfBaseItem> sourceConfItemList = base.sourceConfItemList;
+		Il2CppSystem.Collections.Generic.List<ConfBaseItem> sourceConfItemList = base.sourceConfItemList;
 		if (sourceConfItemList.Count <= 0)
 		{
 			return;

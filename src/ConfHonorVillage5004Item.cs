@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-public class ConfHonorVillage5004Item : ConfBaseItem
+public partial class ConfHonorVillage5004Item : ConfBaseItem
 {
 	static ConfHonorVillage5004Item()
 	{
@@ -12,6 +12,7 @@ public class ConfHonorVillage5004Item : ConfBaseItem
 		// and method lookups that take it.
 		Il2CppClassPointerStore<ConfHonorVillage5004Item>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfHonorVillage5004Item");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfHonorVillage5004Item>.NativeClassPtr);
+		InitRowMembers();
 		// Each field is looked up by its native name, so these strings must match the native field
 		// names exactly.
 		ConfHonorVillage5004Item.NativeFieldInfoPtr_dreamID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfHonorVillage5004Item>.NativeClassPtr, "dreamID");

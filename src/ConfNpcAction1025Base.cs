@@ -119,5 +119,5 @@ public partial class ConfNpcAction1025Base : ConfBase
 		return key != null && this.itemDic.ContainsKey(key);
 	}
 
-	public List<ConfNpcAction1025Item> _allConfList;
+	public Il2CppSystem.Collections.Generic.List<ConfNpcAction1025Item> _allConfList;
 }

@@ -1,4 +1,3 @@
-using Hotfix.CSharpExtensions;
 using System.Collections.Generic;
 
 public partial class ConfNpcFortuitous : ConfNpcFortuitousBase

@@ -9,6 +9,6 @@ public partial class ConfNpcGoal101 : ConfNpcGoal101Base
 	/// </summary>
 	public int GetValue(string key)
 	{
-		return NumberUtil.GetInt(value, 1);
+		return this.ContainsItemKey(key) ? this.GetItemValue(key) : 1;
 	}
 }

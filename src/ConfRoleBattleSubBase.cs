@@ -59,7 +59,7 @@ public partial class ConfRoleBattleSubBase : ConfBase
 		// then sets the default item.
 		for (int i = 0; i < base.allConfList.Count; i++)
 		{
-			this._allConfList.Add(base.allConfList[i].Clone());
+			this._allConfList.Add(base.allConfList[i].Clone().TryCast<ConfRoleBattleSubItem>());
 		}
 		this.Init1();
 	}

@@ -69,7 +69,7 @@ public partial class ConfRoleGiveBase : ConfBase
 	{
 		 ConfRoleGiveItem item;
 		 item = new ConfRoleGiveItem();
-		 item.ID = 100000;
+		 item.id = 100000;
 		 item.costEnergy = 2;
 		 item.closeParaA = 3;
 		 item.closeMin = 2;
@@ -93,7 +93,7 @@ public partial class ConfRoleGiveBase : ConfBase
 		var item = _allConfList.FirstOrDefault();
 		if (item == null)
 		{
-			MLog.Err("Reflect error,no item...GetItem1");
+			UnityEngine.Debug.LogError("Reflect error,no item...GetItem1");
 		}
 
 		// With no rows, item is null and the null-conditional yields null, so an empty table falls
@@ -101,7 +101,7 @@ public partial class ConfRoleGiveBase : ConfBase
 		var value = item?.GetValue(key);
 		if (value == null)
 		{
-			MLog.Err("Reflect error...GetItem2");
+			UnityEngine.Debug.LogError("Reflect error...GetItem2");
 			return default(int);
 		}
 
@@ -113,7 +113,7 @@ public partial class ConfRoleGiveBase : ConfBase
 		var item = _allConfList.FirstOrDefault();
 		if (item == null)
 		{
-			MLog.Err("Reflect error,no item...GetItem1");
+			UnityEngine.Debug.LogError("Reflect error,no item...GetItem1");
 			return false;
 		}
 

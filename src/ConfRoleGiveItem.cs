@@ -10,7 +10,7 @@ using UnhollowerRuntimeLib.XrefScans;
 /// Managed handle over a native grant entry that pairs a string key with an int amount; all reads
 /// and writes go to the native instance at this.Pointer.
 /// </summary>
-public class ConfRoleGiveItem : ConfBaseItem
+public partial class ConfRoleGiveItem : ConfBaseItem
 {
     [CallerCount(379)]
     public unsafe ConfRoleGiveItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfRoleGiveItem>.NativeClassPtr))
@@ -41,6 +41,7 @@ public class ConfRoleGiveItem : ConfBaseItem
         // which take its handle.
         Il2CppClassPointerStore<ConfRoleGiveItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfRoleGiveItem");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfRoleGiveItem>.NativeClassPtr);
+        InitRowMembers();
         NativeFieldInfoPtr_key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfRoleGiveItem>.NativeClassPtr, "key");
         NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfRoleGiveItem>.NativeClassPtr, "value");
         // Methods are found by metadata token, so these numbers must match the loaded game

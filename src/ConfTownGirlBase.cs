@@ -20,7 +20,7 @@ public partial class ConfTownGirlBase : ConfBase
 	/// </summary>
 	public virtual void Init()
 	{
-		TextAsset @object = MonoSingleton<ConfigManager>.Instance.GetObject<TextAsset>("Config/Txt/ConfTownGirl");
+		TextAsset @object = Resources.Load<TextAsset>("Config/Txt/ConfTownGirl");
 		if (@object != null)
 		{
 			this.Init1(@object.text);

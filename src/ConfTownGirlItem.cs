@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class ConfTownGirlItem : ConfBaseItem
+public partial class ConfTownGirlItem : ConfBaseItem
 {
 	static ConfTownGirlItem()
 	{
@@ -10,6 +10,7 @@ public class ConfTownGirlItem : ConfBaseItem
 		// Runs the native static initialiser before any field or method lookup, so the handles
 		// below describe a class that is ready for use.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfTownGirlItem>.NativeClassPtr);
+		InitRowMembers();
 		// Fields are matched by name, so each string must keep the exact spelling of the native
 		// field, whatever the managed property is called.
 		ConfTownGirlItem.NativeFieldInfoPtr_askClose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfTownGirlItem>.NativeClassPtr, "askClose");

@@ -34,7 +34,7 @@ public partial class ConfTownHotelBase : ConfBase
 
 	public virtual void Init()
 	{
-		TextAsset @object = MonoSingleton<ConfigManager>.Instance.GetObject<TextAsset>("Config/Txt/ConfTownHotel");
+		TextAsset @object = Resources.Load<TextAsset>("Config/Txt/ConfTownHotel");
 		if (@object != null)
 		{
 			this.Init1(@object.text);

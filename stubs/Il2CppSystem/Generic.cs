@@ -214,6 +214,13 @@ namespace Il2CppSystem.Collections.Generic
 
         public bool ContainsKey(TKey key) => Pairs.ContainsKey(key);
 
+        public bool TryGetValue(TKey key, out TValue value)
+        {
+            bool found = Pairs.ContainsKey(key);
+            value = found ? this[key] : default;
+            return found;
+        }
+
         public void Clear() => Pairs.Clear();
 
         public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator() => new IEnumerator<KeyValuePair<TKey, TValue>>(Content.Enumerator<IEnumerator<KeyValuePair<TKey, TValue>>>(Pointer));
