@@ -250,4 +250,296 @@ public unsafe class WorldConfigReaderTests
         Assert.False(action.IsCreateAction());
         Assert.True(ended);
     }
+
+    [Fact]
+    public void SpawnGoalsFailWhenTheCreatedUnitDidNotInitOrDamageDestroysIt()
+    {
+        WorldUnitBase spawned = New<WorldUnitBase>();
+        spawned.Hp = New<UnitHp>();
+        bool destroys = false;
+        Il2CppRuntime.SetMethodBody(Method(typeof(WorldUnitAIGoalSelf), "NativeMethodInfoPtr_CreateUnit_Public_WorldUnitBase_Boolean_0"), (self, args) => spawned.Pointer);
+        Il2CppRuntime.SetMethodBody(Method(typeof(UnitHp), "NativeMethodInfoPtr_isDamageAndDestroy_Public_Boolean_0"), (self, args) => Boxed(destroys));
+
+        Assert.True(new WorldUnitAIGoal112().CreateGoalInit());
+        Assert.True(new WorldUnitAIGoal111().CreateGoalInit());
+        spawned.init = true;
+        Assert.False(new WorldUnitAIGoal112().CreateGoalInit());
+        Assert.False(new WorldUnitAIGoal111().CreateGoalInit());
+        destroys = true;
+        Assert.True(new WorldUnitAIGoal111().CreateGoalInit());
+    }
+
+    static MapBuildSchoolTaskHall.AllotTaskData Task(int confId, int startMonth, params string[] units) =>
+        new MapBuildSchoolTaskHall.AllotTaskData { confAllotTaskID = confId, startMonth = startMonth, npcUnitIDs = new List<string>(units) };
+
+    [Fact]
+    public void TaskHallRunsEachAllottedTaskOnATaskGiveAndRestartsTheOnesThatRan()
+    {
+        var hall = new MapBuildSchoolTaskHall();
+        hall.NewCreate();
+        hall.departmentTasks = new Dictionary<SchoolDepartmentType, List<MapBuildSchoolTaskHall.AllotTaskData>>
+        {
+            { SchoolDepartmentType.normal, new List<MapBuildSchoolTaskHall.AllotTaskData> { Task(1, 5), Task(2, 6) } },
+            { SchoolDepartmentType.mini, new List<MapBuildSchoolTaskHall.AllotTaskData> { Task(3, 7) } },
+        };
+        var player = New<IObjectDataModel>();
+        var model = New<IObjectDataModel>();
+        model.arr = new Il2CppSystem.Collections.Generic.List<int>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(IObjectDataModel), "NativeMethodInfoPtr_GetData_Public_IObjectDataModel_Int32_0"), (self, args) => *(int*)args[0] == 60 ? model.Pointer : IntPtr.Zero);
+        DataObjectManager.instance = New<DataObjectManager>();
+        DataObjectManager.instance.playerObject = player;
+        var ran = new List<(SchoolDepartmentType, int, int)>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(MapBuildSchoolTaskHall), "NativeMethodInfoPtr_ExcuteSchoolAllotTask_Public_Boolean_SchoolDepartmentType_AllotTaskData_IObjectDataModel_0"), (self, args) =>
+        {
+            var task = (MapBuildSchoolTaskHall.AllotTaskData)Il2CppRuntime.GetManagedObject((IntPtr)args[1]);
+            ran.Add((*(SchoolDepartmentType*)args[0], task.confAllotTaskID, new IObjectDataModel((IntPtr)args[2]).data));
+            return Boxed(task.confAllotTaskID != 2);
+        });
+
+        typeof(MapBuildSchoolTaskHall).GetMethod("OnTaskGive", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(hall, new object[] { null });
+
+        Assert.Equal(new[] { (SchoolDepartmentType.normal, 2, 2424949), (SchoolDepartmentType.normal, 1, 2424949), (SchoolDepartmentType.mini, 3, 2424949) }, ran);
+        Assert.Equal(new[] { 0, 6 }, hall.departmentTasks[SchoolDepartmentType.normal].Select(t => t.startMonth));
+        Assert.Equal(0, hall.departmentTasks[SchoolDepartmentType.mini][0].startMonth);
+    }
+
+    [Fact]
+    public void TaskHallListsEachAllottedUnitOnceAndLightsItsRedPointForATriggeredDepartment()
+    {
+        var hall = new MapBuildSchoolTaskHall();
+        hall.departmentTasks = new Dictionary<SchoolDepartmentType, List<MapBuildSchoolTaskHall.AllotTaskData>>
+        {
+            { SchoolDepartmentType.normal, new List<MapBuildSchoolTaskHall.AllotTaskData> { Task(1, 0, "u1", "", "u2"), Task(2, 0, "u2", null) } },
+            { SchoolDepartmentType.school_test, new List<MapBuildSchoolTaskHall.AllotTaskData> { Task(3, 0, "u3") } },
+        };
+        var asked = new List<SchoolDepartmentType>();
+        SchoolDepartmentType triggered = SchoolDepartmentType.school_test;
+        Il2CppRuntime.SetMethodBody(Method(typeof(MapBuildSchoolTaskHall), "NativeMethodInfoPtr_IsDepartmentAllotTaskTrigger_Public_Boolean_SchoolDepartmentType_0"), (self, args) =>
+        {
+            asked.Add(*(SchoolDepartmentType*)args[0]);
+            return Boxed(*(SchoolDepartmentType*)args[0] == triggered);
+        });
+
+        List<string> first = hall.GetAllotedUnits();
+        Assert.Equal(new[] { "u1", "u2", "u3" }, first);
+        Assert.Same(first, hall.GetAllotedUnits());
+        Assert.True(hall.IsTaskHallRedPoint());
+        Assert.Equal(new[] { SchoolDepartmentType.normal, SchoolDepartmentType.mini, SchoolDepartmentType.school_test }, asked);
+        asked.Clear();
+        triggered = SchoolDepartmentType.normal;
+        Assert.True(hall.IsTaskHallRedPoint());
+        Assert.Equal(new[] { SchoolDepartmentType.normal }, asked);
+    }
+
+    [Fact]
+    public void SchoolEventDataHoldsAtMostThreeGuardsOnItsSavedObject()
+    {
+        var data = new MapEvent7.Data();
+        var saved = New<DataObjectData>();
+        data.Init(saved, null);
+        data.manorId = "manor-3";
+        data.attackSchool = "s1";
+
+        Assert.True(data.AddGuard("a"));
+        Assert.True(data.AddGuard("b"));
+        Assert.True(data.AddGuard("c"));
+        Assert.False(data.AddGuard("d"));
+        Assert.Equal(new[] { "a", "b", "c" }, saved.Guards.ToArray());
+        Assert.True(data.RemoveSetGuard("b"));
+        Assert.Equal(new[] { "a", "c" }, data.GetGuards().ToArray());
+        Assert.Equal(("manor-3", "s1"), (saved.ownerId, saved.sponsor));
+    }
+
+    [Fact]
+    public void SchoolTaskEventsCarryTheirUnitAndTask()
+    {
+        WorldUnitBase unit = New<WorldUnitBase>();
+        TaskBase task = New<TaskBase>();
+
+        var give = new EGameTypeData.OneSchoolTaskGive(unit, task);
+        var fail = new EGameTypeData.OneSchoolTaskFail(unit, task);
+        var overl = new EGameTypeData.OneSchoolTaskOverl(unit, task);
+
+        Assert.All(new[] { (give.unit, give.task), (fail.unit, fail.task), (overl.unit, overl.task) }, pair =>
+        {
+            Assert.Same(unit, pair.Item1);
+            Assert.Same(task, pair.Item2);
+        });
+        Assert.Null(new EGameTypeData.OneSchoolTaskGive((Il2CppReferenceArray<Il2CppSystem.Object>)null).unit);
+    }
+
+    [Fact]
+    public void BattleUnitDataTakesItsUnitTypeFromItsUnitOnceKnown()
+    {
+        var type = UnitType.None;
+        int asked = 0;
+        Il2CppRuntime.SetMethodBody(Method(typeof(UnitCtrlBase), "NativeMethodInfoPtr_get_unitType_Public_get_UnitType_0"), (self, args) =>
+        {
+            asked++;
+            return Boxed(type);
+        });
+        var data = new UnitDataBase { unit = New<UnitCtrlBase>() };
+
+        Assert.Equal(UnitType.None, data.unitType);
+        type = (UnitType)1;
+        Assert.Equal((UnitType)1, data.unitType);
+        type = (UnitType)2;
+        Assert.Equal((UnitType)1, data.unitType);
+        Assert.Equal(2, asked);
+    }
+
+    [Fact]
+    public void SchoolBuildRowTakesItsColumnsThroughTheConfigHelper()
+    {
+        string[] baseCells = null;
+        Il2CppRuntime.SetMethodBody(Method(typeof(BuildDataBase), "NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_String_0"), (self, args) =>
+        {
+            baseCells = new Il2CppStringArray((IntPtr)args[0]).ToArray();
+            return IntPtr.Zero;
+        });
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfigHelper), "NativeMethodInfoPtr_CheckValueToDataUpper_Public_Static_Void_String_out_Int32_out_Single_0"), (self, args) =>
+        {
+            *(int*)args[1] = int.Parse(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]));
+            return IntPtr.Zero;
+        });
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfigHelper), "NativeMethodInfoPtr_CheckValueToDataUpper_Public_Static_Void_String_out_String_out_Single_0"), (self, args) =>
+        {
+            *(IntPtr*)args[1] = (IntPtr)args[0];
+            return IntPtr.Zero;
+        });
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfigHelper), "NativeMethodInfoPtr_CheckValueToDataUpper_Public_Static_Void_String_out_List_1_String_out_Single_0"), (self, args) =>
+        {
+            var list = new Il2CppSystem.Collections.Generic.List<string>();
+            foreach (string part in IL2CPP.Il2CppStringToManaged((IntPtr)args[0]).Split('|'))
+                list.Add(part);
+            *(IntPtr*)args[1] = list.Pointer;
+            return IntPtr.Zero;
+        });
+        string[] cells = { "7", "11", "21", "22", "4", "hall", "a|b", "31", "32", "40", "unused", "50", "12" };
+
+        var row = new BuildSchoolData(cells);
+
+        Assert.Equal(cells, baseCells);
+        Assert.Equal((12, 11, 21, 22), (row.schoolSloganItem1Type1, row.schoolSloganItem1Type2, row.schoolSloganItem2Type1, row.schoolSloganItem2Type2));
+        Assert.Equal((4, "hall", 31, 32, 40, 50), (row.typeID, row.mainSchoolPoint, row.name1ID, row.name2ID, row.fateID, row.schoolInitScaleID));
+        Assert.Equal(new[] { "a", "b" }, row.basTypes);
+        Assert.Equal(0, row.heritID);
+        row.SetHeritID(9);
+        Assert.Equal(9, row.heritID);
+    }
+
+    [Fact]
+    public void GiftTableSeedsItsRowAndReadsEachValueByName()
+    {
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfRoleGiveItem), "NativeMethodInfoPtr_GetValue_Public_Object_String_0"), (self, args) =>
+        {
+            FieldInfo handle = typeof(ConfRoleGiveItem).GetField("NativeFieldInfoPtr_" + IL2CPP.Il2CppStringToManaged((IntPtr)args[0]), BindingFlags.Static | BindingFlags.NonPublic);
+            return handle == null ? IntPtr.Zero : Boxed(*(int*)(self + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)handle.GetValue(null))));
+        });
+        var table = new ConfRoleGiveBase();
+
+        table.Init();
+
+        Assert.Equal(100000, Assert.Single(table.allConfList).id);
+        Assert.Equal((2, 3, 2, 4, 900, 10, 3), (table.costEnergy, table.closeParaA, table.closeMin, table.closeMax, table.itemScoreParaA, table.itemScoreParaB, table.closeOnceAddMax));
+        Assert.Equal((36, 38, 37, 39), (table.eventLogRoleGive21311, table.eventLogRoleGive21321, table.eventLogRoleGive21312, table.eventLogRoleGive21322));
+        Assert.Equal(0, table.GetItemValue("noSuchValue"));
+    }
+
+    static string Shipped(string path) => File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "../../../../src", path));
+
+    [Fact]
+    public void HotelTableParsesTheTabRowsOfItsTextAsset()
+    {
+        Assert.Equal(0, ParseHotel(Shipped("Resources/Config/Txt/ConfTownHotel.txt")).allConfList.Count);
+
+        var table = ParseHotel("id\tlevel\thospitalID\tcostMoney\r\n1\t2\t3\t400\r\n5\tx\t7\t8\r\n9\t9\t9\t9");
+
+        Assert.Equal(new[] { (1, 2, 3, 400), (5, 0, 7, 8) }, table.allConfList.Select(r => (r.id, r.level, r.hospitalID, r.costMoney)));
+    }
+
+    static ConfTownHotelBase ParseHotel(string text)
+    {
+        UnityEngine.Resources.Register("Config/Txt/ConfTownHotel", new UnityEngine.TextAsset(text));
+        var table = new ConfTownHotelBase();
+        table.Init();
+        return table;
+    }
+
+    [Fact]
+    public void GirlTableFillsEveryColumnOfARow()
+    {
+        Assert.Equal(0, ParseGirl(Shipped("Resources/Config/Txt/ConfTownGirl.txt")).allConfList.Count);
+
+        var row = Assert.Single(ParseGirl("header\r\n" + string.Join("\t", Enumerable.Range(100, 18)) + "\r\n").allConfList);
+
+        Assert.Equal((100, 101, 102, 103, 104), (row.id, row.heroID, row.skillID, row.showTime, row.intervalTime));
+        Assert.Equal((105, 106, 107, 108, 109), (row.girl01, row.girl02, row.girl03, row.girlAudio, row.ballNum));
+        Assert.Equal((110, 111, 112, 113, 114), (row.regionButton, row.dialogBox, row.monster, row.pureBall01, row.pureBall02));
+        Assert.Equal((115, 116, 117), (row.specialBall01, row.specialBall02, row.specialBall03));
+    }
+
+    static ConfTownGirlBase ParseGirl(string text)
+    {
+        UnityEngine.Resources.Register("Config/Txt/ConfTownGirl", new UnityEngine.TextAsset(text));
+        var table = new ConfTownGirlBase();
+        table.Init();
+        return table;
+    }
+
+    [Fact]
+    public void EncounterTableDrawsOnlyEntriesOfPositiveWeight()
+    {
+        var never = New<ConfNpcFortuitousItem>();
+        var always = New<ConfNpcFortuitousItem>();
+        var table = new ConfNpcFortuitous
+        {
+            allItems = new List<DataStruct<int, ConfNpcFortuitousItem>> { new DataStruct<int, ConfNpcFortuitousItem>(0, never), new DataStruct<int, ConfNpcFortuitousItem>(5, always) },
+        };
+
+        for (int i = 0; i < 20; i++)
+            Assert.Same(always, table.RandomItem());
+        Assert.Null(FloatUtil.GetItem(new List<string> { "a" }, v => 0));
+    }
+
+    [Fact]
+    public void KeyedTablesReadValuesUnderTheirKey()
+    {
+        var table = new ConfNpcAction1042Base { key = "grade2" };
+        var values = new Il2CppSystem.Collections.Generic.Dictionary<string, int>();
+        values["cost"] = 15;
+        table._dict = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.Dictionary<string, int>>();
+        table._dict["grade2"] = values;
+
+        Assert.Equal(15, table.GetItemValue("cost"));
+        Assert.True(table.ContainsItemKey("cost"));
+        Assert.False(table.ContainsItemKey("time"));
+        table.key = "grade3";
+        Assert.False(table.ContainsItemKey("cost"));
+
+        var goals = new ConfNpcGoal101();
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfNpcGoal101Base), "NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0"), (self, args) => Boxed(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) == "weight"));
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfNpcGoal101Base), "NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Int32_String_0"), (self, args) => Boxed(40));
+        Assert.Equal((40, 1), (goals.GetValue("weight"), goals.GetValue("luck")));
+    }
+
+    [Fact]
+    public void HealthTablesLoadThroughTheExcelLoaderWithTheirFieldNames()
+    {
+        var loads = new List<string>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfBase), "NativeMethodInfoPtr_InitExcelBase_Public_Void_String_ArrayOf_String_0"), (self, args) =>
+        {
+            loads.Add(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) + ":" + string.Join(",", new Il2CppStringArray((IntPtr)args[1]).ToArray()));
+            return IntPtr.Zero;
+        });
+        Il2CppRuntime.SetMethodBody(Method(typeof(ConfBase), "NativeMethodInfoPtr_InitData_Public_Void_0"), (self, args) =>
+        {
+            loads.Add("data");
+            return IntPtr.Zero;
+        });
+
+        new ConfRoleHealthBase().Init();
+
+        Assert.Equal(new[] { "Json/ConfRoleHealth:id,health,hpReduce,lifeReduce", "data" }, loads);
+    }
 }
