@@ -498,7 +498,7 @@ public unsafe class WorldConfigReaderTests
         };
 
         for (int i = 0; i < 20; i++)
-            Assert.Same(always, table.RandomItem());
+            Assert.Equal(always.Pointer, table.RandomItem().Pointer);
         Assert.Null(FloatUtil.GetItem(new List<string> { "a" }, v => 0));
     }
 
