@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using static MartialTool;
 
-public partial class UnitDataBase : Il2CppSystem.Object
+public partial class UnitDataBase
 {
 	public UnitType unitType
 	{
