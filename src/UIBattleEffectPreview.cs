@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class UIBattleEffectPreview : UIBattleEffectPreviewBase
+public partial class UIBattleEffectPreview : UIBattleEffectPreviewBase
 {
 	public class EffectItem : object
 	{
@@ -75,10 +75,10 @@ public class UIBattleEffectPreview : UIBattleEffectPreviewBase
 		goEffect.SetActive(true);
 		// The effect instance is captured by this delegate, so each one is destroyed one second
 		// after it was shown, independent of the next call.
-		this.cor = new TimerCoroutine(this, "correffect", 1f, delegate
+		this.cor = TimerMgr.Instance.Time(delegate
 		{
 			UnityEngine.Object.DestroyImmediate(goEffect);
-		});
+		}, 1f);
 		// Advanced after showing, so the next call shows the following effect.
 		this.curIndex++;
 	}

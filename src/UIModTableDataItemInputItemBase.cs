@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Attributes;
 /// native method resolved by metadata token in the static constructor, so the proxy holds no state
 /// of its own.
 /// </summary>
-public class UIModTableDataItemInputItemBase : UIBaseItem
+public partial class UIModTableDataItemInputItemBase : UIBaseItem
 {
     public unsafe TMPro.TextMeshProUGUI ptextTitle
     {

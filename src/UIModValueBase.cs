@@ -75,7 +75,7 @@ public class UIModValueBase : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe string prefabName
+	public unsafe virtual string prefabName
 	{
 		[CallerCount(0)]
 		get

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-public class UIModValueButtonBase : UIModValueBase
+public partial class UIModValueButtonBase : UIModValueBase
 {
 	public unsafe Il2CppSystem.Action onClickCall
 	{
@@ -179,7 +179,7 @@ public class UIModValueButtonBase : UIModValueBase
 		}
 	}
 
-	public unsafe string prefabName
+	public unsafe override string prefabName
 	{
 		[CallerCount(0), CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 2471836L, XrefRangeEnd = 2471838L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
@@ -265,7 +265,7 @@ public class UIModValueButtonBase : UIModValueBase
 	}
 
 	[CallerCount(0)]
-	public unsafe UIBase OnButtonClick()
+	public unsafe virtual UIBase OnButtonClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// This method is abstract on the native side, so the virtual lookup is required. Calling

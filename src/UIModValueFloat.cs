@@ -25,7 +25,7 @@ public class UIModValueFloat : UIModValueBase
 			curFloat = 0;
 		}
 
-		InitData(title, new ModDataValueFloat(curFloat), minValue, maxValue, desc);
+		InitData(title, new ModDataValueFloat { value = curFloat }, minValue, maxValue, desc);
 	}
 
 	public virtual void InitData(
@@ -71,8 +71,8 @@ public class UIModValueFloat : UIModValueBase
 
 	private void SetValue(float value)
 	{
-		var min = minValue();
-		var max = maxValue();
+		var min = minValue.Invoke();
+		var max = maxValue.Invoke();
 		var realValue = Mathf.Clamp(value, min, max);
 
 		// When set, the list must hold at least one entry.

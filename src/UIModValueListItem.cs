@@ -24,10 +24,10 @@ public class UIModValueListItem : UIModValueButtonBase
         this.title = title;
         this.dataValue = dataValue;
         this.desc = desc;
-        RefreshShow();
+        UpdateUI();
     }
 
-    protected override UIBase OnButtonClick()
+    public override UIBase OnButtonClick()
     {
         if (onChangeValueCall!=null)
         {
@@ -38,8 +38,8 @@ public class UIModValueListItem : UIModValueButtonBase
             CoroutineTween.DoDelayObjs(null, 0.15f, delegate
             {
                 // Throws if no item's raw key matches the value at that moment.
-                var item = items.Find(x => x.dataRawKey == currentValue.dataValue);
-                onChangeValueCall(item.dataKey, item.dataRawKey);
+                var item = items.Find(x => x.id == currentValue.GetString());
+                onChangeValueCall(item.name, item.id);
             });
         }
         else
@@ -50,11 +50,11 @@ public class UIModValueListItem : UIModValueButtonBase
     public string GetName()
     {
         // Null when no item's raw key matches the current value.
-        return items.Find(x => x.dataRawKey == dataValue.dataValue)?.dataKey;
+        return items.Find(x => x.id == dataValue.GetString())?.name;
     }
 
     public string GetDesc()
     {
-        return items.Find(x => x.dataRawKey == dataValue.dataValue)?.descText;
+        return items.Find(x => x.id == dataValue.GetString())?.desc;
     }
 }

@@ -9,7 +9,7 @@ public partial class UINPCInfoBase : UIBase
 	{
 		/// <summary>
 		/// Lazily resolves and caches the heart name label. Every cached getter below follows the
-		/// same pattern: look up once in Controls, then reuse the field.
+		/// same pattern: look up once through GetObj, then reuse the field.
 		/// </summary>
 		public Text textHeartName
 		{
@@ -20,10 +20,9 @@ public partial class UINPCInfoBase : UIBase
 				// instead of returning a dead reference.
 				if (this.m_textHeartName == null)
 				{
-					// The explicit cast throws InvalidCastException if the entry under this key is
-					// not a Text. The key must match the control name exactly, and the type
-					// registered under it must match the declared type.
-					this.m_textHeartName = (Text)base.Controls["textHeartName"];
+					// The group's object under this key, as a Text. The key must match the control
+					// name exactly, and the type registered under it must match the declared type.
+					this.m_textHeartName = base.GetObj<Text>("textHeartName");
 				}
 				return this.m_textHeartName;
 			}
@@ -35,7 +34,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goHeartTips == null)
 				{
-					this.m_goHeartTips = (GameObject)base.Controls["goHeartTips"];
+					this.m_goHeartTips = base.GetObj<GameObject>("goHeartTips");
 				}
 				return this.m_goHeartTips;
 			}
@@ -47,7 +46,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_textHeartDescribe == null)
 				{
-					this.m_textHeartDescribe = (Text)base.Controls["textHeartDescribe"];
+					this.m_textHeartDescribe = base.GetObj<Text>("textHeartDescribe");
 				}
 				return this.m_textHeartDescribe;
 			}
@@ -55,14 +54,14 @@ public partial class UINPCInfoBase : UIBase
 
 		/// <summary>
 		/// Unlike most members here, this one has no backing field, so every read repeats the
-		/// Controls lookup and cast. Holding the result in a local avoids repeated lookups in a
+		/// GetObj lookup. Holding the result in a local avoids repeated lookups in a
 		/// tight loop.
 		/// </summary>
 		public ScrollRect srDescribe
 		{
 			get
 			{
-				return (ScrollRect)base.Controls["srDescribe"];
+				return base.GetObj<ScrollRect>("srDescribe");
 			}
 		}
 
@@ -74,7 +73,7 @@ public partial class UINPCInfoBase : UIBase
 		{
 			get
 			{
-				return (Text)base.Controls["textHeartDescribe_En"];
+				return base.GetObj<Text>("textHeartDescribe_En");
 			}
 		}
 
@@ -84,7 +83,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_textHeartDescribe2 == null)
 				{
-					this.m_textHeartDescribe2 = (Text)base.Controls["textHeartDescribe2"];
+					this.m_textHeartDescribe2 = base.GetObj<Text>("textHeartDescribe2");
 				}
 				return this.m_textHeartDescribe2;
 			}
@@ -96,7 +95,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goHeartFateFeature == null)
 				{
-					this.m_goHeartFateFeature = (GameObject)base.Controls["goHeartFateFeature"];
+					this.m_goHeartFateFeature = base.GetObj<GameObject>("goHeartFateFeature");
 				}
 				return this.m_goHeartFateFeature;
 			}
@@ -108,7 +107,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_textHeartFateFeature == null)
 				{
-					this.m_textHeartFateFeature = (Text)base.Controls["textHeartFateFeature"];
+					this.m_textHeartFateFeature = base.GetObj<Text>("textHeartFateFeature");
 				}
 				return this.m_textHeartFateFeature;
 			}
@@ -120,7 +119,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_imgSkillIcon == null)
 				{
-					this.m_imgSkillIcon = (Image)base.Controls["imgSkillIcon"];
+					this.m_imgSkillIcon = base.GetObj<Image>("imgSkillIcon");
 				}
 				return this.m_imgSkillIcon;
 			}
@@ -132,7 +131,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_textEffectUp == null)
 				{
-					this.m_textEffectUp = (Text)base.Controls["textEffectUp"];
+					this.m_textEffectUp = base.GetObj<Text>("textEffectUp");
 				}
 				return this.m_textEffectUp;
 			}
@@ -144,7 +143,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_textEffectDown == null)
 				{
-					this.m_textEffectDown = (Text)base.Controls["textEffectDown"];
+					this.m_textEffectDown = base.GetObj<Text>("textEffectDown");
 				}
 				return this.m_textEffectDown;
 			}
@@ -158,7 +157,7 @@ public partial class UINPCInfoBase : UIBase
 		{
 			get
 			{
-				return (GameObject)base.Controls["goEffect"];
+				return base.GetObj<GameObject>("goEffect");
 			}
 		}
 
@@ -168,7 +167,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_imgUpEffect == null)
 				{
-					this.m_imgUpEffect = (Image)base.Controls["imgUpEffect"];
+					this.m_imgUpEffect = base.GetObj<Image>("imgUpEffect");
 				}
 				return this.m_imgUpEffect;
 			}
@@ -180,7 +179,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goUpEffectLed == null)
 				{
-					this.m_goUpEffectLed = (GameObject)base.Controls["goUpEffectLed"];
+					this.m_goUpEffectLed = base.GetObj<GameObject>("goUpEffectLed");
 				}
 				return this.m_goUpEffectLed;
 			}
@@ -192,7 +191,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_imgDownEffect == null)
 				{
-					this.m_imgDownEffect = (Image)base.Controls["imgDownEffect"];
+					this.m_imgDownEffect = base.GetObj<Image>("imgDownEffect");
 				}
 				return this.m_imgDownEffect;
 			}
@@ -204,7 +203,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goDownEffectLed == null)
 				{
-					this.m_goDownEffectLed = (GameObject)base.Controls["goDownEffectLed"];
+					this.m_goDownEffectLed = base.GetObj<GameObject>("goDownEffectLed");
 				}
 				return this.m_goDownEffectLed;
 			}
@@ -214,7 +213,7 @@ public partial class UINPCInfoBase : UIBase
 		{
 			get
 			{
-				return (GameObject)base.Controls["goEffectLevel1"];
+				return base.GetObj<GameObject>("goEffectLevel1");
 			}
 		}
 
@@ -228,7 +227,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goEffectLevel1BG == null)
 				{
-					this.m_goEffectLevel1BG = (GameObject)base.Controls["goEffectLevel1BG"];
+					this.m_goEffectLevel1BG = base.GetObj<GameObject>("goEffectLevel1BG");
 				}
 				return this.m_goEffectLevel1BG;
 			}
@@ -240,7 +239,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goEffectLevel1Led == null)
 				{
-					this.m_goEffectLevel1Led = (GameObject)base.Controls["goEffectLevel1Led"];
+					this.m_goEffectLevel1Led = base.GetObj<GameObject>("goEffectLevel1Led");
 				}
 				return this.m_goEffectLevel1Led;
 			}
@@ -252,7 +251,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_textEffectLevel1 == null)
 				{
-					this.m_textEffectLevel1 = (Text)base.Controls["textEffectLevel1"];
+					this.m_textEffectLevel1 = base.GetObj<Text>("textEffectLevel1");
 				}
 				return this.m_textEffectLevel1;
 			}
@@ -262,7 +261,7 @@ public partial class UINPCInfoBase : UIBase
 		{
 			get
 			{
-				return (GameObject)base.Controls["goEffectLevel2"];
+				return base.GetObj<GameObject>("goEffectLevel2");
 			}
 		}
 
@@ -272,7 +271,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goEffectLevel2BG == null)
 				{
-					this.m_goEffectLevel2BG = (GameObject)base.Controls["goEffectLevel2BG"];
+					this.m_goEffectLevel2BG = base.GetObj<GameObject>("goEffectLevel2BG");
 				}
 				return this.m_goEffectLevel2BG;
 			}
@@ -284,7 +283,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_goEffectLevel2Led == null)
 				{
-					this.m_goEffectLevel2Led = (GameObject)base.Controls["goEffectLevel2Led"];
+					this.m_goEffectLevel2Led = base.GetObj<GameObject>("goEffectLevel2Led");
 				}
 				return this.m_goEffectLevel2Led;
 			}
@@ -296,7 +295,7 @@ public partial class UINPCInfoBase : UIBase
 			{
 				if (this.m_textEffectLevel2 == null)
 				{
-					this.m_textEffectLevel2 = (Text)base.Controls["textEffectLevel2"];
+					this.m_textEffectLevel2 = base.GetObj<Text>("textEffectLevel2");
 				}
 				return this.m_textEffectLevel2;
 			}
@@ -305,7 +304,7 @@ public partial class UINPCInfoBase : UIBase
 		/// <summary>
 		/// Backing caches for the lazy getters. They start as null and are filled on first access.
 		/// Assigning one directly bypasses the lookup, so it must hold the same control that
-		/// Controls holds under the matching key.
+		/// the group holds under the matching key.
 		/// </summary>
 		protected Text m_textHeartName;
 

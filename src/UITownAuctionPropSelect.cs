@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class UITownAuctionPropSelect : UITownAuctionPropSelectBase
+public partial class UITownAuctionPropSelect : UITownAuctionPropSelectBase
 {
     public Action<int, int> call { get; set; }
     public int type { get; set; }
@@ -12,7 +12,7 @@ public class UITownAuctionPropSelect : UITownAuctionPropSelectBase
 
     public int tipCount { get; set; } = 1;
 
-    public virtual void Init()
+    public override void Init()
     {
         AddBtnListener(_btnLessCut, () =>
         {
@@ -63,19 +63,19 @@ public class UITownAuctionPropSelect : UITownAuctionPropSelectBase
                 call(type, tipCount);
             }
             // The dialog closes whether or not a callback is set.
-            _panel.DisappearPane();
+            DestroyUI();
         });
 
         AddBtnListener(_btnCancel, () =>
         {
-            _panel.DisappearPane();
+            DestroyUI();
         });
         AddBtnListener(_btnClose, () =>
         {
-            _panel.DisappearPane();
+            DestroyUI();
         });
     }
-    public virtual void DestroyUI()
+    public override void DestroyUI()
     {
         // Clearing the callback keeps a later confirm from reaching the previous receiver.
         call = null;

@@ -71,55 +71,55 @@ using TMPro;
 				// Every list and model root is emptied before anything is bound, so children left
 				// under these roots in the prefab never show beside items spawned later. Any new
 				// root added to this group needs the same clearing here.
-				this.goSpriteItemRoot.transform.DestroyAllChild(false);
-				this.goSpriteSkillRoot.transform.DestroyAllChild(false);
-				this.goSpriteLifeSkillRoot.transform.DestroyAllChild(false);
-				this.goSpriteWeaponRoot.transform.DestroyAllChild(false);
-				this.goRecodeRoot.transform.DestroyAllChild(false);
-				this.goInitmRoot.transform.DestroyAllChild(false);
+				this.goSpriteItemRoot.transform.DestroyChild();
+				this.goSpriteSkillRoot.transform.DestroyChild();
+				this.goSpriteLifeSkillRoot.transform.DestroyChild();
+				this.goSpriteWeaponRoot.transform.DestroyChild();
+				this.goRecodeRoot.transform.DestroyChild();
+				this.goInitmRoot.transform.DestroyChild();
 				// The model root is cleared too, so no leftover model sits under the RawImage
 				// preview before a companion is chosen.
-				this.goModelRoot.transform.DestroyAllChild(false);
+				this.goModelRoot.transform.DestroyChild();
 				// The tap sound plays before the handler runs, so it is heard even if selection
 				// then returns early.
-				this.btnSpriteClick.SetOnClickListener(delegate ()
+				this.btnSpriteClick.onClick.AddListener((System.Action)delegate ()
 				{
 					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
 					this.OnBtnSpriteSelectClick();
 				});
 				// Sound, story, give, contract and energy buttons play no tap sound here. Any
 				// click feedback for them has to come from their handlers.
-				this.btnSound.SetOnClickListener(delegate ()
+				this.btnSound.onClick.AddListener((System.Action)delegate ()
 				{
 					this.OnBtnSoundClick();
 				});
-				this.btnStory.SetOnClickListener(delegate ()
+				this.btnStory.onClick.AddListener((System.Action)delegate ()
 				{
 					this.OnBtnStoryClick();
 				});
-				this.btnGive.SetOnClickListener(delegate ()
+				this.btnGive.onClick.AddListener((System.Action)delegate ()
 				{
 					this.OnBtnGiveClick();
 				});
-				this.btnContract.SetOnClickListener(delegate ()
+				this.btnContract.onClick.AddListener((System.Action)delegate ()
 				{
 					this.OnBtnContractClick();
 				});
-				this.btnJingli.SetOnClickListener(delegate ()
+				this.btnJingli.onClick.AddListener((System.Action)delegate ()
 				{
 					this.OnBtnJingliclick();
 				});
-				this.btnLookShape.SetOnClickListener(delegate ()
+				this.btnLookShape.onClick.AddListener((System.Action)delegate ()
 				{
 					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
 					this.OnBtnLookShapeClick();
 				});
-				this.btnShapeRemove.SetOnClickListener(delegate ()
+				this.btnShapeRemove.onClick.AddListener((System.Action)delegate ()
 				{
 					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
 					this.OnBtnShapeRemoveClick();
 				});
-				this.btnCloseStory.SetOnClickListener(delegate ()
+				this.btnCloseStory.onClick.AddListener((System.Action)delegate ()
 				{
 					// Closing the story panel uses its own sound rather than the tap sound the
 					// other buttons use.
@@ -128,14 +128,14 @@ using TMPro;
 				});
 				// The talent detail button and the right button run the same handler, so a change
 				// to OnBtnClickTalent affects both.
-				this.btnTalentDetial.SetOnClickListener(delegate ()
+				this.btnTalentDetial.onClick.AddListener((System.Action)delegate ()
 				{
 					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
 					this.OnBtnClickTalent();
 				});
 				// This is the second entry to the talent handler. Keep its sound in step with the
 				// talent detail button's.
-				this.btnRight.SetOnClickListener(delegate ()
+				this.btnRight.onClick.AddListener((System.Action)delegate ()
 				{
 					AudioSystem.GetInstance().PlayUISE(UIConfig.UISE_Tap);
 					this.OnBtnClickTalent();
@@ -151,7 +151,7 @@ using TMPro;
 			{
 				// The talent list root is cleared on init, so only items created at run time
 				// appear and the count text is not joined by leftover children.
-				this.goTalentItemRoot.transform.DestroyAllChild(false);
+				this.goTalentItemRoot.transform.DestroyChild();
 			}
 		}
 	}

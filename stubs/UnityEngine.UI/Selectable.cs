@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.UI (UnityEngine.UI.dll): Selectable and the controls built on it (Button,
 // Toggle, Slider, Scrollbar, InputField, Dropdown). A Button's onClick runs the listeners added to
-// it; the rest keep the values set on them.
+// it, an InputField's onEndEdit the listeners added to it; the rest keep the values set on them.
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -126,6 +126,24 @@ namespace UnityEngine.UI
         }
 
         public InputField(IntPtr pointer) : base(pointer) { }
+
+        public sealed class SubmitEvent : UnityEvent<string>
+        {
+            static SubmitEvent()
+            {
+                Il2CppClassPointerStore<SubmitEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputField>.NativeClassPtr, "SubmitEvent");
+            }
+
+            public SubmitEvent(IntPtr pointer) : base(pointer) { }
+        }
+
+        sealed class Values
+        {
+            public SubmitEvent onEndEdit;
+        }
+
+        /// <summary>The event whose listeners the end of an edit runs, with the text entered.</summary>
+        public SubmitEvent onEndEdit => Data<Values>().onEndEdit ??= new SubmitEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubmitEvent>.NativeClassPtr));
     }
 
     public class Dropdown : Selectable
