@@ -1,0 +1,222 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnhollowerBaseLib;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+// The game's own UI scripts, each through the class as the game joins it: a window's Init and its
+// parts by key, a group binding its children, the hold-to-confirm click, the effect preview; then
+// the rules those jobs rest on. UiScriptsTests.Held.cs has the scripts whose bases wait on other
+// files.
+[Collection("PlayerLoop")]
+public unsafe partial class UiScriptsTests
+{
+    static IntPtr Method(Type wrapper, string field) =>
+        (IntPtr)wrapper.GetField(field, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+
+    static T Component<T>(string name) where T : Component => new GameObject(name).AddComponent<T>();
+
+    static IntPtr NewObject<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+    static string Arg(void** args, int i) => Il2CppRuntime.ReadString((IntPtr)args[i]);
+
+    static TimerMgr NewTimerMgr()
+    {
+        var timer = Component<TimerMgr>("timer");
+        timer.Init(() => { });
+        return timer;
+    }
+
+    [Fact]
+    public void TaoistHeartWindowInitsAndFindsItsPartsByKey()
+    {
+        var window = new UITaoistHeartBase(NewObject<UIBase>());
+        var parts = new Dictionary<string, IntPtr>
+        {
+            ["btnClose"] = Component<Button>("btnClose").Pointer,
+            ["goSeed"] = new GameObject("goSeed").Pointer,
+            ["textEmptyEffectLevel_1"] = Component<Text>("textEmptyEffectLevel_1").Pointer,
+        };
+        var inits = 0;
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIBase), "NativeMethodInfoPtr_Init_Public_Virtual_Void_0"), (self, args) => { inits++; return IntPtr.Zero; });
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIBase), "NativeMethodInfoPtr_GetParam_Public_Object_String_0"),
+            (self, args) => self == window.Pointer && parts.TryGetValue(Arg(args, 0), out var part) ? part : IntPtr.Zero);
+
+        window.Init();
+
+        Assert.Equal(1, inits);
+        Assert.Equal(parts["btnClose"], window.btnClose.Pointer);
+        Assert.Equal("goSeed", window.goSeed.name);
+        Assert.Equal(parts["textEmptyEffectLevel_1"], window.textEmptyEffectLevel_1.Pointer);
+        // A key the window doesn't hold, or a part of another type under the key, reads as null.
+        Assert.Null(window.goEffectLevel_1);
+        parts["imgTip"] = parts["goSeed"];
+        Assert.Null(window.imgTip);
+    }
+
+    [Fact]
+    public void SchoolAdminWindowTakesItsLabelsFromTheLocalisedTexts()
+    {
+        var window = new UISchoolAdminBase(NewObject<UIBase>());
+        window.textTitle = Component<Text>("textTitle");
+        window.textTip = Component<Text>("textTip");
+        window.textAdmin = Component<Text>("textAdmin");
+        window.textMark = Component<Text>("textMark");
+        window.textExpel = Component<Text>("textExpel");
+        Il2CppRuntime.SetMethodBody(Method(typeof(LocalPrefabDatas), "NativeMethodInfoPtr_GetLocaL_Public_Static_String_String_0"),
+            (self, args) => Il2CppRuntime.NewString("<" + Arg(args, 0) + ">"));
+
+        window.Init();
+
+        Assert.Equal("<SchoolAdminBase_textTitle_text>", window.textTitle.text);
+        Assert.Equal("<SchoolAdminBase_textExpel_text>", window.textExpel.text);
+    }
+
+    [Fact]
+    public void SchoolAdminGroupBindsItsDirectChildrenByExactNameBeforeTheBaseInit()
+    {
+        var root = new GameObject("goSchoolMain");
+        var post = Component<Image>("imgPost");
+        post.transform.SetParent(root.transform);
+        var button = Component<Button>("btnSchoolMain");
+        button.transform.SetParent(root.transform);
+        var nested = new GameObject("goLuckPos");
+        nested.transform.SetParent(button.transform);
+        new GameObject("TEXTNAME").transform.SetParent(root.transform);
+        var group = new UISchoolAdminBase.SchoolMainItem(NewObject<UIGroupBase>());
+        var baseInits = new List<IntPtr>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIGroupBase), "NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0"),
+            (self, args) => { baseInits.Add((IntPtr)args[0]); return IntPtr.Zero; });
+
+        group.Init(root.transform);
+
+        Assert.Equal(post.Pointer, group.imgPost.Pointer);
+        Assert.Equal(button.Pointer, group.btnSchoolMain.Pointer);
+        // Only direct children count, and names match case for case.
+        Assert.Null(group.goLuckPos);
+        Assert.Null(group.textName);
+        Assert.Equal(new[] { root.transform.Pointer }, baseInits);
+    }
+
+    [Fact]
+    public void NpcHeartGroupLooksItsControlsUpOnceAndCachesThem()
+    {
+        var heart = new UINPCInfoBase.Heart(NewObject<UINPCInfoBase.Heart>());
+        var name = Component<Text>("textHeartName");
+        var scroll = Component<ScrollRect>("srDescribe");
+        var lookups = new List<string>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIGroupBase), "NativeMethodInfoPtr_GetObj_Public_T_String_0"), (self, args) =>
+        {
+            lookups.Add(Arg(args, 0));
+            return Arg(args, 0) == "textHeartName" ? name.Pointer : scroll.Pointer;
+        });
+
+        Assert.Equal(name.Pointer, heart.textHeartName.Pointer);
+        Assert.Equal(name.Pointer, heart.textHeartName.Pointer);
+        Assert.Equal(scroll.Pointer, heart.srDescribe.Pointer);
+        Assert.Equal(scroll.Pointer, heart.srDescribe.Pointer);
+
+        Assert.Equal(new[] { "textHeartName", "srDescribe", "srDescribe" }, lookups);
+    }
+
+    [Fact]
+    public void QuickOKClickConfirmsTheTopWindowAfterItsDelays()
+    {
+        var window = new UITaoistHeartBase(NewObject<UIBase>());
+        window.isTrans = true;
+        var go = new GameObject("btnOK");
+        go.SetActive(false);
+        var click = go.AddComponent<UIQuickOKClick>();
+        click.button = go.AddComponent<Button>();
+        click.uI = window;
+        var before = new ColorBlock { normalColor = new Color(0.5f, 0.5f, 0.5f, 1f) };
+        click.button.colors = before;
+        var timeouts = new List<(IntPtr owner, float time, Il2CppSystem.Action call)>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(TimerCenter), "NativeMethodInfoPtr_SetTimeout_Public_Static_TimerCoroutine_Object_Single_Action_0"), (self, args) =>
+        {
+            timeouts.Add(((IntPtr)args[0], *(float*)args[1], new Il2CppSystem.Action((IntPtr)args[2])));
+            return NewObject<TimerCoroutine>();
+        });
+        var tops = new List<IntPtr>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIStack), "NativeMethodInfoPtr_IsTopUI_Public_Static_Boolean_UIBase_0"),
+            (self, args) => Il2CppRuntime.ToNative((IntPtr)args[0] == window.Pointer, typeof(bool)));
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIQuickOKClick), "NativeMethodInfoPtr_AddBtnNavition_Public_Static_Void_UIBase_0"),
+            (self, args) => { tops.Add((IntPtr)args[0]); return IntPtr.Zero; });
+
+        go.SetActive(true);
+        PlayerLoop.Frame();
+        go.SetActive(false);
+
+        // Start waits 0.2 s on the window; each frame's Update waits 0.46 s more on the button.
+        Assert.Equal((window.Pointer, 0.2f), (timeouts[0].owner, timeouts[0].time));
+        Assert.Equal((go.Pointer, 0.46f), (timeouts[1].owner, timeouts[1].time));
+        timeouts[1].call.Invoke();
+        Assert.Equal(new[] { window.Pointer }, tops);
+        Assert.False(window.isTrans);
+        Assert.True(window.isShow);
+        Assert.False(click.button.interactable);
+        Assert.Equal(new Color(1f, 1f, 1f, 1f), click.button.colors.normalColor);
+        Assert.Equal(0.12f, timeouts[2].time);
+        timeouts[2].call.Invoke();
+        Assert.True(click.button.interactable);
+        Assert.Equal(before.normalColor, click.button.colors.normalColor);
+        UnityEngine.Object.Destroy(go);
+    }
+
+    [Fact]
+    public void EffectPreviewShowsEachEffectInTurnForOneSecond()
+    {
+        var timer = NewTimerMgr();
+        var preview = Component<UIBattleEffectPreview>("UIBattleEffectPreview");
+        preview.paths = new[] { "hit,slash", "ice" };
+        preview.pathsName = new[] { "Fire", "Frost" };
+        preview.scale = new Vector3(2f, 2f, 2f);
+        preview.pos = new Vector3(1f, 2f, 0f);
+        var shown = new List<GameObject>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_GetInstance_Public_Static_UIEffectManager_0"), (self, args) => NewObject<UIEffectManager>());
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_CreateEffect_Public_GameObject_String_Boolean_Transform_Action_1_GameObject_Vector3_Vector3_Vector3_0"), (self, args) =>
+        {
+            var effect = new GameObject(Arg(args, 0));
+            effect.SetActive(false);
+            shown.Add(effect);
+            return effect.Pointer;
+        });
+
+        preview.Init();
+
+        var first = shown[0];
+        Assert.Equal("Fire/hit", first.name);
+        Assert.True(first.activeSelf);
+        Assert.Equal(preview.transform.Pointer, first.transform.parent.Pointer);
+        Assert.Equal(preview.scale, first.transform.localScale);
+        Assert.Equal(preview.pos, first.transform.localPosition);
+        Assert.NotNull(preview.cor);
+        PlayerLoop.RunFrames(50);
+        Assert.True(first != null);
+        Assert.True(PlayerLoop.RunUntil(() => first == null, 30));
+        UnityEngine.Object.Destroy(timer.gameObject);
+    }
+
+    [Fact]
+    public void EffectPreviewGoesThroughEachGroupThenBackToTheFirst()
+    {
+        var timer = NewTimerMgr();
+        var preview = Component<UIBattleEffectPreview>("UIBattleEffectPreview");
+        preview.paths = new[] { "hit,slash", "ice" };
+        preview.pathsName = new[] { "Fire", "Frost" };
+        var names = new List<string>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_GetInstance_Public_Static_UIEffectManager_0"), (self, args) => NewObject<UIEffectManager>());
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_CreateEffect_Public_GameObject_String_Boolean_Transform_Action_1_GameObject_Vector3_Vector3_Vector3_0"),
+            (self, args) => { names.Add(Arg(args, 0)); return new GameObject(Arg(args, 0)).Pointer; });
+
+        preview.Init();
+        for (var i = 0; i < 3; i++)
+            preview.OnUpdate();
+
+        Assert.Equal(new[] { "Fire/hit", "Fire/slash", "Frost/ice", "Fire/hit" }, names);
+        Assert.Equal(new[] { "hit", "slash" }, preview.items[0].effects);
+        UnityEngine.Object.Destroy(timer.gameObject);
+    }
+}
