@@ -25,5 +25,18 @@ public partial class AIHumanState
             NativeFieldInfoPtr_corAttack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "corAttack");
             NativeFieldInfoPtr_nextSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "nextSkill");
         }
+
+        /// <summary>
+        /// The action's own steps on entering and leaving, which Into and Exit run after the base's.
+        /// </summary>
+        private void OnInto()
+        {
+            Il2CppNativeCall.Call<object>(Il2CppNativeCall.Method<AIHumanState.ActionSkillLeft>("OnInto", "System.Void"), this);
+        }
+
+        private void OnExit()
+        {
+            Il2CppNativeCall.Call<object>(Il2CppNativeCall.Method<AIHumanState.ActionSkillLeft>("OnExit", "System.Void"), this);
+        }
     }
 }

@@ -15,7 +15,7 @@ public class BattleTrigger43 : BattleTriggerBase
 
 	public override void Destroy()
 	{
-		ETypeData.UnitDie.RemoveEvent(new Action<ETypeData>(this.OnUnitDie));
+		g.events.Off(EBattleType.UnitDie, new Action<ETypeData>(this.OnUnitDie));
 		BattleMaster.NotifyAction -= new Action<UnitCtrlBase>(this.UnitDie);
 		base.Destroy();
 	}

@@ -14,7 +14,7 @@ public class BattleTrigger5 : BattleTriggerBase
 
 	public override void Destroy()
 	{
-		ETypeData.UnitUpdateProperty.RemoveEvent(new Action<ETypeData>(this.OnUnitUpdateProperty));
+		g.events.Off(EBattleType.UnitUpdateProperty, new Action<ETypeData>(this.OnUnitUpdateProperty));
 		base.Destroy();
 	}
 

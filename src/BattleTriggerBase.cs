@@ -52,7 +52,7 @@ public class BattleTriggerBase : Il2CppSystem.Object
 	}
 	
 	[CallerCount(13104)]
-	public unsafe void Destroy()
+	public virtual unsafe void Destroy()
 	{
 		// This throws early when the wrapper has no native object, before any native call is
 		// attempted.

@@ -9,7 +9,7 @@ using UnityEngine;
 /// through the pointer held by the base class. Field accessors read or write memory at offsets the
 /// runtime reports, and methods go through il2cpp_runtime_invoke.
 /// </summary>
-public class BulletBase : Il2CppSystem.Object
+public partial class BulletBase : Il2CppSystem.Object
 {
 	public unsafe bool isDestroy
 	{

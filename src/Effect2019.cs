@@ -15,7 +15,7 @@ public partial class Effect2019 : EffectBase
 	{
 		if (this.cor != null)
 		{
-			base.StopCoroutine(this.cor);
+			this.cor.Stop();
 		}
 		base.Destroy();
 	}

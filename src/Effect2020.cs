@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Effect2020 : EffectBase
+public partial class Effect2020 : EffectBase
 {
 	public TimerCoroutine cor;
 
@@ -12,7 +12,7 @@ public class Effect2020 : EffectBase
 	{
 		if (this.cor != null)
 		{
-			base.StopCoroutine(this.cor);
+			this.cor.Stop();
 		}
 		base.Destroy();
 	}

@@ -12,7 +12,7 @@ using UnityEngine.SceneManagement;
 /// Managed view over the native battle-effect type; each property reads or writes the native
 /// object's memory directly, so changes are seen by the game at once.
 /// </summary>
-public class EffectBase : Il2CppSystem.Object
+public partial class EffectBase : Il2CppSystem.Object
 {
     /// <summary>
     /// Wraps an existing native object at ptr without allocating or constructing anything; the

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 /// field at its runtime offset, and each method forwards to the native implementation. A wrapper
 /// holds only the native pointer, so two wrappers over the same pointer see the same data.
 /// </summary>
-public class EffectDataBase : Il2CppSystem.Object
+public partial class EffectDataBase : Il2CppSystem.Object
 {
 	public class EffectLayer : Il2CppSystem.Object
 	{
@@ -1298,6 +1298,8 @@ public class EffectDataBase : Il2CppSystem.Object
 		NativeFieldInfoPtr_allLayerData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDataBase>.NativeClassPtr, "allLayerData");
 		NativeFieldInfoPtr_onAddLayerTimeCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDataBase>.NativeClassPtr, "onAddLayerTimeCall");
 		NativeFieldInfoPtr_onDelLayerCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDataBase>.NativeClassPtr, "onDelLayerCall");
+		NativeFieldInfoPtr_effectManageData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDataBase>.NativeClassPtr, "effectManageData");
+		NativeFieldInfoPtr_particle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDataBase>.NativeClassPtr, "particle");
 		// These tokens belong to EffectDataBase's own metadata range. They must stay in step with
 		// the loaded assembly.
 		NativeMethodInfoPtr_get_layerCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDataBase>.NativeClassPtr, 100667250);

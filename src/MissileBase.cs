@@ -9,7 +9,7 @@ public class MissileBase : Il2CppSystem.Object
 {
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 147332, RefRangeEnd = 147335, XrefRangeStart = 147330, XrefRangeEnd = 147332, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Destroy()
+	public virtual unsafe void Destroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 /// Wrapper over a native SkillAttack. The same access rules apply as in GodEyeSkillDataBase:
 /// reference fields need the write barrier, while value fields are copied in and out directly.
 /// </summary>
-public class SkillAttack : SkillBase
+public partial class SkillAttack : SkillBase
 {
     // Fields
     private static readonly nint NativeFieldInfoPtr_enableUseSkill;

@@ -27,6 +27,7 @@ public sealed partial class SpecialBattle62 : SpecialBattleBase
         private static readonly IntPtr NativeFieldInfoPtr_unitA;
         private static readonly IntPtr NativeFieldInfoPtr_unitB;
         private static readonly IntPtr NativeMethodInfoPtr__PlayOnStageAnim_b__0_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__PlayOnStageAnim_b__2_Internal_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__PlayOnStageAnim_b__4_Internal_Void_0;
         // CCTOR

@@ -416,6 +416,10 @@ public partial class SpecialBattle65 : SpecialBattleBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		public __c__DisplayClass34_0(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 187487, XrefRangeEnd = 187557, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _NPCAutoSelectRoomEye_b__1()

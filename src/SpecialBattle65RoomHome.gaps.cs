@@ -19,4 +19,6 @@ public partial class SpecialBattle65RoomHome
         NativeFieldInfoPtr_reliveGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65RoomHome>.NativeClassPtr, "reliveGo");
         NativeFieldInfoPtr_relivePosi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65RoomHome>.NativeClassPtr, "relivePosi");
     }
+
+    public SpecialBattle65RoomHome(IntPtr pointer) : base(pointer) { }
 }

@@ -5,43 +5,41 @@ using DG.Tweening;
 /// <summary>
 /// 业务逻辑：胜利条件评价
 /// </summary>
-public class SpecialBattle65RoomScore
+public partial class SpecialBattle65RoomScore : Il2CppSystem.Object
 {
 
-    ActorCamp camp;
-    List<SpecialBattle65UnitBase> allUnits;
     ConfDungeonSpecial65Item conf;
 
     //成就满足判断
     public int FriendAll()
     {
         // With no allied units, this returns 1.
-        foreach (var item in allUnits.FindAll(u => u.camp == camp))
+        foreach (var item in allUnits.FindAll(u => u.actor.camp == camp))
         {
-            if (item.hp <= 0) return 0;
+            if (item.GetHealth() <= 0) return 0;
         }
         return 1;
     }
     public int NoEnemy()
     {
         // Any camp other than ours counts as an opponent, and an empty list returns 1.
-        foreach (var item in allUnits.FindAll(u => u.camp != camp))
+        foreach (var item in allUnits.FindAll(u => u.actor.camp != camp))
         {
-            if (item.hp > 0) return 0;
+            if (item.GetHealth() > 0) return 0;
         }
         return 1;
     }
     public int EnemyMore()
     {
         // All allies must be alive before any enemy deaths are counted.
-        foreach (var item in allUnits.FindAll(u => u.camp == camp))
+        foreach (var item in allUnits.FindAll(u => u.actor.camp == camp))
         {
-            if (item.hp <= 0) return 0;
+            if (item.GetHealth() <= 0) return 0;
         }
         int botDie = 0;
-        foreach (var item in allUnits.FindAll(u => u.camp != camp))
+        foreach (var item in allUnits.FindAll(u => u.actor.camp != camp))
         {
-            if (item.hp <= 0) botDie += 1;
+            if (item.GetHealth() <= 0) botDie += 1;
         }
         // At least two opponent units must be down; with one, this returns 0.
         return botDie >= 2 ? 1 : 0;
@@ -49,16 +47,16 @@ public class SpecialBattle65RoomScore
     public int EyeDie()
     {
         List<SpecialBattle65UnitBase> units;
-        units = allUnits.FindAll(u => u.camp == ActorCamp.Enemy);
+        units = allUnits.FindAll(u => u.actor.camp == ActorCamp.Enemy);
         int botDie = 0;
         int botDieAll = 0;
         foreach (var item in units)
         {
-            if (item.conf.Id == 65950 && item.hp <= 0)//个体击杀
+            if (item.conf.id == 65950 && item.GetHealth() <= 0)//个体击杀
             {
                 botDie += 1;
             }
-            if ((item.conf.Id == 65950 || item.conf.Id == 65951) && item.hp <= 0)//群体击杀
+            if ((item.conf.id == 65950 || item.conf.id == 65951) && item.GetHealth() <= 0)//群体击杀
             {
                 botDieAll += 1;
             }
@@ -77,10 +75,10 @@ public class SpecialBattle65RoomScore
     /// </summary>
     public int FriendHave()
     {
-        List<SpecialBattle65UnitBase> units = allUnits.FindAll(u => u.camp == camp);
+        List<SpecialBattle65UnitBase> units = allUnits.FindAll(u => u.actor.camp == camp);
         foreach (var item in units)
         {
-            if (item.conf.Id == 65950 || item.conf.Id == 65951)
+            if (item.conf.id == 65950 || item.conf.id == 65951)
             {
                 return 1;
             }
@@ -89,10 +87,10 @@ public class SpecialBattle65RoomScore
     }
     public int FriendNo()
     {
-        List<SpecialBattle65UnitBase> units = allUnits.FindAll(u => u.camp == camp);
+        List<SpecialBattle65UnitBase> units = allUnits.FindAll(u => u.actor.camp == camp);
         foreach (var item in units)
         {
-            if (item.conf.Id == 65950 || item.conf.Id == 65951)
+            if (item.conf.id == 65950 || item.conf.id == 65951)
             {
                 return 0;
             }
@@ -102,10 +100,10 @@ public class SpecialBattle65RoomScore
     public int EyeNoDie()
     {
         List<SpecialBattle65UnitBase> units;
-        units = allUnits.FindAll(u => u.camp == ActorCamp.Enemy);
+        units = allUnits.FindAll(u => u.actor.camp == ActorCamp.Enemy);
         foreach (var item in units)
         {
-            if (item.conf.Id == 65950 || item.conf.Id == 65951)
+            if (item.conf.id == 65950 || item.conf.id == 65951)
             {
                 return 0;
             }
@@ -115,13 +113,13 @@ public class SpecialBattle65RoomScore
     public int IsHavePlayer()
     {
         List<SpecialBattle65UnitBase> units;
-        units = allUnits.FindAll(u => u.camp == ActorCamp.Friend);
+        units = allUnits.FindAll(u => u.actor.camp == ActorCamp.Friend);
         bool isHavePlayer = false;
         foreach (var item in units)
         {
             // Any Friend unit whose Id is outside 65900 to 65919 fails the whole check at once, so
             // the team must be made only of these Ids.
-            if (item.conf.Id == 65900 || item.conf.Id == 65901 || item.conf.Id == 65902 || item.conf.Id == 65903 || item.conf.Id == 65904 || item.conf.Id == 65905 || item.conf.Id == 65906 || item.conf.Id == 65907 || item.conf.Id == 65908 || item.conf.Id == 65909 || item.conf.Id == 65910 || item.conf.Id == 65911 || item.conf.Id == 65912 || item.conf.Id == 65913 || item.conf.Id == 65914 || item.conf.Id == 65915 || item.conf.Id == 65916 || item.conf.Id == 65917 || item.conf.Id == 65918 || item.conf.Id == 65919)
+            if (item.conf.id == 65900 || item.conf.id == 65901 || item.conf.id == 65902 || item.conf.id == 65903 || item.conf.id == 65904 || item.conf.id == 65905 || item.conf.id == 65906 || item.conf.id == 65907 || item.conf.id == 65908 || item.conf.id == 65909 || item.conf.id == 65910 || item.conf.id == 65911 || item.conf.id == 65912 || item.conf.id == 65913 || item.conf.id == 65914 || item.conf.id == 65915 || item.conf.id == 65916 || item.conf.id == 65917 || item.conf.id == 65918 || item.conf.id == 65919)
             {
                 isHavePlayer = true;
             }

@@ -1,4 +1,4 @@
-public class SpecialBattle65UnitBase : Il2CppSystem.Object
+public partial class SpecialBattle65UnitBase : Il2CppSystem.Object
 {
     [UnhollowerBaseLib.Attributes.CallerCountAttribute(20990)]
     public unsafe SpecialBattle65UnitBase() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<SpecialBattle65UnitBase>.NativeClassPtr))
@@ -163,6 +163,7 @@ public class SpecialBattle65UnitBase : Il2CppSystem.Object
         NativeFieldInfoPtr_noDieEff = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<SpecialBattle65UnitBase>.NativeClassPtr, "noDieEff");
         NativeFieldInfoPtr_onUnitDieCall = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<SpecialBattle65UnitBase>.NativeClassPtr, "onUnitDieCall");
         NativeFieldInfoPtr_onActorDieCall = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<SpecialBattle65UnitBase>.NativeClassPtr, "onActorDieCall");
+        NativeFieldInfoPtr_conf = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<SpecialBattle65UnitBase>.NativeClassPtr, "conf");
         // Method pointers are bound by metadata token, not by name. The tokens must match the
         // loaded Assembly-CSharp build, or each wrapper invokes a different native method with the
         // same argument layout.

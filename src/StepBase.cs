@@ -63,7 +63,7 @@ public class StepBase : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(12)]
 	[CachedScanResults(RefRangeStart = 162311, RefRangeEnd = 162323, XrefRangeStart = 162253, XrefRangeEnd = 162311, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Init(UnitCtrlBase unit, DataProps.PropsStepData stepData)
+	public virtual unsafe void Init(UnitCtrlBase unit, DataProps.PropsStepData stepData)
 	{
 		// Throws before any native call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -87,7 +87,7 @@ public class StepBase : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 162347, RefRangeEnd = 162353, XrefRangeStart = 162323, XrefRangeEnd = 162347, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool IsCreate()
+	public virtual unsafe bool IsCreate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -135,7 +135,7 @@ public class StepBase : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(12)]
 	[CachedScanResults(RefRangeStart = 162402, RefRangeEnd = 162414, XrefRangeStart = 162394, XrefRangeEnd = 162402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnCreate(SkillCreateData skillCreateData)
+	public virtual unsafe void OnCreate(SkillCreateData skillCreateData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -151,7 +151,7 @@ public class StepBase : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(12)]
 	[CachedScanResults(RefRangeStart = 162436, RefRangeEnd = 162448, XrefRangeStart = 162432, XrefRangeEnd = 162436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Destroy()
+	public virtual unsafe void Destroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -164,7 +164,7 @@ public class StepBase : Il2CppSystem.Object
 	/// Step duration as an int computed on the native side, with no unit conversion here.
 	/// </summary>
 	[CallerCount(25)]
-	public unsafe int GetStepDurationTime()
+	public virtual unsafe int GetStepDurationTime()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 
-public class UnitCtrlBase : Il2CppSystem.Object
+public partial class UnitCtrlBase : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_IsSuspendTimer;
     private static readonly IntPtr NativeMethodInfoPtr_get_isLive_Public_get_Boolean_0;

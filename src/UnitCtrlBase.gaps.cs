@@ -1,0 +1,18 @@
+/// <summary>
+/// The members of UnitCtrlBase that Effect1146 calls: the unit's id, and the crystal points and
+/// skill shield an effect grants.
+/// </summary>
+public partial class UnitCtrlBase
+{
+    public string unitId => Il2CppNativeCall.Call<string>(Il2CppNativeCall.Method<UnitCtrlBase>("get_unitId", "System.String"), this);
+
+    public void AddCrystalPoint(Il2CppSystem.Object source, int value, bool isShow, UnitCtrlBase addUnit, UnitCtrlBase fromUnit, bool isSkill, bool isEffect)
+    {
+        Il2CppNativeCall.Call<object>(Il2CppNativeCall.Method<UnitCtrlBase>("AddCrystalPoint", "System.Void", "System.Object", "System.Int32", "System.Boolean", "UnitCtrlBase", "UnitCtrlBase", "System.Boolean", "System.Boolean"), this, source, value, isShow, addUnit, fromUnit, isSkill, isEffect);
+    }
+
+    public void AddSkillShield(float value, string fromUnitId)
+    {
+        Il2CppNativeCall.Call<object>(Il2CppNativeCall.Method<UnitCtrlBase>("AddSkillShield", "System.Void", "System.Single", "System.String"), this, value, fromUnitId);
+    }
+}
