@@ -14,4 +14,14 @@ public static class TransformExtend
         child.SetParent(parent, false);
         return child;
     }
+
+    /// <summary>
+    /// Sets the X of t's local scale, keeping Y and Z.
+    /// </summary>
+    public static void ScaleX(this Transform t, float x)
+    {
+        Vector3 scale = t.localScale;
+        scale.x = x;
+        t.localScale = scale;
+    }
 }
