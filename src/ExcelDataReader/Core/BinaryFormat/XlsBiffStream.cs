@@ -8,7 +8,7 @@ namespace ExcelDataReader.Core.BinaryFormat
     /// <summary>
     /// Represents the Workbook Stream of a BIFF8 file.
     /// </summary>
-    public partial class XlsBiffStream : IDisposable
+    public partial class XlsBiffStream : Il2CppSystem.Object, IDisposable
     {
         #region properties
 

@@ -1,7 +1,12 @@
+using System;
 namespace ExcelDataReader.Core.BinaryFormat
 {
     public partial class XlsBiffStream
     {
+        public XlsBiffStream(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>A fresh decryptor of the stream's cipher for the given block.</summary>
         private void CreateBlockDecryptor(int blockNumber)
         {

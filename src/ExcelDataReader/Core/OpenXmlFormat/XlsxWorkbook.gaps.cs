@@ -1,3 +1,4 @@
+using System;
 using System.Xml;
 using ExcelDataReader.Core.OpenXmlFormat.XmlFormat;
 
@@ -5,6 +6,10 @@ namespace ExcelDataReader.Core.OpenXmlFormat
 {
 	public partial class XlsxWorkbook
 	{
+		public XlsxWorkbook(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Adds the sheet element the reader stands on to Sheets, with its name, sheet id,
 		/// relationship id and visible state (attribute names as XmlWorkbookReader holds them).
