@@ -7,6 +7,10 @@ namespace ExcelDataReader.Core.BinaryFormat
         {
         }
 
+        public XlsBiffStream()
+        {
+        }
+
         /// <summary>A fresh decryptor of the stream's cipher for the given block.</summary>
         private void CreateBlockDecryptor(int blockNumber)
         {
