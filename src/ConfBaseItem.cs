@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 /// <summary>
 /// Wrapper over the native base of every config row: the row's id. The rows of each table derive it.
 /// </summary>
-public class ConfBaseItem : Il2CppSystem.Object
+public partial class ConfBaseItem : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_id;
 

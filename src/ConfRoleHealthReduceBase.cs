@@ -32,7 +32,7 @@ public partial class ConfRoleHealthReduceBase : ConfBase
     private void Init1()
     {
         // This replaces the whole list, so rows added before Init are dropped.
-        _allConfList = ConfigManager._currentManager.ExcelDataProc_RoleHealthReduce.GetAllItem();
+        _allConfList = BuildConfList<ConfRoleHealthReduceItem>();
     }
 
     public override void AddItem(ConfBaseItem item)

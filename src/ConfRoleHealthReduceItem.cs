@@ -1,4 +1,4 @@
-public class ConfRoleHealthReduceItem : ConfBaseItem
+public partial class ConfRoleHealthReduceItem : ConfBaseItem
 {
     public string key;
 

@@ -1,6 +1,6 @@
 using System;
 
-public partial class ConfRoleLogLocal
+public partial class ConfRoleLogLocal : ConfRoleLogLocalBase
 {
 	public ConfRoleLogLocal(IntPtr pointer) : base(pointer)
 	{

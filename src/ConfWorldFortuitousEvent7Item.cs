@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib;
 /// no managed copy of the fields exists and two wrappers over the same pointer always see the same
 /// values.
 /// </summary>
-public class ConfWorldFortuitousEvent7Item : ConfBaseItem
+public partial class ConfWorldFortuitousEvent7Item : ConfBaseItem
 {
 	/// <summary>
 	/// Allocates the native object, wraps it through the pointer constructor, then runs the native

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 /// <summary>
 /// The game's data manager as the task hall reads it: the one instance and its school task hall.
 /// </summary>
-public class GameDataMgr : Il2CppSystem.Object
+public partial class GameDataMgr : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_instance;
     private static readonly IntPtr NativeFieldInfoPtr_schoolTaskHall;

@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 
-public class MapBuildSchool : MapBuildBase
+public partial class MapBuildSchool : MapBuildBase
 {
 
     static MapBuildSchool()

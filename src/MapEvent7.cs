@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using static DataMap;
-using DataPlayer;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
@@ -94,7 +93,7 @@ public partial class MapEvent7 : MapEventBase
 		// An event with no attacking sects is removed at once.
 		if (this.data.attker.Length == 0)
 		{
-			this.DestroyData();
+			this.DelEvent();
 		}
 		else if (MapMgr.IsInCity(this.confEvent7Item.Area_Position[0]))
 		{

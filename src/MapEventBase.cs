@@ -50,7 +50,7 @@ public class MapEventBase : Il2CppSystem.Object
 
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 2942983L, RefRangeEnd = 2942990L, XrefRangeStart = 2942909L, XrefRangeEnd = 2942983L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Init(DataMap.EventData eventData)
+	public virtual unsafe void Init(DataMap.EventData eventData)
 	{
 		// The result is discarded. The call only makes this throw early when the proxy holds no
 		// native object, before any argument is marshalled.
@@ -67,7 +67,7 @@ public class MapEventBase : Il2CppSystem.Object
 
 	[CachedScanResults(RefRangeStart = 2943038L, RefRangeEnd = 2943045L, XrefRangeStart = 2942990L, XrefRangeEnd = 2943038L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(7)]
-	public unsafe void Destroy()
+	public virtual unsafe void Destroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -147,7 +147,7 @@ public class MapEventBase : Il2CppSystem.Object
 
 	[CachedScanResults(RefRangeStart = 2943250L, RefRangeEnd = 2943255L, XrefRangeStart = 2943182L, XrefRangeEnd = 2943250L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(5)]
-	public unsafe void NewCreate()
+	public virtual unsafe void NewCreate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

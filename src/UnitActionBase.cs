@@ -9,7 +9,7 @@ using UnhollowerRuntimeLib;
 /// property reads or writes native object memory, and every method forwards to native code and
 /// rethrows any native exception.
 /// </summary>
-public class UnitActionBase : Il2CppSystem.Object
+public partial class UnitActionBase : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Wrapper for the native closure class that holds the text and values captured by AddTip.

@@ -23,7 +23,7 @@ public partial class UnitActionGridAddArea : UnitActionBase
 		return UnitActionGridAddArea.IsAddArea(this.oldSchoold, this.point);
 	}
 
-	protected override void OnCreate()
+	public override void OnCreate()
 	{
 		this.oldSchoold = MapStatus.Instance.GetMapBuildSchool(this.point);
 	}
@@ -31,7 +31,7 @@ public partial class UnitActionGridAddArea : UnitActionBase
 	public static MonstData_MapBuildSchool GetDungeon(int floor, Vector2Int point)
 	{
 		MonstData_MapBuildSchool monstData_MapBuildSchool = new MonstData_MapBuildSchool();
-		List<bool> mapBuildSchoolPaper = EntranceManager.GetMapBuildSchoolPaper();
+		Il2CppSystem.Collections.Generic.List<bool> mapBuildSchoolPaper = EntranceManager.GetMapBuildSchoolPaper();
 		int offset = 0;
 		int result;
 		// Up to five random draws look for a slot that is still true; result ends as the draw

@@ -18,8 +18,8 @@ public class UnitActionGridAddSafety : UnitActionBase
 		this.addValue = 100 + ItemData.GetFlagNum(24) * 20;
 	}
 
-	protected override void OnCreate()
+	public override void OnCreate()
 	{
-		this.grid.manaLavel += this.addValue;
+		this.grid.safety += this.addValue;
 	}
 }
