@@ -1,12 +1,9 @@
-using Azarashi.EasyScroll;
 using DG.Tweening;
 using System.Collections.Generic;
 using TMPro;
-using UniRx;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using static WebRequestManager;
 using Debug = UnityEngine.Debug;
 
 public partial class SceneGame : SceneBase
@@ -42,10 +39,10 @@ public partial class SceneGame : SceneBase
 		this.errorLogStr = new Il2CppSystem.Collections.Generic.List<string>();
 		
 		// 処理時間計測のログ
-		var logTime = new CodeTimeLog();
-		// logStart and logEnd take the same label, so both calls must change together to pair the
-		// timing.
-		logTime.logStart("Scene/内容");
+		var logTime = new CodeTimeLog("Scene/内容");
+		// The label given here and to End below is the same, so both must change together to pair
+		// the timing.
+		logTime.Start();
 		
 		
 		// Scene移行時のキャッシュを渡す
@@ -53,7 +50,7 @@ public partial class SceneGame : SceneBase
 		
 		
 		// 処理時間計測のログ
-		logTime.logEnd("Scene/内容");
+		logTime.End("Scene/内容", true, true);
 	}
 
 	// 後処理
