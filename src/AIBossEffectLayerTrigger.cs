@@ -2,8 +2,6 @@ using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Game;
-using Game.UI.Plot.Image;
-using GameLogic.Effect;
 using UnityEngine;
 
 public class AIBossEffectLayerTrigger : AIBossTrigger
@@ -22,7 +20,7 @@ public class AIBossEffectLayerTrigger : AIBossTrigger
         this.curTime = 0f;
         // Runs every frame until stopped; curTime is reset first so re-enabling restarts the full
         // wait from zero.
-        this.corCall = DelayCallUnitManager.instance.Call(() =>
+        this.corCall = DelayCallUnitManager.instance.Call((System.Action)(() =>
         {
             this.curTime += Time.deltaTime;
             if (this.curTime >= this.targgerTime)
@@ -42,7 +40,7 @@ public class AIBossEffectLayerTrigger : AIBossTrigger
                 // call itself keeps running with its -1 count.
                 this.corCall = null;
             }
-        }, 0f, -1);
+        }), 0f, -1);
     }
 
     public override void Disable()

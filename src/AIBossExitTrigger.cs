@@ -1,7 +1,6 @@
 using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Game;
 using UnityEngine;
 
 public class AIBossExitTrigger : AIBossTrigger
@@ -14,12 +13,12 @@ public class AIBossExitTrigger : AIBossTrigger
     public override void Enable()
     {
         base.Enable();
-        BattleSimulation.instance.ActiveBoss.AIManager.AIExit += this.OnAIExit;
+        this.exitState.onAIExitCall += (System.Action)this.OnAIExit;
     }
 
     public override void Disable()
     {
-        BattleSimulation.instance.ActiveBoss.AIManager.AIExit -= this.OnAIExit;
+        this.exitState.onAIExitCall -= (System.Action)this.OnAIExit;
         base.Disable();
     }
 
@@ -29,7 +28,7 @@ public class AIBossExitTrigger : AIBossTrigger
         this.dontTrigger = false;
         // Unsubscribes itself after the first exit so later exits do not fire it again; Disable
         // removes it once more.
-        BattleSimulation.instance.ActiveBoss.AIManager.AIExit -= this.OnAIExit;
+        this.exitState.onAIExitCall -= (System.Action)this.OnAIExit;
     }
 
     public AIState exitState;

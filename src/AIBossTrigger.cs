@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 /// Base proxy for boss triggers; holds the boss tuning entry and exposes Init and Trigger, which
 /// subclasses override natively.
 /// </summary>
-public class AIBossTrigger : AITrigger
+public partial class AIBossTrigger : AITrigger
 {
 	private static readonly IntPtr NativeFieldInfoPtr_bossValueConf;
 	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_ConfBattleAIBossValueItem_0;

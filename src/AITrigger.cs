@@ -43,7 +43,7 @@ public class AITrigger : FSMTrigger
 	}
 
 	[CallerCount(0)]
-	public unsafe void Init(UnitCtrlBase unit)
+	public unsafe virtual void Init(UnitCtrlBase unit)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

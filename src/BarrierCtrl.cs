@@ -8,7 +8,7 @@ using UnityEngine;
 /// Managed wrapper around a native BarrierCtrl object. Every member reads, writes or calls on that
 /// native object, so nothing here holds state of its own.
 /// </summary>
-public class BarrierCtrl : MonoBehaviour
+public partial class BarrierCtrl : MonoBehaviour
 {
 	/// <summary>
 	/// Read-only view of the hit points, computed by the native getter rather than read from mCurHP

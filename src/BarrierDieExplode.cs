@@ -9,7 +9,7 @@ public class BarrierDieExplode : MonoBehaviour
 		BarrierCtrl barrier = this.barrier;
 		// Appends to the existing handler rather than replacing it, so other listeners on barrier
 		// death still run.
-		barrier.onBarrierReduceOver = (Action)Delegate.Combine(barrier.onBarrierReduceOver, new Action(OnBarrierDie));
+		barrier.onDieCall = (Il2CppSystem.Action)Il2CppSystem.Delegate.Combine(barrier.onDieCall, (Il2CppSystem.Action)new Action(OnBarrierDie));
 	}
 
     void OnBarrierDie()

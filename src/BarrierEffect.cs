@@ -13,7 +13,7 @@ public class BarrierEffect : MonoBehaviour
 		BarrierCtrl barrierCtrl = this.barrierCtrl;
 		// Combined with existing handlers so the smash sound plays alongside other death
 		// reactions.
-		barrierCtrl.onBarrierReduceOver = (Action)Delegate.Combine(barrierCtrl.onBarrierReduceOver, new Action(delegate
+		barrierCtrl.onDieCall = (Il2CppSystem.Action)Il2CppSystem.Delegate.Combine(barrierCtrl.onDieCall, (Il2CppSystem.Action)new Action(delegate
 		{
 			Affair.SoundHelper.PlaySoundEffect("锤击玻璃", false);
 		}));

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Caldevik.Core;
-using Caldevik.Core.SoundEffect;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -69,7 +68,7 @@ public partial class BattleEndMgr
 
 	public void BattleEndEffect()
 	{
-		List<UnitCtrlBase> unitCtrlList = BattleMgr.I.unitCtrlList;
+		Il2CppSystem.Collections.Generic.List<UnitCtrlBase> unitCtrlList = BattleMgr.I.unitCtrlList;
 
         int count = unitCtrlList.Count;
 		for (int i = 0; i < count; i++)

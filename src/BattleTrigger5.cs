@@ -26,7 +26,7 @@ public class BattleTrigger5 : BattleTriggerBase
 			return;
 		}
 		// Updates whose property carries no value stop here.
-		if (!((DataModel<EUpdatePropertyType, int>)e.property).HasValue)
+		if (!e.property.Cast<DataModel<EUpdatePropertyType, int>>().HasValue)
 		{
 			return;
 		}

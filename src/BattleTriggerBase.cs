@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-public class BattleTriggerBase : Il2CppSystem.Object
+public partial class BattleTriggerBase : Il2CppSystem.Object
 {
 	public BattleTriggerBase(IntPtr value) : base(value)
 	{

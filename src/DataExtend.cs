@@ -9,7 +9,7 @@ using UnityEngine;
 /// The helpers CacheMgr and DataMgr use on paths, lists and save data: separators, bounds, the
 /// save file's AES form, a number from a text and an object's JSON for the log.
 /// </summary>
-public static class DataExtend
+public static partial class DataExtend
 {
 	private static readonly byte[] aesKey = SHA256.HashData(Encoding.UTF8.GetBytes("CacheMgr save data"));
 

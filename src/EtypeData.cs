@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-public class ETypeData : Il2CppSystem.Object
+public partial class ETypeData : Il2CppSystem.Object
 {
 	[CallerCount(1)]
 	public unsafe void ObjToData(Il2CppReferenceArray<Il2CppSystem.Object> obj)

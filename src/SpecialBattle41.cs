@@ -33,7 +33,7 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
     {
         Sound.PlayBgmToggleByName("BGM_JT_PowerOfWill00_Master");
 
-        AssetUtility.LoadSpriteAssetAsync("Cacao_Down", (sprite) =>
+        AssetUtility.LoadSpriteAssetAsync("Cacao_Down", (System.Action<Sprite>)((sprite) =>
         {
             var go = new GameObject("cacaoDownCG");
             go.transform.SetParent(UI2DManager.Instance().FrontCanvas.transform, false);
@@ -56,7 +56,7 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
             // PrependInterval puts a 1.5 s wait before the slide and fade, so the picture stays
             // invisible for 1.5 s and is fully shown at 2.0 s.
             sequence.PrependInterval(1.5f).Play();
-        });
+        }));
 
         base.Init();
     }
@@ -92,7 +92,7 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
     /// <summary>
     /// 勝利処理
     /// </summary>
-    protected override void OnPlayerWin()
+    public override void OnPlayerWin()
     {
         Sound.PlaySe("SE_Victory");
         // Input stays locked for the whole win sequence so nothing can interrupt the fade and the
@@ -103,18 +103,18 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
         var seq = DOTween.Sequence();
         _ = seq
             .PrependInterval(timeToAfterWin)
-            .AppendCallback(() =>
+            .AppendCallback((System.Action)(() =>
             {
                 battleUI?.gameObject.SetActive(false);
                 UIOverlayFloorFadeManager.Instance().VanishForTrigger(2f);
-            })
+            }))
             .AppendInterval(0.5f)
-            .AppendCallback(() =>
+            .AppendCallback((System.Action)(() =>
             {
                 // The fight ends 0.5 s after the fade of 2 s starts, so the screen is still fading
                 // when the result is reported.
                 _ = BattleManager.Instance().PlayerWin();
-            })
+            }))
             .AppendInterval(1f)
             .Play();
     }
@@ -122,7 +122,7 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
     /// <summary>
     /// 敗北処理
     /// </summary>
-    protected override void OnNPCWin()
+    public override void OnNPCWin()
     {
         Sound.PlaySe("SE_Defeat");
         base.OnNPCWin();

@@ -1,8 +1,8 @@
 public class SpecialBattle70 : SpecialBattleBase
 {
-	protected override void OneIntoRoomEnd()
+	public override void OneIntoRoomEnd()
 	{
 		// Queued so the one-unit delay runs after earlier queued actions.
-		base.commander.ActSequence(() => base.commander.ActDelay(1));
+		base.commander.ActSequence((System.Action)(() => base.commander.ActDelay(1)));
 	}
 }

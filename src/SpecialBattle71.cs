@@ -7,7 +7,7 @@ public class SpecialBattle71 : SpecialBattleToNpcUnitBase
 		base.Init();
 		// Cleared on every Init so a reused instance starts without the player marked as set up.
 		isInitPlayer = false;
-		ActSequence(delegate
+		ActSequence((System.Action)delegate
 		{
 			ReadResource("NPC_Init");
 		});
@@ -24,10 +24,10 @@ public class SpecialBattle71 : SpecialBattleToNpcUnitBase
 		return false;
 	}
 
-	protected override void OnPlayerWin()
+	public override void OnPlayerWin()
 	{
 		base.OnPlayerWin();
-		ActSequence(delegate
+		ActSequence((System.Action)delegate
 		{
 			SoundEffector.PlayPlayerWin();
 			AddCorpseNpc(targetUnit);
@@ -38,9 +38,9 @@ public class SpecialBattle71 : SpecialBattleToNpcUnitBase
 		});
 	}
 
-	protected override void OnNPCWin()
+	public override void OnNPCWin()
 	{
 		base.OnNPCWin();
-		ActSequence(() => NpcRestSpActCause("SpecialBattle" + base.customParams.GetValue("type"), 0));
+		ActSequence((System.Action)(() => NpcRestSpActCause("SpecialBattle" + base.customParams.GetValue("type"), 0)));
 	}
 }

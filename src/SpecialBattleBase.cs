@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 /// Managed wrapper over the native SpecialBattleBase. Every member forwards to the native runtime,
 /// and state such as isBossDie is stored only on the native side.
 /// </summary>
-public class SpecialBattleBase : Il2CppSystem.Object
+public partial class SpecialBattleBase : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Wrapper for the native nested type that holds the cached instance __9 and the cached
@@ -199,7 +199,7 @@ public class SpecialBattleBase : Il2CppSystem.Object
 
 	[CallerCount(25)]
 	[CachedScanResults(RefRangeStart = 194082, RefRangeEnd = 194107, XrefRangeStart = 194055, XrefRangeEnd = 194082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Init()
+	public unsafe virtual void Init()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default;
@@ -233,7 +233,7 @@ public class SpecialBattleBase : Il2CppSystem.Object
 
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 194163, RefRangeEnd = 194170, XrefRangeStart = 194150, XrefRangeEnd = 194163, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OneIntoRoomEnd()
+	public unsafe virtual void OneIntoRoomEnd()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default;

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-public class SpecialBattleToNpcUnitBase : SpecialBattleBase
+public partial class SpecialBattleToNpcUnitBase : SpecialBattleBase
 {
 	/// <summary>
 	/// Wraps the compiler-generated closure of the managed OnUnitDie; the nested type is looked up
@@ -252,7 +252,7 @@ public class SpecialBattleToNpcUnitBase : SpecialBattleBase
 
 	[CachedScanResults(RefRangeStart = 194462, RefRangeEnd = 194465, XrefRangeStart = 194446, XrefRangeEnd = 194462, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(3)]
-	public unsafe void Destroy()
+	public unsafe virtual void Destroy()
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Virtual dispatch as above, so subclasses that override Destroy are honoured when it is
@@ -278,7 +278,7 @@ public class SpecialBattleToNpcUnitBase : SpecialBattleBase
 
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 194532, RefRangeEnd = 194535, XrefRangeStart = 194520, XrefRangeEnd = 194532, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnPlayerWin()
+	public unsafe virtual void OnPlayerWin()
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Virtual dispatch so a subclass's victory handling runs; the player-side win outcome is
@@ -288,7 +288,7 @@ public class SpecialBattleToNpcUnitBase : SpecialBattleBase
 	}
 
 	[CallerCount(13104)]
-	public unsafe void OnNPCWin()
+	public unsafe virtual void OnNPCWin()
 	{
 		IntPtr exception = IntPtr.Zero;
 		// Same dispatch pattern as OnPlayerWin, for the case where the computer-controlled side

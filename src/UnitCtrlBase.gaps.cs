@@ -15,4 +15,15 @@ public partial class UnitCtrlBase
     {
         Il2CppNativeCall.Call<object>(Il2CppNativeCall.Method<UnitCtrlBase>("AddSkillShield", "System.Void", "System.Single", "System.String"), this, value, fromUnitId);
     }
+
+    private static System.IntPtr NativeFieldInfoPtr_uEffectBody => UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<UnitCtrlBase>.NativeClassPtr, "uEffectBody");
+
+    /// <summary>
+    /// The unit's effects, which BattleEndMgr clears at the battle's end.
+    /// </summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<EffectBase> uEffectBody
+    {
+        get { System.IntPtr value = *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uEffectBody)); return value == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<EffectBase>(value); }
+        set { System.IntPtr self = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uEffectBody), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
 }

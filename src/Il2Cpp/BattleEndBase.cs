@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 
-    public class BattleEndBase : Il2CppSystem.Object
+    public partial class BattleEndBase : Il2CppSystem.Object
     {
         [CallerCount(1)]
         public unsafe void Init(Il2CppSystem.Action onCall)

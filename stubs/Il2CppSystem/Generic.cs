@@ -119,7 +119,7 @@ namespace Il2CppSystem.Collections.Generic
         public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
     }
 
-    public class List<T> : IList<T>, System.Collections.Generic.IReadOnlyList<T>
+    public partial class List<T> : IList<T>, System.Collections.Generic.IReadOnlyList<T>
     {
         static List()
         {

@@ -1,0 +1,6 @@
+/// <summary>
+/// The kinds of unit property an update reports (BattleTrigger5).
+/// </summary>
+public enum EUpdatePropertyType
+{
+}
