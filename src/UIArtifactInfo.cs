@@ -125,14 +125,14 @@ partial class UIArtifactInfo : UIArtifactInfoBase
 
     public void OpenOption()
     {
-        optionFoldObj.transform.DOLocalMoveX(68, 0.25f).SetEase(Ease.OutBack).onComplete = () => {
+        optionFoldObj.transform.DOLocalMoveX(68, 0.25f).SetEase(Ease.OutBack).onComplete = (System.Action)(() => {
             // The close listener is attached only once the slide-out tween finishes. It clears
             // itself before DestroyUI runs.
             optionFoldObj.GetComponent<Button>().onClick.AddListener(new UnityAction(()=>OptionAnimtor(() => { 
                 optionFoldObj.GetComponent<Button>().onClick.RemoveAllListeners();
                 DestroyUI();
             })));
-            };
+            });
     }
 
     public override void DestroyUI()

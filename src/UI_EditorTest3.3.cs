@@ -107,10 +107,10 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
             cq.Push(callBytes =>
             {
                 var tween = _goTxtPosBase.transform.DOScaleX(1f, 3);
-                tween.onComplete = () =>
+                tween.onComplete = (System.Action)(() =>
                 {
                     callBytes(null);
-                };
+                });
             });
             for (var j = 0; j < 2; j++) //每轮人依次出手
             {
@@ -263,10 +263,10 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
             cq.Push(callBytes =>
             {
                 var tween = _goTxtPosBase.transform.DOScaleX(0f, 3);
-                tween.onComplete = () =>
+                tween.onComplete = (System.Action)(() =>
                 {
                     callBytes(null);
-                };
+                });
             });
         }
 
