@@ -26,11 +26,11 @@ public class Effect3058 : EffectBase
 		UnitCtrlBase unitCtrlBase = bulletBase.unitCtrl;
 		// Only bullets fired by a unit of a different camp from this effect's owner are modified;
 		// same-camp bullets stay unchanged.
-		if (unitCtrlBase.unitData.camp != e.unit.unitData.camp)
+		if (unitCtrlBase.unitData.camp != base.unit.unitData.camp)
 		{
 			// Only config 30581 adds the long parabola; the AOE and control settings apply either
 			// way.
-			if (e.configData.Abs1 == 30581)
+			if (base.data.effectItem.id == 30581)
 			{
 				bulletBase.isLongParabola = true;
 			}

@@ -1,10 +1,12 @@
 /// <summary>
-/// The members of UnitCtrlBase that Effect1146 calls: the unit's id, and the crystal points and
-/// skill shield an effect grants.
+/// The members of UnitCtrlBase that Effect1146 and Effect3058 call: the unit's id and data, and the
+/// crystal points and skill shield an effect grants.
 /// </summary>
 public partial class UnitCtrlBase
 {
     public string unitId => Il2CppNativeCall.Call<string>(Il2CppNativeCall.Method<UnitCtrlBase>("get_unitId", "System.String"), this);
+
+    public UnitDataBase unitData => Il2CppNativeCall.Call<UnitDataBase>(Il2CppNativeCall.Method<UnitCtrlBase>("get_unitData", "UnitDataBase"), this);
 
     public void AddCrystalPoint(Il2CppSystem.Object source, int value, bool isShow, UnitCtrlBase addUnit, UnitCtrlBase fromUnit, bool isSkill, bool isEffect)
     {

@@ -2,8 +2,9 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// A battle unit's data as the game's runtime holds it: its class and the pointer constructor
-/// that the actor, artifact and formula wrappers wrap its native object with.
+/// A battle unit's data as the game's runtime holds it: its class, the pointer constructor that
+/// the actor, artifact and formula wrappers wrap its native object with, and the unit's camp that
+/// Effect3058 compares.
 /// </summary>
 public partial class UnitDataBase : Il2CppSystem.Object
 {
@@ -20,4 +21,6 @@ public partial class UnitDataBase : Il2CppSystem.Object
 	public UnitDataBase()
 	{
 	}
+
+	public ActorCamp camp;
 }
