@@ -15,6 +15,7 @@ using Xunit;
 // The world, config and reader scripts, each through the class as the game joins it: the XOR
 // transform of the reader, a BIFF record read and decrypted, the shared strings across records, a
 // workbook's sheets, a table parsing its rows, an AI goal weighing a unit, an AI action ending.
+[Collection("ConfigFolder")] // GameConfig.MianConfDir is one setting for the whole process
 public unsafe class WorldConfigReaderTests
 {
     static IntPtr Method(Type wrapper, string field) =>

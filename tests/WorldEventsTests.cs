@@ -11,6 +11,7 @@ using Xunit;
 // The world events and tables, each through the class as the game joins it: the school hold-area
 // event holding a manor, a grid action adding an area, a table parsing its rows; then the rules they
 // rest on.
+[Collection("ConfigFolder")] // GameConfig.MianConfDir is one setting for the whole process
 public unsafe class WorldEventsTests
 {
     /// <summary>A wrapper's method or field handle, kept in a static field or found by a static property.</summary>

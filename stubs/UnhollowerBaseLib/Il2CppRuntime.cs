@@ -118,7 +118,9 @@ namespace UnhollowerBaseLib
         public IntPtr Pointer { get; internal set; }
         public NativeClass Class { get; internal set; }
         public string Name { get; internal set; }
-        public int Offset { get; internal set; }
+        internal int index;
+        /// <summary>Settled on first use, once the base classes' layout is known: reading it may run their static constructors.</summary>
+        public int Offset => Class.FieldsStart + index * Il2CppRuntime.FieldSlotSize;
         public IntPtr StaticData { get; internal set; }
     }
 
@@ -324,14 +326,12 @@ namespace UnhollowerBaseLib
             var c = Class(classPointer);
             if (c == null)
                 return IntPtr.Zero;
-            // The base classes' layout is settled first, outside the lock: it may run their static constructors.
-            var start = c.FieldsStart;
             lock (sync)
             {
                 var key = c.Pointer + "|" + name;
                 if (fieldsByName.TryGetValue(key, out var f))
                     return f.Pointer;
-                f = new NativeField { Pointer = Alloc(16), Class = c, Name = name, StaticData = Alloc(FieldSlotSize), Offset = start + c.fieldCount * FieldSlotSize };
+                f = new NativeField { Pointer = Alloc(16), Class = c, Name = name, StaticData = Alloc(FieldSlotSize), index = c.fieldCount };
                 c.fieldCount++;
                 fieldsByName[key] = f;
                 fieldsByPtr[f.Pointer] = f;
