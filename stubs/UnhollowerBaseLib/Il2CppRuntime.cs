@@ -82,8 +82,11 @@ namespace UnhollowerBaseLib
         {
             get
             {
+                // Past the base class's fields comes room for those it learns late, so that they
+                // never fall on this class's own.
                 if (fieldsStart < 0)
-                    fieldsStart = Parent != null ? Parent.InstanceSize : Il2CppRuntime.ObjectHeaderSize;
+                    fieldsStart = Parent == null ? Il2CppRuntime.ObjectHeaderSize
+                        : Parent.InstanceSize + (typeof(Il2CppSystem.ValueType).IsAssignableFrom(ManagedType) ? 0 : Il2CppRuntime.LateFieldRoom);
                 return fieldsStart;
             }
         }
@@ -544,9 +547,15 @@ namespace UnhollowerBaseLib
             return NewObject(c, c.InstanceSize);
         }
 
+        /// <summary>
+        /// The runtime learns a class's fields as wrappers ask for them, and a field may be asked for
+        /// first after objects of its class exist: each object keeps room for such late fields.
+        /// </summary>
+        public const int LateFieldRoom = 16 * FieldSlotSize;
+
         static IntPtr NewObject(NativeClass c, int size)
         {
-            var p = Alloc(size);
+            var p = Alloc(size + LateFieldRoom);
             *(IntPtr*)p = c.Pointer;
             lock (sync)
                 objects[p] = size;

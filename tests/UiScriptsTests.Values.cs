@@ -6,9 +6,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// The UI scripts whose classes wait on files outside them (DataProps.PropsData, ModProject, the
-// UIModValueButtonBase wrapper, UIArtifact and the Talent wrapper): the quantity picker, the mod
-// editor's float and list values, the artifact screen's spirit group.
+// The UI scripts that rest on DataProps.PropsData, ModProject, the UIModValueButtonBase wrapper,
+// UIArtifact and the Talent wrapper: the quantity picker, the mod editor's float and list values,
+// the artifact screen's spirit group.
 public unsafe partial class UiScriptsTests
 {
     static UITownAuctionPropSelect NewPicker(int maxCount)
