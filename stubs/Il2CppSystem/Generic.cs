@@ -119,7 +119,7 @@ namespace Il2CppSystem.Collections.Generic
         public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class List<T> : IList<T>, System.Collections.Generic.IReadOnlyList<T>
+    public class List<T> : IList<T>, System.Collections.Generic.IReadOnlyList<T>
     {
         static List()
         {
@@ -142,6 +142,26 @@ namespace Il2CppSystem.Collections.Generic
         {
             foreach (var item in Items)
                 action.Invoke(Values.As<T>(item));
+        }
+
+        public int FindIndex(Predicate<T> match)
+        {
+            for (int i = 0; i < Count; i++)
+                if (match.Invoke(this[i]))
+                    return i;
+            return -1;
+        }
+
+        public List<T> FindAll(Predicate<T> match)
+        {
+            var found = new List<T>();
+            foreach (var raw in Items)
+            {
+                var item = Values.As<T>(raw);
+                if (match.Invoke(item))
+                    found.Add(item);
+            }
+            return found;
         }
 
         public static implicit operator IReadOnlyList<T>(List<T> list) => list == null ? null : new IReadOnlyList<T>(list.Pointer);
