@@ -17,11 +17,11 @@ public partial class AIHumanState
         {
             Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AIHumanState>.NativeClassPtr, "ActionSkillLeft");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr);
-            NativeFieldInfoPtr__enemyUnit_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "_enemyUnit_k__BackingField");
-            NativeFieldInfoPtr__hasSawDeath_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "_hasSawDeath_k__BackingField");
-            NativeFieldInfoPtr__targetCenterPosi_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "_targetCenterPosi_k__BackingField");
-            NativeFieldInfoPtr__targetDownPosi_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "_targetDownPosi_k__BackingField");
-            NativeFieldInfoPtr__targetVelocity_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "_targetVelocity_k__BackingField");
+            NativeFieldInfoPtr__enemyUnit_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "<enemyUnit>k__BackingField");
+            NativeFieldInfoPtr__hasSawDeath_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "<hasSawDeath>k__BackingField");
+            NativeFieldInfoPtr__targetCenterPosi_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "<targetCenterPosi>k__BackingField");
+            NativeFieldInfoPtr__targetDownPosi_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "<targetDownPosi>k__BackingField");
+            NativeFieldInfoPtr__targetVelocity_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "<targetVelocity>k__BackingField");
             NativeFieldInfoPtr_corAttack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "corAttack");
             NativeFieldInfoPtr_nextSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIHumanState.ActionSkillLeft>.NativeClassPtr, "nextSkill");
         }

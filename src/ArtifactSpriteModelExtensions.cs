@@ -16,6 +16,15 @@ public static class ArtifactSpriteModelExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_DisableAutoShow_Public_Static_Void_ArtifactSpriteModel_0;
 
+    static ArtifactSpriteModelExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArtifactSpriteModelExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ArtifactSpriteModelExtensions.NativeMethodInfoPtr_SetFace_Public_Static_Single_ArtifactSpriteModel_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetFace", "System.Single", "ArtifactSpriteModel", "System.String");
+        ArtifactSpriteModelExtensions.NativeMethodInfoPtr_GetStateTime_Public_Static_Single_ArtifactSpriteModel_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetStateTime", "System.Single", "ArtifactSpriteModel", "System.String");
+        ArtifactSpriteModelExtensions.NativeMethodInfoPtr_DisableAutoShow_Public_Static_Void_ArtifactSpriteModel_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DisableAutoShow", "System.Void", "ArtifactSpriteModel");
+    }
+
     [CallerCount(4)]
     [CachedScanResults(RefRangeStart = 2488879, RefRangeEnd = 2488883, XrefRangeStart = 2488861, XrefRangeEnd = 2488879, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static float SetFace(this ArtifactSpriteModel model, string stateName)
@@ -74,6 +83,16 @@ public static class ArtifactSpriteModelExtensions
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__SetClose_b__0_Internal_Void_0;
+
+        static __c__DisplayClass2_0()
+        {
+            Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArtifactSpriteModelExtensions"), "<>c__DisplayClass2_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass2_0>.NativeClassPtr);
+            ArtifactSpriteModelExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_model = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass2_0>.NativeClassPtr, "model");
+            ArtifactSpriteModelExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass2_0>.NativeClassPtr, "value");
+            ArtifactSpriteModelExtensions.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            ArtifactSpriteModelExtensions.__c__DisplayClass2_0.NativeMethodInfoPtr__SetClose_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactSpriteModelExtensions.__c__DisplayClass2_0>.NativeClassPtr, false, "<SetClose>b__0", "System.Void");
+        }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr));

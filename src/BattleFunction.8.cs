@@ -495,5 +495,13 @@ public partial class BattleFunction : Object
 		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass53_0_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__UnitAnim_b__0_Internal_Void_0;
+
+		static __c__DisplayClass53_1()
+		{
+			Il2CppClassPointerStore<BattleFunction.__c__DisplayClass53_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleFunction>.NativeClassPtr, "<>c__DisplayClass53_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BattleFunction.__c__DisplayClass53_1>.NativeClassPtr);
+			BattleFunction.__c__DisplayClass53_1.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BattleFunction.__c__DisplayClass53_1>.NativeClassPtr, false, ".ctor", "System.Void");
+			BattleFunction.__c__DisplayClass53_1.NativeMethodInfoPtr__UnitAnim_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BattleFunction.__c__DisplayClass53_1>.NativeClassPtr, false, "<UnitAnim>b__0", "System.Void");
+		}
 	}
 }

@@ -13,7 +13,7 @@ public partial class BattleMapMgr
         {
             Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass59_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleMapMgr>.NativeClassPtr, "<>c__DisplayClass59_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass59_0>.NativeClassPtr);
-            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass59_0>.NativeClassPtr, "__4__this");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass59_0>.NativeClassPtr, "<>4__this");
             NativeFieldInfoPtr_monst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass59_0>.NativeClassPtr, "monst");
             NativeFieldInfoPtr_v = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleMapMgr.__c__DisplayClass59_0>.NativeClassPtr, "v");
         }

@@ -796,6 +796,56 @@ public static class BigFightExtensions
 
 	private static readonly nint NativeMethodInfoPtr_AsProps_Internal_Static_IEnumerable_1_PropsData_IEnumerable_1_UnitPropData_0;
 
+	static BigFightExtensions()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		BigFightExtensions.NativeMethodInfoPtr_get_currentSystem_Private_Static_get_SchoolBigFight_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_currentSystem", "SchoolBigFight");
+		BigFightExtensions.NativeMethodInfoPtr_get_playerUnit_Private_Static_get_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_playerUnit", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetBattleUnitType_Internal_Static_UnitType_SchoolBigFight_WorldUnitBase_Nullable_1_UnitType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBattleUnitType", "UnitType", "SchoolBigFight", "WorldUnitBase", "System.Nullable<UnitType>");
+		BigFightExtensions.NativeMethodInfoPtr_GetSchoolScore_Internal_Static_SchoolScoreData_SchoolBigFight_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSchoolScore", "SchoolBigFight.SchoolScoreData", "SchoolBigFight", "MapBuildSchool");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitPropOrders_Internal_Static_IEnumerable_1_Int32_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitPropOrders", "System.Collections.Generic.IEnumerable<System.Int32>", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_UpdateUnitPropOrders_Internal_Static_Void_SchoolBigFight_WorldUnitBase_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateUnitPropOrders", "System.Void", "SchoolBigFight", "WorldUnitBase", "System.Collections.Generic.IEnumerable<System.Int32>");
+		BigFightExtensions.NativeMethodInfoPtr_CheckUnitBattleCondition_Internal_Static_Boolean_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CheckUnitBattleCondition", "System.Boolean", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_IsOpenNextMonth_Internal_Static_Boolean_SchoolBigFight_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOpenNextMonth", "System.Boolean", "SchoolBigFight");
+		BigFightExtensions.NativeMethodInfoPtr_AsEvents_Internal_Static_List_1_IBigFightEvent_ConfSchoolBigFightEvent1_IBigFightEnvironment_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AsEvents", "System.Collections.Generic.List<IBigFightEvent>", "ConfSchoolBigFightEvent1", "IBigFightEnvironment");
+		BigFightExtensions.NativeMethodInfoPtr_Trigger_Internal_Static_Void_IEnumerable_1_IBigFightEvent_Action_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Trigger", "System.Void", "System.Collections.Generic.IEnumerable<IBigFightEvent>", "System.Action");
+		BigFightExtensions.NativeMethodInfoPtr_GetWorldUnit_Internal_Static_WorldUnitBase_SchoolBigFight_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetWorldUnit", "WorldUnitBase", "SchoolBigFight", "System.String");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitSchoolData_Internal_Static_BigFightSchoolData_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitSchoolData", "BigFightSchoolData", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitScore_Internal_Static_UnitScoreData_SchoolBigFight_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitScore", "SchoolBigFight.UnitScoreData", "SchoolBigFight", "System.String");
+		BigFightExtensions.NativeMethodInfoPtr_HasChallengePromotion_Public_Static_Boolean_SchoolBigFight_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HasChallengePromotion", "System.Boolean", "SchoolBigFight", "MapBuildSchool");
+		BigFightExtensions.NativeMethodInfoPtr_UpdateUnitScore_Internal_Static_Void_SchoolBigFight_String_Func_2_UnitScoreData_UnitScoreData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateUnitScore", "System.Void", "SchoolBigFight", "System.String", "System.Func<SchoolBigFight.UnitScoreData,SchoolBigFight.UnitScoreData>");
+		BigFightExtensions.NativeMethodInfoPtr_GetName_Internal_Static_String_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetName", "System.String", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetPreviewInfo_Internal_Static_String_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPreviewInfo", "System.String", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_DisablePlayerDie_Internal_Static_Void_SpecialBattleBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DisablePlayerDie", "System.Void", "SpecialBattleBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetCurrentSchoolId_Public_Static_String_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetCurrentSchoolId", "System.String", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitHighestManager_Internal_Static_WorldUnitBase_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitHighestManager", "WorldUnitBase", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitManagers_Internal_Static_IEnumerable_1_WorldUnitBase_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitManagers", "System.Collections.Generic.IEnumerable<WorldUnitBase>", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_IsUrge_Internal_Static_Boolean_SchoolBigFight_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsUrge", "System.Boolean", "SchoolBigFight", "WorldUnitBase", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_IsUrge_Internal_Static_Boolean_SchoolBigFight_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsUrge", "System.Boolean", "SchoolBigFight", "System.String", "System.String");
+		BigFightExtensions.NativeMethodInfoPtr_IsHero_Public_Static_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsHero", "System.Boolean", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_IsHeroesRubbish_Public_Static_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsHeroesRubbish", "System.Boolean", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_IsPreHero_Public_Static_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsPreHero", "System.Boolean", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetSummons_Internal_Static_List_1_UnitCtrlMonst_UnitCtrlHuman_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSummons", "System.Collections.Generic.List<UnitCtrlMonst>", "UnitCtrlHuman");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitPower_Public_Static_Int32_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitPower", "System.Int32", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitPower_Public_Static_Int32_SchoolBigFight_WorldUnitBase_UnitPropertyData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitPower", "System.Int32", "SchoolBigFight", "WorldUnitBase", "SchoolBigFight.UnitPropertyData");
+		BigFightExtensions.NativeMethodInfoPtr_ShieldToHp_Internal_Static_UnitPropertyData_UnitPropertyData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ShieldToHp", "SchoolBigFight.UnitPropertyData", "SchoolBigFight.UnitPropertyData");
+		BigFightExtensions.NativeMethodInfoPtr_IsInjured_Internal_Static_Boolean_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInjured", "System.Boolean", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_Injured_Internal_Static_UnitPropertyData_UnitPropertyData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Injured", "SchoolBigFight.UnitPropertyData", "SchoolBigFight.UnitPropertyData");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitBattleData_Internal_Static_UnitPropertyData_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitBattleData", "SchoolBigFight.UnitPropertyData", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitBattleData_Internal_Static_UnitPropertyData_SchoolBigFight_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitBattleData", "SchoolBigFight.UnitPropertyData", "SchoolBigFight", "System.String");
+		BigFightExtensions.NativeMethodInfoPtr_GetShield_Internal_Static_Int32_UnitCtrlHuman_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetShield", "System.Int32", "UnitCtrlHuman");
+		BigFightExtensions.NativeMethodInfoPtr_AddUnit_Internal_Static_TreasureGiveWeight_TreasureGiveWeight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddUnit", "ConfSchoolArena.TreasureGiveWeight", "ConfSchoolArena.TreasureGiveWeight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_ToHealPill_Public_Static_IHealPill_UnitPropData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToHealPill", "IHealPill", "SchoolBigFight.UnitPropData");
+		BigFightExtensions.NativeMethodInfoPtr_ToHealPill_Public_Static_IHealPill_ConfPillSchoolFightItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToHealPill", "IHealPill", "ConfPillSchoolFightItem");
+		BigFightExtensions.NativeMethodInfoPtr_AsHealPills_Public_Static_IEnumerable_1_IHealPill_IEnumerable_1_UnitPropData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AsHealPills", "System.Collections.Generic.IEnumerable<IHealPill>", "System.Collections.Generic.IEnumerable<SchoolBigFight.UnitPropData>");
+		BigFightExtensions.NativeMethodInfoPtr_GetUnitProps_Internal_Static_IEnumerable_1_PropsData_SchoolBigFight_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetUnitProps", "System.Collections.Generic.IEnumerable<DataProps.PropsData>", "SchoolBigFight", "System.String");
+		BigFightExtensions.NativeMethodInfoPtr_CreateUnitPropsCheck_Public_Static_Func_1_IEnumerable_1_UnitPropData_SchoolBigFight_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateUnitPropsCheck", "System.Func<System.Collections.Generic.IEnumerable<SchoolBigFight.UnitPropData>>", "SchoolBigFight", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_GetFightProps_Internal_Static_IEnumerable_1_UnitPropData_WorldUnitBase_Func_2_UnitPropData_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetFightProps", "System.Collections.Generic.IEnumerable<SchoolBigFight.UnitPropData>", "WorldUnitBase", "System.Func<SchoolBigFight.UnitPropData,System.Boolean>");
+		BigFightExtensions.NativeMethodInfoPtr_GetFightPropCount_Public_Static_Int32_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetFightPropCount", "System.Int32", "WorldUnitBase");
+		BigFightExtensions.NativeMethodInfoPtr_AsProps_Internal_Static_IEnumerable_1_PropsData_IEnumerable_1_UnitPropData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AsProps", "System.Collections.Generic.IEnumerable<DataProps.PropsData>", "System.Collections.Generic.IEnumerable<SchoolBigFight.UnitPropData>");
+	}
+
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass6_0")]
 	public sealed class __c__DisplayClass6_0 : Il2CppSystem.Object
 	{
@@ -864,6 +914,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__GetSchoolScore_b__0_Internal_Boolean_SchoolScoreData_0;
+
+		static __c__DisplayClass6_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass6_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass6_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass6_0.NativeFieldInfoPtr_school = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass6_0>.NativeClassPtr, "school");
+			BigFightExtensions.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass6_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass6_0.NativeMethodInfoPtr__GetSchoolScore_b__0_Internal_Boolean_SchoolScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass6_0>.NativeClassPtr, false, "<GetSchoolScore>b__0", "System.Boolean", "SchoolBigFight.SchoolScoreData");
+		}
 	}
 
 	[Serializable]
@@ -1444,6 +1503,48 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__AsProps_b__66_0_Internal_Int32_UnitPropData_0;
 
 		private static readonly nint NativeMethodInfoPtr__AsProps_b__66_1_Internal_PropsData_IGrouping_2_Int32_UnitPropData_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr);
+			BigFightExtensions.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__8_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__8_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__8_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__8_1");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__17_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__17_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__17_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__17_1");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__17_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__17_2");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__17_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__17_3");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__20_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__20_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__20_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__20_1");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__30_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__30_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__52_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__52_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__53_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__53_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__60_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__60_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__60_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__60_1");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__63_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__63_1");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__63_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__63_2");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__66_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__66_0");
+			BigFightExtensions.__c.NativeFieldInfoPtr___9__66_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, "<>9__66_1");
+			BigFightExtensions.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c.NativeMethodInfoPtr__GetUnitPropOrders_b__8_0_Internal_Int32_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<GetUnitPropOrders>b__8_0", "System.Int32", "SchoolBigFight.UnitPropData");
+			BigFightExtensions.__c.NativeMethodInfoPtr__GetUnitPropOrders_b__8_1_Internal_Int32_IGrouping_2_Int32_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<GetUnitPropOrders>b__8_1", "System.Int32", "System.Linq.IGrouping<System.Int32,SchoolBigFight.UnitPropData>");
+			BigFightExtensions.__c.NativeMethodInfoPtr__Trigger_b__17_0_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<Trigger>b__17_0", "System.String");
+			BigFightExtensions.__c.NativeMethodInfoPtr__Trigger_b__17_1_Internal_Boolean_IBigFightEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<Trigger>b__17_1", "System.Boolean", "IBigFightEvent");
+			BigFightExtensions.__c.NativeMethodInfoPtr__Trigger_b__17_2_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<Trigger>b__17_2", "System.String");
+			BigFightExtensions.__c.NativeMethodInfoPtr__Trigger_b__17_3_Internal_Int32_IBigFightEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<Trigger>b__17_3", "System.Int32", "IBigFightEvent");
+			BigFightExtensions.__c.NativeMethodInfoPtr__GetArenaSchools_b__20_0_Internal_Int32_SchoolScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<GetArenaSchools>b__20_0", "System.Int32", "SchoolBigFight.SchoolScoreData");
+			BigFightExtensions.__c.NativeMethodInfoPtr__GetArenaSchools_b__20_1_Internal_String_SchoolScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<GetArenaSchools>b__20_1", "System.String", "SchoolBigFight.SchoolScoreData");
+			BigFightExtensions.__c.NativeMethodInfoPtr__DisablePlayerDie_b__30_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<DisablePlayerDie>b__30_0", "System.Void");
+			BigFightExtensions.__c.NativeMethodInfoPtr__UpdateUnitProperty_b__52_0_Internal_Int32_Effect3017_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<UpdateUnitProperty>b__52_0", "System.Int32", "Effect3017");
+			BigFightExtensions.__c.NativeMethodInfoPtr__GetShield_b__53_0_Internal_Int32_Effect3017_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<GetShield>b__53_0", "System.Int32", "Effect3017");
+			BigFightExtensions.__c.NativeMethodInfoPtr__GetUnitProps_b__60_0_Internal_Int32_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<GetUnitProps>b__60_0", "System.Int32", "SchoolBigFight.UnitPropData");
+			BigFightExtensions.__c.NativeMethodInfoPtr__GetUnitProps_b__60_1_Internal_PropsData_IGrouping_2_Int32_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<GetUnitProps>b__60_1", "DataProps.PropsData", "System.Linq.IGrouping<System.Int32,SchoolBigFight.UnitPropData>");
+			BigFightExtensions.__c.NativeMethodInfoPtr__CreateUnitPropsCheck_b__63_1_Internal_String_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<CreateUnitPropsCheck>b__63_1", "System.String", "SchoolBigFight.UnitPropData");
+			BigFightExtensions.__c.NativeMethodInfoPtr__CreateUnitPropsCheck_b__63_2_Internal_String_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<CreateUnitPropsCheck>b__63_2", "System.String", "SchoolBigFight.UnitPropData");
+			BigFightExtensions.__c.NativeMethodInfoPtr__AsProps_b__66_0_Internal_Int32_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<AsProps>b__66_0", "System.Int32", "SchoolBigFight.UnitPropData");
+			BigFightExtensions.__c.NativeMethodInfoPtr__AsProps_b__66_1_Internal_PropsData_IGrouping_2_Int32_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c>.NativeClassPtr, false, "<AsProps>b__66_1", "DataProps.PropsData", "System.Linq.IGrouping<System.Int32,SchoolBigFight.UnitPropData>");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass11_0")]
@@ -1520,6 +1621,16 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__SwitchUnitPropOrder_b__0_Internal_Int32_Int32_0;
+
+		static __c__DisplayClass11_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass11_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass11_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass11_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass11_0.NativeFieldInfoPtr_fromPropsId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass11_0>.NativeClassPtr, "fromPropsId");
+			BigFightExtensions.__c__DisplayClass11_0.NativeFieldInfoPtr_isUpdated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass11_0>.NativeClassPtr, "isUpdated");
+			BigFightExtensions.__c__DisplayClass11_0.NativeFieldInfoPtr_toPropsId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass11_0>.NativeClassPtr, "toPropsId");
+			BigFightExtensions.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass11_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass14_0")]
@@ -1581,6 +1692,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__CheckUnitBattleCondition_b__0_Internal_Boolean_WorldUnitLuckBase_0;
+
+		static __c__DisplayClass14_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass14_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass14_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass14_0.NativeFieldInfoPtr_luckies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass14_0>.NativeClassPtr, "luckies");
+			BigFightExtensions.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass14_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass14_0.NativeMethodInfoPtr__CheckUnitBattleCondition_b__0_Internal_Boolean_WorldUnitLuckBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass14_0>.NativeClassPtr, false, "<CheckUnitBattleCondition>b__0", "System.Boolean", "WorldUnitLuckBase");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass16_0")]
@@ -1641,6 +1761,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__AsEvents_b__0_Internal_IBigFightEvent_ConfSchoolBigFightEvent1Item_0;
+
+		static __c__DisplayClass16_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass16_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass16_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass16_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass16_0.NativeFieldInfoPtr_env = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass16_0>.NativeClassPtr, "env");
+			BigFightExtensions.__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass16_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass16_0.NativeMethodInfoPtr__AsEvents_b__0_Internal_IBigFightEvent_ConfSchoolBigFightEvent1Item_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass16_0>.NativeClassPtr, false, "<AsEvents>b__0", "IBigFightEvent", "ConfSchoolBigFightEvent1Item");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass23_0")]
@@ -1699,6 +1828,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__HasChallengePromotion_b__0_Internal_Boolean_SchoolScoreData_0;
+
+		static __c__DisplayClass23_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass23_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass23_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass23_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass23_0.NativeFieldInfoPtr_school = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass23_0>.NativeClassPtr, "school");
+			BigFightExtensions.__c__DisplayClass23_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass23_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass23_0.NativeMethodInfoPtr__HasChallengePromotion_b__0_Internal_Boolean_SchoolScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass23_0>.NativeClassPtr, false, "<HasChallengePromotion>b__0", "System.Boolean", "SchoolBigFight.SchoolScoreData");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass26_0")]
@@ -1758,6 +1896,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__GetBattleUnits_b__0_Internal_Boolean_WorldUnitBase_0;
+
+		static __c__DisplayClass26_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass26_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass26_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass26_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass26_0.NativeFieldInfoPtr_system = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass26_0>.NativeClassPtr, "system");
+			BigFightExtensions.__c__DisplayClass26_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass26_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass26_0.NativeMethodInfoPtr__GetBattleUnits_b__0_Internal_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass26_0>.NativeClassPtr, false, "<GetBattleUnits>b__0", "System.Boolean", "WorldUnitBase");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass32_0")]
@@ -1817,6 +1964,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__GetUnitHighestManager_b__0_Internal_Int32_WorldUnitBase_0;
+
+		static __c__DisplayClass32_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass32_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass32_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass32_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass32_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass32_0>.NativeClassPtr, "unit");
+			BigFightExtensions.__c__DisplayClass32_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass32_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass32_0.NativeMethodInfoPtr__GetUnitHighestManager_b__0_Internal_Int32_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass32_0>.NativeClassPtr, false, "<GetUnitHighestManager>b__0", "System.Int32", "WorldUnitBase");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass33_0")]
@@ -1893,6 +2049,16 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__GetUnitManagers_b__0_Internal_Boolean_WorldUnitBase_0;
+
+		static __c__DisplayClass33_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass33_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass33_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass33_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass33_0.NativeFieldInfoPtr_school = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass33_0>.NativeClassPtr, "school");
+			BigFightExtensions.__c__DisplayClass33_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass33_0>.NativeClassPtr, "unit");
+			BigFightExtensions.__c__DisplayClass33_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass33_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass33_0.NativeMethodInfoPtr__GetUnitManagers_b__0_Internal_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass33_0>.NativeClassPtr, false, "<GetUnitManagers>b__0", "System.Boolean", "WorldUnitBase");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass39_0")]
@@ -1951,6 +2117,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__GetSummons_b__0_Internal_Boolean_UnitCtrlMonst_0;
+
+		static __c__DisplayClass39_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass39_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass39_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass39_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass39_0.NativeFieldInfoPtr_human = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass39_0>.NativeClassPtr, "human");
+			BigFightExtensions.__c__DisplayClass39_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass39_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass39_0.NativeMethodInfoPtr__GetSummons_b__0_Internal_Boolean_UnitCtrlMonst_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass39_0>.NativeClassPtr, false, "<GetSummons>b__0", "System.Boolean", "UnitCtrlMonst");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass44_0")]
@@ -2038,6 +2213,17 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__ShieldToHp_b__0_Internal_String_0;
+
+		static __c__DisplayClass44_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass44_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass44_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass44_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass44_0.NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass44_0>.NativeClassPtr, "data");
+			BigFightExtensions.__c__DisplayClass44_0.NativeFieldInfoPtr_shield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass44_0>.NativeClassPtr, "shield");
+			BigFightExtensions.__c__DisplayClass44_0.NativeFieldInfoPtr_toHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass44_0>.NativeClassPtr, "toHp");
+			BigFightExtensions.__c__DisplayClass44_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass44_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass44_0.NativeMethodInfoPtr__ShieldToHp_b__0_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass44_0>.NativeClassPtr, false, "<ShieldToHp>b__0", "System.String");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass61_0")]
@@ -2094,6 +2280,15 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__TryDelProp_b__0_Internal_Boolean_UnitPropData_0;
+
+		static __c__DisplayClass61_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass61_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass61_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass61_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass61_0.NativeFieldInfoPtr_propsId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass61_0>.NativeClassPtr, "propsId");
+			BigFightExtensions.__c__DisplayClass61_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass61_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass61_0.NativeMethodInfoPtr__TryDelProp_b__0_Internal_Boolean_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass61_0>.NativeClassPtr, false, "<TryDelProp>b__0", "System.Boolean", "SchoolBigFight.UnitPropData");
+		}
 	}
 
 	[ObfuscatedName("BigFightExtensions/<>c__DisplayClass63_0")]
@@ -2186,6 +2381,17 @@ public static class BigFightExtensions
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_Method_Internal_IEnumerable_1_UnitPropData_PDM_0;
+
+		static __c__DisplayClass63_0()
+		{
+			Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass63_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BigFightExtensions"), "<>c__DisplayClass63_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass63_0>.NativeClassPtr);
+			BigFightExtensions.__c__DisplayClass63_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass63_0>.NativeClassPtr, "unit");
+			BigFightExtensions.__c__DisplayClass63_0.NativeFieldInfoPtr_before = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass63_0>.NativeClassPtr, "before");
+			BigFightExtensions.__c__DisplayClass63_0.NativeFieldInfoPtr_system = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass63_0>.NativeClassPtr, "system");
+			BigFightExtensions.__c__DisplayClass63_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass63_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			BigFightExtensions.__c__DisplayClass63_0.NativeMethodInfoPtr_Method_Internal_IEnumerable_1_UnitPropData_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigFightExtensions.__c__DisplayClass63_0>.NativeClassPtr, false, "Method", "System.Collections.Generic.IEnumerable<SchoolBigFight.UnitPropData>");
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_TakeBetween_Internal_Static_IEnumerable_1_T_IEnumerable_1_T_Int32_Int32_0<T>

@@ -60,6 +60,16 @@ public unsafe static int abilityPoint(this ConfBattleAbilityBaseItem item, ConfM
     return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 }
 private static readonly IntPtr NativeMethodInfoPtr_growExp_Public_Static_Single_ConfBattleAbilityBaseItem_ConfMgrVariant_BattleSkillValueData_0;
+
+static ConfBattleAbilityBaseItemEx()
+{
+    IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleAbilityBaseItemEx");
+    IL2CPP.il2cpp_runtime_class_init(classPtr);
+    ConfBattleAbilityBaseItemEx.NativeMethodInfoPtr_talent_Public_Static_Int32_ConfBattleAbilityBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "talent", "System.Int32", "ConfBattleAbilityBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+    ConfBattleAbilityBaseItemEx.NativeMethodInfoPtr_basRequire_Public_Static_Int32_ConfBattleAbilityBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "basRequire", "System.Int32", "ConfBattleAbilityBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+    ConfBattleAbilityBaseItemEx.NativeMethodInfoPtr_abilityPoint_Public_Static_Int32_ConfBattleAbilityBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "abilityPoint", "System.Int32", "ConfBattleAbilityBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+    ConfBattleAbilityBaseItemEx.NativeMethodInfoPtr_growExp_Public_Static_Single_ConfBattleAbilityBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "growExp", "System.Single", "ConfBattleAbilityBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+}
 [CallerCount(5)]
 [CachedScanResults(RefRangeStart = 229476, RefRangeEnd = 229481, XrefRangeStart = 229473, XrefRangeEnd = 229476, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 public unsafe static float growExp(this ConfBattleAbilityBaseItem item, ConfMgrVariant conf, BattleSkillValueData valueData)

@@ -188,4 +188,20 @@ public static class ConfBattleEffectItemEx
 	private static readonly IntPtr NativeMethodInfoPtr_value7_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_value8_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0;
+
+	static ConfBattleEffectItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleEffectItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_layCount_Public_Static_Int32_ConfBattleEffectItem_UnitCtrlBase_UnitCtrlBase_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "layCount", "System.Int32", "ConfBattleEffectItem", "UnitCtrlBase", "UnitCtrlBase", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_duration_Public_Static_Int32_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "duration", "System.Int32", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value1_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value1", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value2_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value2", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value3_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value3", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value4_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value4", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value5_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value5", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value6_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value6", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value7_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value7", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleEffectItemEx.NativeMethodInfoPtr_value8_Public_Static_String_ConfBattleEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value8", "System.String", "ConfBattleEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+	}
 }

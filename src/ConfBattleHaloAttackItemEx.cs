@@ -163,6 +163,19 @@ public static class ConfBattleHaloAttackItemEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_magicType_Public_Static_Int32_ConfBattleHaloAttackItem_UnitCtrlBase_0;
 
+	static ConfBattleHaloAttackItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloAttackItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleHaloAttackItemEx.NativeMethodInfoPtr_phycicalDmg_Public_Static_Int32_ConfBattleHaloAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "phycicalDmg", "System.Int32", "ConfBattleHaloAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloAttackItemEx.NativeMethodInfoPtr_magicDmg_Public_Static_Int32_ConfBattleHaloAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "magicDmg", "System.Int32", "ConfBattleHaloAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloAttackItemEx.NativeMethodInfoPtr_attackCount_Public_Static_Int32_ConfBattleHaloAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "attackCount", "System.Int32", "ConfBattleHaloAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloAttackItemEx.NativeMethodInfoPtr_phycicalType_Public_Static_Int32_ConfBattleHaloAttackItem_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "phycicalType", "System.Int32", "ConfBattleHaloAttackItem", "WorldUnitBase");
+		ConfBattleHaloAttackItemEx.NativeMethodInfoPtr_phycicalType_Public_Static_Int32_ConfBattleHaloAttackItem_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "phycicalType", "System.Int32", "ConfBattleHaloAttackItem", "UnitCtrlBase");
+		ConfBattleHaloAttackItemEx.NativeMethodInfoPtr_magicType_Public_Static_Int32_ConfBattleHaloAttackItem_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "magicType", "System.Int32", "ConfBattleHaloAttackItem", "WorldUnitBase");
+		ConfBattleHaloAttackItemEx.NativeMethodInfoPtr_magicType_Public_Static_Int32_ConfBattleHaloAttackItem_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "magicType", "System.Int32", "ConfBattleHaloAttackItem", "UnitCtrlBase");
+	}
+
 	[ObfuscatedName("ConfBattleHaloAttackItemEx/<>c__DisplayClass3_0")]
 	public sealed class __c__DisplayClass3_0 : Il2CppSystem.Object
 	{
@@ -265,6 +278,17 @@ public static class ConfBattleHaloAttackItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__phycicalType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__phycicalType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass3_0()
+		{
+			Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloAttackItemEx"), "<>c__DisplayClass3_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass3_0>.NativeClassPtr);
+			ConfBattleHaloAttackItemEx.__c__DisplayClass3_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass3_0>.NativeClassPtr, "unit");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass3_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass3_0.NativeMethodInfoPtr__phycicalType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass3_0>.NativeClassPtr, false, "<phycicalType>b__0", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass3_0.NativeMethodInfoPtr__phycicalType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass3_0>.NativeClassPtr, false, "<phycicalType>b__1", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass3_0.NativeMethodInfoPtr__phycicalType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass3_0>.NativeClassPtr, false, "<phycicalType>b__2", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("ConfBattleHaloAttackItemEx/<>c__DisplayClass4_0")]
@@ -346,6 +370,17 @@ public static class ConfBattleHaloAttackItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__phycicalType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__phycicalType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass4_0()
+		{
+			Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloAttackItemEx"), "<>c__DisplayClass4_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass4_0>.NativeClassPtr);
+			ConfBattleHaloAttackItemEx.__c__DisplayClass4_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass4_0>.NativeClassPtr, "unit");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__phycicalType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, "<phycicalType>b__0", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__phycicalType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, "<phycicalType>b__1", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__phycicalType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, "<phycicalType>b__2", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("ConfBattleHaloAttackItemEx/<>c__DisplayClass5_0")]
@@ -425,6 +460,17 @@ public static class ConfBattleHaloAttackItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass5_0()
+		{
+			Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloAttackItemEx"), "<>c__DisplayClass5_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass5_0>.NativeClassPtr);
+			ConfBattleHaloAttackItemEx.__c__DisplayClass5_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass5_0>.NativeClassPtr, "unit");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__magicType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, "<magicType>b__0", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, "<magicType>b__1", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, "<magicType>b__2", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("ConfBattleHaloAttackItemEx/<>c__DisplayClass6_0")]
@@ -504,5 +550,16 @@ public static class ConfBattleHaloAttackItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass6_0()
+		{
+			Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloAttackItemEx"), "<>c__DisplayClass6_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass6_0>.NativeClassPtr);
+			ConfBattleHaloAttackItemEx.__c__DisplayClass6_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass6_0>.NativeClassPtr, "unit");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass6_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass6_0.NativeMethodInfoPtr__magicType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass6_0>.NativeClassPtr, false, "<magicType>b__0", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass6_0.NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass6_0>.NativeClassPtr, false, "<magicType>b__1", "DynInt[]");
+			ConfBattleHaloAttackItemEx.__c__DisplayClass6_0.NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleHaloAttackItemEx.__c__DisplayClass6_0>.NativeClassPtr, false, "<magicType>b__2", "System.Int32");
+		}
 	}
 }

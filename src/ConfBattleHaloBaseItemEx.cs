@@ -17,6 +17,15 @@ public static class ConfBattleHaloBaseItemEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_model_Public_Static_String_ConfBattleHaloBaseItem_String_UnitCtrlBase_0;
 
+	static ConfBattleHaloBaseItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloBaseItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleHaloBaseItemEx.NativeMethodInfoPtr_range_Public_Static_Int32_ConfBattleHaloBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "range", "System.Int32", "ConfBattleHaloBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloBaseItemEx.NativeMethodInfoPtr_duration_Public_Static_Int32_ConfBattleHaloBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "duration", "System.Int32", "ConfBattleHaloBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloBaseItemEx.NativeMethodInfoPtr_model_Public_Static_String_ConfBattleHaloBaseItem_String_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "model", "System.String", "ConfBattleHaloBaseItem", "System.String", "UnitCtrlBase");
+	}
+
 	/// <summary>
 	/// Passes the item, conf and valueData to the native range method and returns its integer
 	/// result.

@@ -20,6 +20,16 @@ public static class ConfBattleHaloSpecialEffectItemEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_value4_Public_Static_String_ConfBattleHaloSpecialEffectItem_ConfMgrVariant_BattleSkillValueData_0;
 
+	static ConfBattleHaloSpecialEffectItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloSpecialEffectItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleHaloSpecialEffectItemEx.NativeMethodInfoPtr_value_Public_Static_String_ConfBattleHaloSpecialEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value", "System.String", "ConfBattleHaloSpecialEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloSpecialEffectItemEx.NativeMethodInfoPtr_value2_Public_Static_String_ConfBattleHaloSpecialEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value2", "System.String", "ConfBattleHaloSpecialEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloSpecialEffectItemEx.NativeMethodInfoPtr_value3_Public_Static_String_ConfBattleHaloSpecialEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value3", "System.String", "ConfBattleHaloSpecialEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleHaloSpecialEffectItemEx.NativeMethodInfoPtr_value4_Public_Static_String_ConfBattleHaloSpecialEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value4", "System.String", "ConfBattleHaloSpecialEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+	}
+
 	/// <summary>
 	/// All four methods share one layout: three argument pointers in the order item, conf,
 	/// valueData, with no instance pointer.

@@ -104,6 +104,18 @@ public static class ConfBattleHaloSummonItemEx
 
     private static readonly IntPtr NativeMethodInfoPtr_count_Public_Static_Int32_ConfBattleHaloSummonItem_ConfMgrVariant_BattleSkillValueData_0;
 
+    static ConfBattleHaloSummonItemEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleHaloSummonItemEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfBattleHaloSummonItemEx.NativeMethodInfoPtr_number_Public_Static_Int32_ConfBattleHaloSummonItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "number", "System.Int32", "ConfBattleHaloSummonItem", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleHaloSummonItemEx.NativeMethodInfoPtr_unitID_Public_Static_String_ConfBattleHaloSummonItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "unitID", "System.String", "ConfBattleHaloSummonItem", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleHaloSummonItemEx.NativeMethodInfoPtr_duration_Public_Static_Int32_ConfBattleHaloSummonItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "duration", "System.Int32", "ConfBattleHaloSummonItem", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleHaloSummonItemEx.NativeMethodInfoPtr_inheritAttr_Public_Static_String_ConfBattleHaloSummonItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "inheritAttr", "System.String", "ConfBattleHaloSummonItem", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleHaloSummonItemEx.NativeMethodInfoPtr_delay_Public_Static_Int32_ConfBattleHaloSummonItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "delay", "System.Int32", "ConfBattleHaloSummonItem", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleHaloSummonItemEx.NativeMethodInfoPtr_count_Public_Static_Int32_ConfBattleHaloSummonItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "count", "System.Int32", "ConfBattleHaloSummonItem", "ConfMgrVariant", "BattleSkillValueData");
+    }
+
     [CallerCount(17)]
     public unsafe static int count(this ConfBattleHaloSummonItem item, ConfMgrVariant conf, BattleSkillValueData valueData)
     {

@@ -115,6 +115,19 @@ public static class ConfBattleMissileItemEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_model_Public_Static_String_ConfBattleMissileItem_String_UnitCtrlBase_0;
 
+	static ConfBattleMissileItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleMissileItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleMissileItemEx.NativeMethodInfoPtr_size_Public_Static_Int32_ConfBattleMissileItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "size", "System.Int32", "ConfBattleMissileItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleMissileItemEx.NativeMethodInfoPtr_speed_Public_Static_Int32_ConfBattleMissileItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "speed", "System.Int32", "ConfBattleMissileItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleMissileItemEx.NativeMethodInfoPtr_range_Public_Static_Int32_ConfBattleMissileItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "range", "System.Int32", "ConfBattleMissileItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleMissileItemEx.NativeMethodInfoPtr_lifecycle_Public_Static_Int32_ConfBattleMissileItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "lifecycle", "System.Int32", "ConfBattleMissileItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleMissileItemEx.NativeMethodInfoPtr_throughPower_Public_Static_Int32_ConfBattleMissileItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "throughPower", "System.Int32", "ConfBattleMissileItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleMissileItemEx.NativeMethodInfoPtr_backType_Public_Static_Int32_ConfBattleMissileItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "backType", "System.Int32", "ConfBattleMissileItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleMissileItemEx.NativeMethodInfoPtr_model_Public_Static_String_ConfBattleMissileItem_String_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "model", "System.String", "ConfBattleMissileItem", "System.String", "UnitCtrlBase");
+	}
+
 	[CachedScanResults(RefRangeStart = 230149, RefRangeEnd = 230151, XrefRangeStart = 230125, XrefRangeEnd = 230149, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2)]
 	public unsafe static string model(this ConfBattleMissileItem item, string path, UnitCtrlBase unit)

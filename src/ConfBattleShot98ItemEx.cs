@@ -16,6 +16,14 @@ public static class ConfBattleShot98ItemEx
 
     private static readonly IntPtr NativeMethodInfoPtr_maxTime_Public_Static_Int32_ConfBattleShot98Item_ConfMgrVariant_BattleSkillValueData_0;
 
+    static ConfBattleShot98ItemEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleShot98ItemEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfBattleShot98ItemEx.NativeMethodInfoPtr_innerCD_Public_Static_Int32_ConfBattleShot98Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "innerCD", "System.Int32", "ConfBattleShot98Item", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleShot98ItemEx.NativeMethodInfoPtr_maxTime_Public_Static_Int32_ConfBattleShot98Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "maxTime", "System.Int32", "ConfBattleShot98Item", "ConfMgrVariant", "BattleSkillValueData");
+    }
+
     [CallerCount(5)]
     public static unsafe int innerCD(this ConfBattleShot98Item item, ConfMgrVariant conf, BattleSkillValueData valueData)
     {

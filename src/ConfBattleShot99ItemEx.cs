@@ -15,6 +15,14 @@ public static class ConfBattleShot99ItemEx
 
     private static readonly IntPtr NativeMethodInfoPtr_innerCD_Public_Static_Int32_ConfBattleShot99Item_ConfMgrVariant_BattleSkillValueData_0;
 
+    static ConfBattleShot99ItemEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleShot99ItemEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfBattleShot99ItemEx.NativeMethodInfoPtr_innerNum_Public_Static_Int32_ConfBattleShot99Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "innerNum", "System.Int32", "ConfBattleShot99Item", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleShot99ItemEx.NativeMethodInfoPtr_innerCD_Public_Static_Int32_ConfBattleShot99Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "innerCD", "System.Int32", "ConfBattleShot99Item", "ConfMgrVariant", "BattleSkillValueData");
+    }
+
     [CallerCount(5)]
     public static unsafe int innerNum(this ConfBattleShot99Item item, ConfMgrVariant conf, BattleSkillValueData valueData)
     {

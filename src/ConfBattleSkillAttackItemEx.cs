@@ -24,6 +24,18 @@ public static class ConfBattleSkillAttackItemEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_martialType_Public_Static_MartialType_ConfBattleSkillAttackItem_0;
 
+	static ConfBattleSkillAttackItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillAttackItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleSkillAttackItemEx.NativeMethodInfoPtr_mpCost_Public_Static_Int32_ConfBattleSkillAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "mpCost", "System.Int32", "ConfBattleSkillAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillAttackItemEx.NativeMethodInfoPtr_talent_Public_Static_Int32_ConfBattleSkillAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "talent", "System.Int32", "ConfBattleSkillAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillAttackItemEx.NativeMethodInfoPtr_basRequire_Public_Static_Int32_ConfBattleSkillAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "basRequire", "System.Int32", "ConfBattleSkillAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillAttackItemEx.NativeMethodInfoPtr_slowDown_Public_Static_Int32_ConfBattleSkillAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "slowDown", "System.Int32", "ConfBattleSkillAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillAttackItemEx.NativeMethodInfoPtr_growExp_Public_Static_Single_ConfBattleSkillAttackItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "growExp", "System.Single", "ConfBattleSkillAttackItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillAttackItemEx.NativeMethodInfoPtr_martialType_Public_Static_MartialType_ConfBattleSkillAttackItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "martialType", "MartialType", "ConfBattleSkillAttackItem");
+	}
+
 	[CallerCount(14)]
 	public unsafe static int mpCost(this ConfBattleSkillAttackItem item, ConfMgrVariant conf, BattleSkillValueData valueData)
 	{

@@ -169,6 +169,20 @@ public static class ConfBattleSkillBaseItemEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_magicType_Public_Static_Int32_Int32_ReturnAction_1_ArrayOf_DynInt_ReturnAction_1_ArrayOf_DynInt_ReturnAction_1_Int32_0;
 
+	static ConfBattleSkillBaseItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillBaseItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_phycicalDmg_Public_Static_Int32_ConfBattleSkillBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "phycicalDmg", "System.Int32", "ConfBattleSkillBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_magicDmg_Public_Static_Int32_ConfBattleSkillBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "magicDmg", "System.Int32", "ConfBattleSkillBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_crit_Public_Static_Int32_ConfBattleSkillBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "crit", "System.Int32", "ConfBattleSkillBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_shotCD_Public_Static_Int32_ConfBattleSkillBaseItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "shotCD", "System.Int32", "ConfBattleSkillBaseItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_weaponType_Public_Static_Int32_ConfBattleSkillBaseItem_WorldUnitBase_SkillBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "weaponType", "System.Int32", "ConfBattleSkillBaseItem", "WorldUnitBase", "SkillBase");
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_weaponType_Public_Static_Int32_ConfBattleSkillBaseItem_UnitCtrlBase_SkillBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "weaponType", "System.Int32", "ConfBattleSkillBaseItem", "UnitCtrlBase", "SkillBase");
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_magicType_Public_Static_Int32_ConfBattleSkillBaseItem_WorldUnitBase_SkillBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "magicType", "System.Int32", "ConfBattleSkillBaseItem", "WorldUnitBase", "SkillBase");
+		ConfBattleSkillBaseItemEx.NativeMethodInfoPtr_magicType_Public_Static_Int32_ConfBattleSkillBaseItem_UnitCtrlBase_SkillBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "magicType", "System.Int32", "ConfBattleSkillBaseItem", "UnitCtrlBase", "SkillBase");
+	}
+
 	[ObfuscatedName("ConfBattleSkillBaseItemEx/<>c__DisplayClass4_0")]
 	public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
 	{
@@ -265,6 +279,17 @@ public static class ConfBattleSkillBaseItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__weaponType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__weaponType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass4_0()
+		{
+			Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillBaseItemEx"), "<>c__DisplayClass4_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass4_0>.NativeClassPtr);
+			ConfBattleSkillBaseItemEx.__c__DisplayClass4_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass4_0>.NativeClassPtr, "unit");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__weaponType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, "<weaponType>b__0", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__weaponType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, "<weaponType>b__1", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass4_0.NativeMethodInfoPtr__weaponType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass4_0>.NativeClassPtr, false, "<weaponType>b__2", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("ConfBattleSkillBaseItemEx/<>c__DisplayClass5_0")]
@@ -348,6 +373,17 @@ public static class ConfBattleSkillBaseItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__weaponType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__weaponType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass5_0()
+		{
+			Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillBaseItemEx"), "<>c__DisplayClass5_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass5_0>.NativeClassPtr);
+			ConfBattleSkillBaseItemEx.__c__DisplayClass5_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass5_0>.NativeClassPtr, "unit");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__weaponType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, "<weaponType>b__0", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__weaponType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, "<weaponType>b__1", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass5_0.NativeMethodInfoPtr__weaponType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass5_0>.NativeClassPtr, false, "<weaponType>b__2", "System.Int32");
+		}
 	}
 
 	[Serializable]
@@ -525,6 +561,22 @@ public static class ConfBattleSkillBaseItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__9_0_Internal_Single_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__9_1_Internal_Single_DynInt_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillBaseItemEx"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr);
+			ConfBattleSkillBaseItemEx.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, "<>9");
+			ConfBattleSkillBaseItemEx.__c.NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, "<>9__6_0");
+			ConfBattleSkillBaseItemEx.__c.NativeFieldInfoPtr___9__6_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, "<>9__6_1");
+			ConfBattleSkillBaseItemEx.__c.NativeFieldInfoPtr___9__9_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, "<>9__9_0");
+			ConfBattleSkillBaseItemEx.__c.NativeFieldInfoPtr___9__9_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, "<>9__9_1");
+			ConfBattleSkillBaseItemEx.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleSkillBaseItemEx.__c.NativeMethodInfoPtr__weaponType_b__6_0_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, false, "<weaponType>b__6_0", "System.Single", "DynInt");
+			ConfBattleSkillBaseItemEx.__c.NativeMethodInfoPtr__weaponType_b__6_1_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, false, "<weaponType>b__6_1", "System.Single", "DynInt");
+			ConfBattleSkillBaseItemEx.__c.NativeMethodInfoPtr__magicType_b__9_0_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, false, "<magicType>b__9_0", "System.Single", "DynInt");
+			ConfBattleSkillBaseItemEx.__c.NativeMethodInfoPtr__magicType_b__9_1_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c>.NativeClassPtr, false, "<magicType>b__9_1", "System.Single", "DynInt");
+		}
 	}
 
 	[ObfuscatedName("ConfBattleSkillBaseItemEx/<>c__DisplayClass7_0")]
@@ -608,6 +660,17 @@ public static class ConfBattleSkillBaseItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass7_0()
+		{
+			Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillBaseItemEx"), "<>c__DisplayClass7_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass7_0>.NativeClassPtr);
+			ConfBattleSkillBaseItemEx.__c__DisplayClass7_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass7_0>.NativeClassPtr, "unit");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass7_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass7_0.NativeMethodInfoPtr__magicType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass7_0>.NativeClassPtr, false, "<magicType>b__0", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass7_0.NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass7_0>.NativeClassPtr, false, "<magicType>b__1", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass7_0.NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass7_0>.NativeClassPtr, false, "<magicType>b__2", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("ConfBattleSkillBaseItemEx/<>c__DisplayClass8_0")]
@@ -692,5 +755,16 @@ public static class ConfBattleSkillBaseItemEx
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0;
+
+		static __c__DisplayClass8_0()
+		{
+			Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass8_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillBaseItemEx"), "<>c__DisplayClass8_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass8_0>.NativeClassPtr);
+			ConfBattleSkillBaseItemEx.__c__DisplayClass8_0.NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass8_0>.NativeClassPtr, "unit");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass8_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass8_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass8_0.NativeMethodInfoPtr__magicType_b__0_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass8_0>.NativeClassPtr, false, "<magicType>b__0", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass8_0.NativeMethodInfoPtr__magicType_b__1_Internal_ArrayOf_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass8_0>.NativeClassPtr, false, "<magicType>b__1", "DynInt[]");
+			ConfBattleSkillBaseItemEx.__c__DisplayClass8_0.NativeMethodInfoPtr__magicType_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfBattleSkillBaseItemEx.__c__DisplayClass8_0>.NativeClassPtr, false, "<magicType>b__2", "System.Int32");
+		}
 	}
 }

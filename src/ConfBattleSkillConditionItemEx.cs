@@ -60,4 +60,13 @@ public static class ConfBattleSkillConditionItemEx
     private static readonly IntPtr NativeMethodInfoPtr_value_Public_Static_String_ConfBattleSkillConditionItem_ConfMgrVariant_BattleSkillValueData_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_ConditionDesc_Public_Static_String_ConfBattleSkillConditionItem_ConfMgrVariant_BattleSkillValueData_0;
+
+    static ConfBattleSkillConditionItemEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillConditionItemEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfBattleSkillConditionItemEx.NativeMethodInfoPtr_type_Public_Static_String_ConfBattleSkillConditionItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "type", "System.String", "ConfBattleSkillConditionItem", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleSkillConditionItemEx.NativeMethodInfoPtr_value_Public_Static_String_ConfBattleSkillConditionItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "value", "System.String", "ConfBattleSkillConditionItem", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleSkillConditionItemEx.NativeMethodInfoPtr_ConditionDesc_Public_Static_String_ConfBattleSkillConditionItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ConditionDesc", "System.String", "ConfBattleSkillConditionItem", "ConfMgrVariant", "BattleSkillValueData");
+    }
 }

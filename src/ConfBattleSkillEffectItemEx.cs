@@ -44,4 +44,12 @@ public static class ConfBattleSkillEffectItemEx
     private static readonly IntPtr NativeMethodInfoPtr_triggerProb_Public_Static_Int32_ConfBattleSkillEffectItem_UnitCtrlBase_ConfMgrVariant_BattleSkillValueData_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_delay_Public_Static_Int32_ConfBattleSkillEffectItem_ConfMgrVariant_BattleSkillValueData_0;
+
+    static ConfBattleSkillEffectItemEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillEffectItemEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfBattleSkillEffectItemEx.NativeMethodInfoPtr_triggerProb_Public_Static_Int32_ConfBattleSkillEffectItem_UnitCtrlBase_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "triggerProb", "System.Int32", "ConfBattleSkillEffectItem", "UnitCtrlBase", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleSkillEffectItemEx.NativeMethodInfoPtr_delay_Public_Static_Int32_ConfBattleSkillEffectItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "delay", "System.Int32", "ConfBattleSkillEffectItem", "ConfMgrVariant", "BattleSkillValueData");
+    }
 }

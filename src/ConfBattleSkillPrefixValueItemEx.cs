@@ -64,4 +64,13 @@ public static class ConfBattleSkillPrefixValueItemEx
 	private static readonly IntPtr NativeMethodInfoPtr_basRequire_Public_Static_Int32_ConfBattleSkillPrefixValueItem_ConfMgrVariant_BattleSkillValueData_0;
 	
 	private static readonly IntPtr NativeMethodInfoPtr_abilityPoint_Public_Static_Int32_ConfBattleSkillPrefixValueItem_ConfMgrVariant_BattleSkillValueData_0;
+
+	static ConfBattleSkillPrefixValueItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillPrefixValueItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleSkillPrefixValueItemEx.NativeMethodInfoPtr_talent_Public_Static_Int32_ConfBattleSkillPrefixValueItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "talent", "System.Int32", "ConfBattleSkillPrefixValueItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillPrefixValueItemEx.NativeMethodInfoPtr_basRequire_Public_Static_Int32_ConfBattleSkillPrefixValueItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "basRequire", "System.Int32", "ConfBattleSkillPrefixValueItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillPrefixValueItemEx.NativeMethodInfoPtr_abilityPoint_Public_Static_Int32_ConfBattleSkillPrefixValueItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "abilityPoint", "System.Int32", "ConfBattleSkillPrefixValueItem", "ConfMgrVariant", "BattleSkillValueData");
+	}
 }

@@ -65,4 +65,13 @@ public static class ConfBattleSkillSubItemEx
 	private static readonly IntPtr NativeMethodInfoPtr_triggerProb_Public_Static_Int32_ConfBattleSkillSubItem_ConfMgrVariant_BattleSkillValueData_0;
 	
 	private static readonly IntPtr NativeMethodInfoPtr_capacity_Public_Static_Int32_ConfBattleSkillSubItem_ConfMgrVariant_BattleSkillValueData_0;
+
+	static ConfBattleSkillSubItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleSkillSubItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleSkillSubItemEx.NativeMethodInfoPtr_delay_Public_Static_Int32_ConfBattleSkillSubItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "delay", "System.Int32", "ConfBattleSkillSubItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillSubItemEx.NativeMethodInfoPtr_triggerProb_Public_Static_Int32_ConfBattleSkillSubItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "triggerProb", "System.Int32", "ConfBattleSkillSubItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfBattleSkillSubItemEx.NativeMethodInfoPtr_capacity_Public_Static_Int32_ConfBattleSkillSubItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "capacity", "System.Int32", "ConfBattleSkillSubItem", "ConfMgrVariant", "BattleSkillValueData");
+	}
 }

@@ -12,6 +12,13 @@ public static class ConfBattleTrail10ItemEx
 {
 	private static readonly IntPtr NativeMethodInfoPtr_bulletDistance_Public_Static_Int32_ConfBattleTrail10Item_ConfMgrVariant_BattleSkillValueData_0;
 
+	static ConfBattleTrail10ItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleTrail10ItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleTrail10ItemEx.NativeMethodInfoPtr_bulletDistance_Public_Static_Int32_ConfBattleTrail10Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "bulletDistance", "System.Int32", "ConfBattleTrail10Item", "ConfMgrVariant", "BattleSkillValueData");
+	}
+
 	[CallerCount(17)]
 	public unsafe static int bulletDistance(this ConfBattleTrail10Item item, ConfMgrVariant conf, BattleSkillValueData valueData)
 	{

@@ -27,4 +27,11 @@ public static class ConfBattleTrail11ItemEx
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_bulletDegree_Public_Static_Int32_ConfBattleTrail11Item_ConfMgrVariant_BattleSkillValueData_0;
+
+	static ConfBattleTrail11ItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleTrail11ItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleTrail11ItemEx.NativeMethodInfoPtr_bulletDegree_Public_Static_Int32_ConfBattleTrail11Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "bulletDegree", "System.Int32", "ConfBattleTrail11Item", "ConfMgrVariant", "BattleSkillValueData");
+	}
 }

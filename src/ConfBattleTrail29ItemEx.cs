@@ -26,4 +26,11 @@ public static class ConfBattleTrail29ItemEx
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_popNum_Public_Static_Int32_ConfBattleTrail29Item_ConfMgrVariant_BattleSkillValueData_0;
+
+	static ConfBattleTrail29ItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleTrail29ItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleTrail29ItemEx.NativeMethodInfoPtr_popNum_Public_Static_Int32_ConfBattleTrail29Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "popNum", "System.Int32", "ConfBattleTrail29Item", "ConfMgrVariant", "BattleSkillValueData");
+	}
 }

@@ -26,4 +26,11 @@ public static class ConfBattleTrail30ItemEx
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_interval_Public_Static_Int32_ConfBattleTrail30Item_ConfMgrVariant_BattleSkillValueData_0;
+
+	static ConfBattleTrail30ItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleTrail30ItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfBattleTrail30ItemEx.NativeMethodInfoPtr_interval_Public_Static_Int32_ConfBattleTrail30Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "interval", "System.Int32", "ConfBattleTrail30Item", "ConfMgrVariant", "BattleSkillValueData");
+	}
 }

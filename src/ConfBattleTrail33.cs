@@ -123,4 +123,13 @@ public static class ConfBattleTrail33ItemEx
     private static readonly IntPtr NativeMethodInfoPtr_popRange_Public_Static_Int32_ConfBattleTrail33Item_ConfMgrVariant_BattleSkillValueData_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_repeatPop_Public_Static_Int32_ConfBattleTrail33Item_ConfMgrVariant_BattleSkillValueData_0;
+
+    static ConfBattleTrail33ItemEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBattleTrail33ItemEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfBattleTrail33ItemEx.NativeMethodInfoPtr_popNum_Public_Static_Int32_ConfBattleTrail33Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "popNum", "System.Int32", "ConfBattleTrail33Item", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleTrail33ItemEx.NativeMethodInfoPtr_popRange_Public_Static_Int32_ConfBattleTrail33Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "popRange", "System.Int32", "ConfBattleTrail33Item", "ConfMgrVariant", "BattleSkillValueData");
+        ConfBattleTrail33ItemEx.NativeMethodInfoPtr_repeatPop_Public_Static_Int32_ConfBattleTrail33Item_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "repeatPop", "System.Int32", "ConfBattleTrail33Item", "ConfMgrVariant", "BattleSkillValueData");
+    }
 }

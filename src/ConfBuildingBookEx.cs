@@ -23,4 +23,11 @@ public static class ConfBuildingBookEx
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_output_Public_Static_String_ConfBuildingBookItem_0;
+
+    static ConfBuildingBookEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfBuildingBookEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfBuildingBookEx.NativeMethodInfoPtr_output_Public_Static_String_ConfBuildingBookItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "output", "System.String", "ConfBuildingBookItem");
+    }
 }

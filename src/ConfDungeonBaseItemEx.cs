@@ -9,6 +9,13 @@ using UnhollowerRuntimeLib;
 public static class ConfDungeonBaseItemEx
 {
 	private static readonly IntPtr NativeMethodInfoPtr_totalPoint_Public_Static_Int32_ConfDungeonBaseItem_0;
+
+	static ConfDungeonBaseItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfDungeonBaseItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfDungeonBaseItemEx.NativeMethodInfoPtr_totalPoint_Public_Static_Int32_ConfDungeonBaseItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "totalPoint", "System.Int32", "ConfDungeonBaseItem");
+	}
 	
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237571, XrefRangeEnd = 237576, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -21,6 +21,13 @@ public static class ConfGameDifficultyValueEx
     // Fields
     private static readonly IntPtr NativeMethodInfoPtr_IsRemoveSave_Public_Static_Boolean_ConfGameDifficultyValueItem_0;
     private static readonly IntPtr NativeMethodInfoPtr_Price_Public_Static_Int32_ConfGameDifficultyValueItem_Int32_0;
+
+    static ConfGameDifficultyValueEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfGameDifficultyValueEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfGameDifficultyValueEx.NativeMethodInfoPtr_IsRemoveSave_Public_Static_Boolean_ConfGameDifficultyValueItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsRemoveSave", "System.Boolean", "ConfGameDifficultyValueItem");
+    }
     
     // Methods
     [CallerCount(3)]

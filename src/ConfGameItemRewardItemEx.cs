@@ -20,6 +20,13 @@ public static class ConfGameItemRewardItemEx
 {
     // Fields
     private static readonly IntPtr NativeMethodInfoPtr_weight_Public_Static_String_ConfGameItemRewardItem_0;
+
+    static ConfGameItemRewardItemEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfGameItemRewardItemEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfGameItemRewardItemEx.NativeMethodInfoPtr_weight_Public_Static_String_ConfGameItemRewardItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "weight", "System.String", "ConfGameItemRewardItem");
+    }
     
     // Methods
     [CallerCount(3)]

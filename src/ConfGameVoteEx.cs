@@ -13,6 +13,13 @@ public static class ConfGameVoteEx
 {
 	private static readonly nint NativeMethodInfoPtr_show_Public_Static_Int32_ConfGameVoteItem_0;
 
+	static ConfGameVoteEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfGameVoteEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfGameVoteEx.NativeMethodInfoPtr_show_Public_Static_Int32_ConfGameVoteItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "show", "System.Int32", "ConfGameVoteItem");
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 240572, RefRangeEnd = 240574, XrefRangeStart = 240559, XrefRangeEnd = 240572, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe int show(this ConfGameVoteItem item)

@@ -69,6 +69,15 @@ public static class ConfGuideBaseEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_buttonLed_Public_Static_String_ConfGuideBaseItem_0;
 
+	static ConfGuideBaseEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfGuideBaseEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfGuideBaseEx.NativeMethodInfoPtr_text_Public_Static_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "text", "System.String", "ConfGuideBaseItem");
+		ConfGuideBaseEx.NativeMethodInfoPtr_completeTrigger_Public_Static_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "completeTrigger", "System.String", "ConfGuideBaseItem");
+		ConfGuideBaseEx.NativeMethodInfoPtr_buttonLed_Public_Static_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "buttonLed", "System.String", "ConfGuideBaseItem");
+	}
+
 	/// <summary>
 	/// Native nested class holding the cached lambdas that back text, completeTrigger and
 	/// buttonLed; each wrapper here calls its native counterpart.
@@ -525,5 +534,31 @@ public static class ConfGuideBaseEx
 		private static readonly IntPtr NativeMethodInfoPtr__buttonLed_b__2_1_Internal_String_ConfGuideBaseItem_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__buttonLed_b__2_2_Internal_String_ConfGuideBaseItem_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfGuideBaseEx"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr);
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__0_0");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__0_1");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__0_2");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__1_0");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__1_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__1_1");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__1_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__1_2");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__2_0");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__2_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__2_1");
+			ConfGuideBaseEx.__c.NativeFieldInfoPtr___9__2_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, "<>9__2_2");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__text_b__0_0_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<text>b__0_0", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__text_b__0_1_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<text>b__0_1", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__text_b__0_2_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<text>b__0_2", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__completeTrigger_b__1_0_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<completeTrigger>b__1_0", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__completeTrigger_b__1_1_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<completeTrigger>b__1_1", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__completeTrigger_b__1_2_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<completeTrigger>b__1_2", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__buttonLed_b__2_0_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<buttonLed>b__2_0", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__buttonLed_b__2_1_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<buttonLed>b__2_1", "System.String", "ConfGuideBaseItem");
+			ConfGuideBaseEx.__c.NativeMethodInfoPtr__buttonLed_b__2_2_Internal_String_ConfGuideBaseItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfGuideBaseEx.__c>.NativeClassPtr, false, "<buttonLed>b__2_2", "System.String", "ConfGuideBaseItem");
+		}
 	}
 }

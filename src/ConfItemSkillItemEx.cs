@@ -18,6 +18,15 @@ public static class ConfItemSkillItemEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_contribution_Public_Static_Int32_ConfItemSkillItem_0;
 
+	static ConfItemSkillItemEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfItemSkillItemEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfItemSkillItemEx.NativeMethodInfoPtr_price_Public_Static_Int32_ConfItemSkillItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "price", "System.Int32", "ConfItemSkillItem");
+		ConfItemSkillItemEx.NativeMethodInfoPtr_cost_Public_Static_Int32_ConfItemSkillItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "cost", "System.Int32", "ConfItemSkillItem");
+		ConfItemSkillItemEx.NativeMethodInfoPtr_contribution_Public_Static_Int32_ConfItemSkillItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "contribution", "System.Int32", "ConfItemSkillItem");
+	}
+
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 242697, RefRangeEnd = 242701, XrefRangeStart = 242692, XrefRangeEnd = 242697, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static int price(this ConfItemSkillItem item)

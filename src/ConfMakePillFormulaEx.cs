@@ -13,6 +13,13 @@ public static class ConfMakePillFormulaEx
 {
 	private static readonly IntPtr NativeMethodInfoPtr_HasHerbalRequier_Public_Static_Boolean_ConfMakePillFormulaItem_WorldUnitBase_0;
 
+	static ConfMakePillFormulaEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfMakePillFormulaEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfMakePillFormulaEx.NativeMethodInfoPtr_HasHerbalRequier_Public_Static_Boolean_ConfMakePillFormulaItem_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HasHerbalRequier", "System.Boolean", "ConfMakePillFormulaItem", "WorldUnitBase");
+	}
+
 	[CachedScanResults(RefRangeStart = 243551, RefRangeEnd = 243552, XrefRangeStart = 243545, XrefRangeEnd = 243551, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
 	public unsafe static bool HasHerbalRequier(this ConfMakePillFormulaItem item, WorldUnitBase unit)

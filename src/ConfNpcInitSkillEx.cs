@@ -23,4 +23,11 @@ public static class ConfNpcInitSkillEx
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_probability_Public_Static_Int32_ConfNpcInitSkillItem_0;
+
+	static ConfNpcInitSkillEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfNpcInitSkillEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfNpcInitSkillEx.NativeMethodInfoPtr_probability_Public_Static_Int32_ConfNpcInitSkillItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "probability", "System.Int32", "ConfNpcInitSkillItem");
+	}
 }

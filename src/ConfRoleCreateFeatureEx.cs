@@ -61,6 +61,15 @@ public static class ConfRoleCreateFeatureEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_IsGhostLuck_Public_Static_Boolean_WorldUnitBase_0;
 
+	static ConfRoleCreateFeatureEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfRoleCreateFeatureEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfRoleCreateFeatureEx.NativeMethodInfoPtr_duration_Public_Static_Int32_ConfRoleCreateFeatureItem_ConfMgrVariant_BattleSkillValueData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "duration", "System.Int32", "ConfRoleCreateFeatureItem", "ConfMgrVariant", "BattleSkillValueData");
+		ConfRoleCreateFeatureEx.NativeMethodInfoPtr_duration_Public_Static_Int32_ConfRoleCreateFeatureItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "duration", "System.Int32", "ConfRoleCreateFeatureItem");
+		ConfRoleCreateFeatureEx.NativeMethodInfoPtr_IsGhostLuck_Public_Static_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsGhostLuck", "System.Boolean", "WorldUnitBase");
+	}
+
 	[ObfuscatedName("ConfRoleCreateFeatureEx/<>c__DisplayClass0_0")]
 	public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
 	{
@@ -134,5 +143,14 @@ public static class ConfRoleCreateFeatureEx
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__tips_b__0_Internal_String_String_0;
+
+		static __c__DisplayClass0_0()
+		{
+			Il2CppClassPointerStore<ConfRoleCreateFeatureEx.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfRoleCreateFeatureEx"), "<>c__DisplayClass0_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfRoleCreateFeatureEx.__c__DisplayClass0_0>.NativeClassPtr);
+			ConfRoleCreateFeatureEx.__c__DisplayClass0_0.NativeFieldInfoPtr_luckData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfRoleCreateFeatureEx.__c__DisplayClass0_0>.NativeClassPtr, "luckData");
+			ConfRoleCreateFeatureEx.__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleCreateFeatureEx.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			ConfRoleCreateFeatureEx.__c__DisplayClass0_0.NativeMethodInfoPtr__tips_b__0_Internal_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleCreateFeatureEx.__c__DisplayClass0_0>.NativeClassPtr, false, "<tips>b__0", "System.String", "System.String");
+		}
 	}
 }

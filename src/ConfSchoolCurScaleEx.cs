@@ -25,4 +25,11 @@ public static class ConfSchoolCurScaleEx
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_skillType_Public_Static_Int32_ConfSchoolCurScaleItem_MapBuildSchool_0;
+
+	static ConfSchoolCurScaleEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfSchoolCurScaleEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		ConfSchoolCurScaleEx.NativeMethodInfoPtr_skillType_Public_Static_Int32_ConfSchoolCurScaleItem_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "skillType", "System.Int32", "ConfSchoolCurScaleItem", "MapBuildSchool");
+	}
 }

@@ -25,4 +25,11 @@ public static class ConfSchoolTaskTypeBaseEx
     private static readonly IntPtr NativeMethodInfoPtr_GetAttrInt_Public_Static_Int32_ConfSchoolTaskTypeBaseItem_Int32_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_GetSchoolTaskName_Public_Static_String_ConfSchoolTaskTypeBaseItem_0;
+
+    static ConfSchoolTaskTypeBaseEx()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfSchoolTaskTypeBaseEx");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        ConfSchoolTaskTypeBaseEx.NativeMethodInfoPtr_GetSchoolTaskName_Public_Static_String_ConfSchoolTaskTypeBaseItem_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetSchoolTaskName", "System.String", "ConfSchoolTaskTypeBaseItem");
+    }
 }

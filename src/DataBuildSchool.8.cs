@@ -326,6 +326,16 @@ public partial class DataBuildSchool : DataBuildBase<DataBuildSchool.School, Dat
 
 			private static readonly IntPtr NativeMethodInfoPtr__GetMinUnitCountDepartmentType_b__8_2_Internal_Single_KeyValuePair_2_SchoolDepartmentType_PostElders_0;
 
+			static __c()
+			{
+				Il2CppClassPointerStore<DataBuildSchool.PostData.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataBuildSchool.PostData>.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataBuildSchool.PostData.__c>.NativeClassPtr);
+				DataBuildSchool.PostData.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.PostData.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+				DataBuildSchool.PostData.__c.NativeMethodInfoPtr__GetMinUnitCountDepartmentType_b__8_0_Internal_Single_KeyValuePair_2_SchoolDepartmentType_PostElders_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.PostData.__c>.NativeClassPtr, false, "<GetMinUnitCountDepartmentType>b__8_0", "System.Single", "System.Collections.Generic.KeyValuePair<SchoolDepartmentType,DataBuildSchool.PostData.PostElders>");
+				DataBuildSchool.PostData.__c.NativeMethodInfoPtr__GetMinUnitCountDepartmentType_b__8_1_Internal_Single_KeyValuePair_2_SchoolDepartmentType_PostElders_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.PostData.__c>.NativeClassPtr, false, "<GetMinUnitCountDepartmentType>b__8_1", "System.Single", "System.Collections.Generic.KeyValuePair<SchoolDepartmentType,DataBuildSchool.PostData.PostElders>");
+				DataBuildSchool.PostData.__c.NativeMethodInfoPtr__GetMinUnitCountDepartmentType_b__8_2_Internal_Single_KeyValuePair_2_SchoolDepartmentType_PostElders_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.PostData.__c>.NativeClassPtr, false, "<GetMinUnitCountDepartmentType>b__8_2", "System.Single", "System.Collections.Generic.KeyValuePair<SchoolDepartmentType,DataBuildSchool.PostData.PostElders>");
+			}
+
 			/// <summary>
 			/// Allocates a new native instance and runs its native constructor; a native exception
 			/// is rethrown as a managed one.

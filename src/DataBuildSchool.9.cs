@@ -57,9 +57,6 @@ public partial class DataBuildSchool : DataBuildBase<DataBuildSchool.School, Dat
                 // build the wrapper was produced from.
                 DataBuildSchool.PostData.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100720957);
                 DataBuildSchool.PostData.__c__DisplayClass14_0.NativeMethodInfoPtr__GetAgentPostType_b__0_Internal_Boolean_PostBigElders_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100720958);
-                NativeFieldInfoPtr_unitID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataBuildSchool.PostData.__c__DisplayClass14_0>.NativeClassPtr, "unitID");
-                NativeMethodInfoPtr__GetAgentPostType_b__0_Internal_Boolean_PostBigElders_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.PostData.__c__DisplayClass14_0>.NativeClassPtr, false, "_GetAgentPostType_b__0", "Internal_Boolean_PostBigElders_0");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataBuildSchool.PostData.__c__DisplayClass14_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
             }
 
             /// <summary>

@@ -273,5 +273,27 @@ public partial class DataUnit : DataBase<DataUnit.Unit>
 		private static readonly IntPtr NativeMethodInfoPtr_ClearDieUnit_Private_Void_List_1_String_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static RelationData()
+		{
+			Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUnit>.NativeClassPtr, "RelationData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr);
+			DataUnit.RelationData.NativeFieldInfoPtr_intimToSchool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, "intimToSchool");
+			DataUnit.RelationData.NativeFieldInfoPtr_humanValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, "humanValues");
+			DataUnit.RelationData.NativeFieldInfoPtr_unitID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, "unitID");
+			DataUnit.RelationData.NativeFieldInfoPtr__unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, "_unit");
+			DataUnit.RelationData.NativeMethodInfoPtr_get_unit_Private_get_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "get_unit", "WorldUnitBase");
+			DataUnit.RelationData.NativeMethodInfoPtr_Init_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "Init", "System.Void", "System.String");
+			DataUnit.RelationData.NativeMethodInfoPtr_ClearIntim_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "ClearIntim", "System.Void", "System.String");
+			DataUnit.RelationData.NativeMethodInfoPtr_GetIntim_Public_Int32_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "GetIntim", "System.Int32", "WorldUnitBase");
+			DataUnit.RelationData.NativeMethodInfoPtr_GetIntim_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "GetIntim", "System.Int32", "System.String");
+			DataUnit.RelationData.NativeMethodInfoPtr_GetIntimSchool_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "GetIntimSchool", "System.Int32", "System.String");
+			DataUnit.RelationData.NativeMethodInfoPtr_IsFriend_Public_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "IsFriend", "System.Boolean", "WorldUnitBase");
+			DataUnit.RelationData.NativeMethodInfoPtr_GetRelation_Public_UnitRelationType_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "GetRelation", "UnitRelationType", "WorldUnitBase");
+			DataUnit.RelationData.NativeMethodInfoPtr_GetRelation_Public_UnitRelationType_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "GetRelation", "UnitRelationType", "System.String");
+			DataUnit.RelationData.NativeMethodInfoPtr_GetHumanValue_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "GetHumanValue", "System.Int32", "System.String");
+			DataUnit.RelationData.NativeMethodInfoPtr_ClearDieUnit_Private_Void_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, "ClearDieUnit", "System.Void", "System.Collections.Generic.List<System.String>");
+			DataUnit.RelationData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit.RelationData>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 public partial class MartialTool
@@ -7,31 +9,107 @@ public partial class MartialTool
 	/// </summary>
 	public partial class HitData
 	{
-		public UnitCtrlBase attackUnit;
+		public unsafe UnitCtrlBase attackUnit
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackUnit));
+				return intPtr == IntPtr.Zero ? null : new UnitCtrlBase(intPtr);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackUnit), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
 
-		public SkillCreateData skillCreateData;
+		public unsafe SkillCreateData skillCreateData
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillCreateData));
+				return intPtr == IntPtr.Zero ? null : new SkillCreateData(intPtr);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillCreateData), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
 
-		public int weaponType;
+		public unsafe int weaponType
+		{
+			get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponType));
+			set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponType)) = value;
+		}
 
-		public int magicType;
+		public unsafe int magicType
+		{
+			get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_magicType));
+			set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_magicType)) = value;
+		}
 
-		public int hitValue;
+		public unsafe int hitValue
+		{
+			get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitValue));
+			set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitValue)) = value;
+		}
 
-		public bool isCrit;
+		public unsafe bool isCrit
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isCrit));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isCrit)) = value;
+		}
 
-		public bool isDissolve;
+		public unsafe bool isDissolve
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDissolve));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDissolve)) = value;
+		}
 
-		public bool isShowZero;
+		public unsafe bool isShowZero
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isShowZero));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isShowZero)) = value;
+		}
 
-		public bool isEmit;
+		public unsafe bool isEmit
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEmit));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEmit)) = value;
+		}
 
-		public bool isEmitDynInt;
+		public unsafe bool isEmitDynInt
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEmitDynInt));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEmitDynInt)) = value;
+		}
 
-		public GameObject goAttackEffect;
+		public unsafe GameObject goAttackEffect
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goAttackEffect));
+				return intPtr == IntPtr.Zero ? null : new GameObject(intPtr);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goAttackEffect), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
 
-		public bool isShieldDef;
+		public unsafe bool isShieldDef
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isShieldDef));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isShieldDef)) = value;
+		}
 
-		public bool isDropProps;
+		public unsafe bool isDropProps
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDropProps));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDropProps)) = value;
+		}
 	}
 	
 	/// <summary>

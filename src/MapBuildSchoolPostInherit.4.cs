@@ -128,12 +128,6 @@ public partial class MapBuildSchoolPostInherit : MapBuildSchoolPostBase
 			MapBuildSchoolPostInherit.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, 100717563);
 			MapBuildSchoolPostInherit.__c__DisplayClass14_0.NativeMethodInfoPtr__PostEldersMaster_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, 100717564);
 			MapBuildSchoolPostInherit.__c__DisplayClass14_0.NativeMethodInfoPtr__PostEldersMaster_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, 100717565);
-			NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, "__9__3");
-			NativeFieldInfoPtr_elderUnit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, "elderUnit");
-			NativeFieldInfoPtr_setInheritUnit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, "setInheritUnit");
-			NativeMethodInfoPtr__PostEldersMaster_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, false, "_PostEldersMaster_b__1", "Internal_Void_0");
-			NativeMethodInfoPtr__PostEldersMaster_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, false, "_PostEldersMaster_b__3", "Internal_Void_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapBuildSchoolPostInherit.__c__DisplayClass14_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 
 		/// <summary>

@@ -72,6 +72,37 @@ public partial class MartialTool : Il2CppSystem.Object
     private static readonly nint NativeMethodInfoPtr_GetGodEyeSkill_Public_Static_SkillAttack_UnitCtrlBase_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    static MartialTool()
+    {
+        Il2CppClassPointerStore<MartialTool>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MartialTool");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MartialTool>.NativeClassPtr);
+        MartialTool.NativeMethodInfoPtr_get_hitTime_Private_Static_get_Dictionary_2_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "get_hitTime", "System.Collections.Generic.Dictionary<System.String,System.Single>");
+        MartialTool.NativeMethodInfoPtr_CreateNode_Public_Static_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "CreateNode", "UnityEngine.GameObject");
+        MartialTool.NativeMethodInfoPtr_DestroyNode_Public_Static_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "DestroyNode", "System.Void", "UnityEngine.GameObject");
+        MartialTool.NativeMethodInfoPtr_GetKeyDire_Public_Static_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "GetKeyDire", "UnityEngine.Vector2");
+        MartialTool.NativeMethodInfoPtr_SetHitDanageHitData_Public_Static_Void_HitData_UnitCtrlBase_Action_1_BattleDamageData_BattleDamageCustomData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "SetHitDanageHitData", "System.Void", "MartialTool.HitData", "UnitCtrlBase", "System.Action<FormulaTool.Battle.BattleDamageData>", "FormulaTool.Battle.BattleDamageCustomData");
+        MartialTool.NativeMethodInfoPtr_HitDanagePow_Public_Static_Void_HitData_UnitCtrlBase_Action_1_BattleDamageData_Action_1_DynInt_BattleDamageCustomData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "HitDanagePow", "System.Void", "MartialTool.HitData", "UnitCtrlBase", "System.Action<FormulaTool.Battle.BattleDamageData>", "System.Action<DynInt>", "FormulaTool.Battle.BattleDamageCustomData");
+        MartialTool.NativeMethodInfoPtr_HitDanage_Public_Static_Void_UnitCtrlBase_UnitCtrlBase_HitData_Action_1_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "HitDanage", "System.Void", "UnitCtrlBase", "UnitCtrlBase", "MartialTool.HitData", "System.Action<DynInt>");
+        MartialTool.NativeMethodInfoPtr_ColliderToBarrier_Public_Static_BarrierCtrl_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "ColliderToBarrier", "BarrierCtrl", "UnityEngine.Collider2D");
+        MartialTool.NativeMethodInfoPtr_ColliderToHalo_Public_Static_HaloCtrl_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "ColliderToHalo", "HaloCtrl", "UnityEngine.Collider2D");
+        MartialTool.NativeMethodInfoPtr_GetEnemyType_Public_Static_List_1_UnitType_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "GetEnemyType", "System.Collections.Generic.List<UnitType>", "UnitCtrlBase");
+        MartialTool.NativeMethodInfoPtr_GetMousePosi_Public_Static_Vector2_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "GetMousePosi", "UnityEngine.Vector2", "UnitCtrlBase");
+        MartialTool.NativeMethodInfoPtr_IsMouseDownSkill_Public_Static_Boolean_SkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "IsMouseDownSkill", "System.Boolean", "SkillBase");
+        MartialTool.NativeMethodInfoPtr_IsNotUseSkill_Public_Static_Boolean_SkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "IsNotUseSkill", "System.Boolean", "SkillBase");
+        MartialTool.NativeMethodInfoPtr_ToUnitMonst_Public_Static_List_1_UnitCtrlMonst_List_1_UnitCtrlBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "ToUnitMonst", "System.Collections.Generic.List<UnitCtrlMonst>", "System.Collections.Generic.List<UnitCtrlBase>", "System.String");
+        MartialTool.NativeMethodInfoPtr_PlayAnimOnAttack_Public_Static_Void_UnitCtrlBase_String_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "PlayAnimOnAttack", "System.Void", "UnitCtrlBase", "System.String", "System.Action");
+        MartialTool.NativeMethodInfoPtr_SetUnitGhost_Public_Static_Void_UnitCtrlBase_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "SetUnitGhost", "System.Void", "UnitCtrlBase", "System.String", "System.String");
+        MartialTool.NativeMethodInfoPtr_UnitLockUnit_Public_Static_Void_UnitCtrlBase_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "UnitLockUnit", "System.Void", "UnitCtrlBase", "UnitCtrlBase");
+        MartialTool.NativeMethodInfoPtr_GetUnitEquipMartial_Public_Static_PropsData_WorldUnitBase_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "GetUnitEquipMartial", "DataProps.PropsData", "WorldUnitBase", "DataProps.PropsData");
+        MartialTool.NativeMethodInfoPtr_IsUnitTagType_Public_Static_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "IsUnitTagType", "System.Boolean", "UnitCtrlBase");
+        MartialTool.NativeMethodInfoPtr_MartialSuitableUnitUse_Public_Static_Boolean_WorldUnitBase_MartialData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "MartialSuitableUnitUse", "System.Boolean", "WorldUnitBase", "DataProps.MartialData");
+        MartialTool.NativeMethodInfoPtr_IsBigMonst_Public_Static_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "IsBigMonst", "System.Boolean", "UnitCtrlBase");
+        MartialTool.NativeMethodInfoPtr_GetUnitBeAttackPosi_Public_Static_Vector2_UnitCtrlBase_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "GetUnitBeAttackPosi", "UnityEngine.Vector2", "UnitCtrlBase", "UnitCtrlBase");
+        MartialTool.NativeMethodInfoPtr_IsGodEyeSkill_Public_Static_Boolean_SkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "IsGodEyeSkill", "System.Boolean", "SkillBase");
+        MartialTool.NativeMethodInfoPtr_GetGodEyeSkill_Public_Static_SkillAttack_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, "GetGodEyeSkill", "SkillAttack", "UnitCtrlBase");
+        MartialTool.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MartialTool>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
     // Properties
     public static unsafe Il2CppSystem.Collections.Generic.Dictionary<string, float> hitTime { [CallerCount(4), CachedScanResults(RefRangeStart = 211900, RefRangeEnd = 211904, XrefRangeStart = 211874, XrefRangeEnd = 211900, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
             // The getter runs the native accessor on every read and wraps the returned pointer in

@@ -238,6 +238,14 @@ public partial class PointResourcesMgr : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeMethodInfoPtr__OnSchoolAction_b__0_Internal_Void_Action_0;
 
+		static __c__DisplayClass14_0()
+		{
+			Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PointResourcesMgr>.NativeClassPtr, "<>c__DisplayClass14_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass14_0>.NativeClassPtr);
+			PointResourcesMgr.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass14_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			PointResourcesMgr.__c__DisplayClass14_0.NativeMethodInfoPtr__OnSchoolAction_b__0_Internal_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass14_0>.NativeClassPtr, false, "<OnSchoolAction>b__0", "System.Void", "System.Action");
+		}
+
 		/// <summary>
 		/// Allocates a fresh native closure object and then invokes its native constructor on it;
 		/// both steps are needed, since allocation alone leaves the object unconstructed.

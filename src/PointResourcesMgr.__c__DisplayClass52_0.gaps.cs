@@ -12,7 +12,7 @@ public partial class PointResourcesMgr
         {
             Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass52_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PointResourcesMgr>.NativeClassPtr, "<>c__DisplayClass52_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass52_0>.NativeClassPtr);
-            NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass52_0>.NativeClassPtr, "__9__1");
+            NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass52_0>.NativeClassPtr, "<>9__1");
             NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PointResourcesMgr.__c__DisplayClass52_0>.NativeClassPtr, "target");
         }
     }

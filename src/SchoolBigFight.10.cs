@@ -30,13 +30,6 @@ public partial class SchoolBigFight : Il2CppSystem.Object {
             SchoolBigFight.__c__DisplayClass38_0.NativeMethodInfoPtr__GetFightResult_b__1_Internal_Int32_SchoolScoreData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, 100718607);
             SchoolBigFight.__c__DisplayClass38_0.NativeMethodInfoPtr__GetFightResult_b__4_Internal_Boolean_UnitScoreData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, 100718608);
             SchoolBigFight.__c__DisplayClass38_0.NativeMethodInfoPtr__GetFightResult_b__6_Internal_Int32_UnitScoreData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, 100718609);
-            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, "__4__this");
-            NativeFieldInfoPtr_areaId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, "areaId");
-            NativeFieldInfoPtr_scoreMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, "scoreMap");
-            NativeMethodInfoPtr__GetFightResult_b__1_Internal_Int32_SchoolScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, false, "_GetFightResult_b__1", "Internal_Int32_SchoolScoreData_0");
-            NativeMethodInfoPtr__GetFightResult_b__4_Internal_Boolean_UnitScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, false, "_GetFightResult_b__4", "Internal_Boolean_UnitScoreData_0");
-            NativeMethodInfoPtr__GetFightResult_b__6_Internal_Int32_UnitScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, false, "_GetFightResult_b__6", "Internal_Int32_UnitScoreData_0");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.__c__DisplayClass38_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
         }
 
         public __c__DisplayClass38_0(IntPtr a) : base(a) {

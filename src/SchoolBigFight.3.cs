@@ -338,6 +338,20 @@ public partial class SchoolBigFight : Il2CppSystem.Object
             private static readonly IntPtr NativeMethodInfoPtr___cctor_b__22_18_Internal_Void_ArrayOf_0;
 
             private static readonly IntPtr NativeMethodInfoPtr___cctor_b__22_19_Internal_Void_ArrayOf_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SchoolBigFight.EditorCommand>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr);
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr___cctor_b__22_0_Internal_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, "<_cctor>b__22_0", "System.Void", "System.String[]");
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr___cctor_b__22_1_Internal_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, "<_cctor>b__22_1", "System.Void", "System.String[]");
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr___cctor_b__22_2_Internal_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, "<_cctor>b__22_2", "System.Void", "System.String[]");
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr___cctor_b__22_3_Internal_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, "<_cctor>b__22_3", "System.Void", "System.String[]");
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr___cctor_b__22_20_Internal_String_KeyValuePair_2_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, "<_cctor>b__22_20", "System.String", "System.Collections.Generic.KeyValuePair<System.String,System.Single>");
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr___cctor_b__22_4_Internal_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, "<_cctor>b__22_4", "System.Void", "System.String[]");
+                SchoolBigFight.EditorCommand.__c.NativeMethodInfoPtr___cctor_b__22_5_Internal_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolBigFight.EditorCommand.__c>.NativeClassPtr, false, "<_cctor>b__22_5", "System.Void", "System.String[]");
+            }
         }
 
         /// <summary>

@@ -122,13 +122,6 @@ public partial class SchoolBigFight : Il2CppSystem.Object
 			AreaResult.NativeMethodInfoPtr_get_mvpUnit_Public_get_WorldUnitBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, 100718416);
 			AreaResult.NativeMethodInfoPtr_set_mvpUnit_Public_set_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, 100718417);
 			AreaResult.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, 100718418);
-			NativeFieldInfoPtr__mvpUnit_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, "_mvpUnit_k__BackingField");
-			NativeFieldInfoPtr__scores_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, "_scores_k__BackingField");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, false, ".ctor", "Public_Void_0");
-			NativeMethodInfoPtr_get_mvpUnit_Public_get_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, false, "get_mvpUnit", "Public_get_WorldUnitBase_0");
-			NativeMethodInfoPtr_get_scores_Public_get_IList_1_SchoolScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, false, "get_scores", "Public_get_IList_1_SchoolScoreData_0");
-			NativeMethodInfoPtr_set_mvpUnit_Public_set_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, false, "set_mvpUnit", "Public_set_Void_WorldUnitBase_0");
-			NativeMethodInfoPtr_set_scores_Public_set_Void_IList_1_SchoolScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AreaResult>.NativeClassPtr, false, "set_scores", "Public_set_Void_IList_1_SchoolScoreData_0");
 		}
 
 		/// <summary>

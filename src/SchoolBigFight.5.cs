@@ -92,32 +92,6 @@ public partial class SchoolBigFight : Il2CppSystem.Object
 				NativeMethodInfoPtr_IsEffectAvailable_Private_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Prop>.NativeClassPtr, 100721665);
 				NativeMethodInfoPtr_Use_Public_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Prop>.NativeClassPtr, 100721666);
 				NativeMethodInfoPtr_AddCd_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Prop>.NativeClassPtr, 100721667);
-				NativeFieldInfoPtr__canUse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Prop>.NativeClassPtr, "_canUse");
-				NativeFieldInfoPtr__config = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Prop>.NativeClassPtr, "_config");
-				NativeFieldInfoPtr__data_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Prop>.NativeClassPtr, "_data_k__BackingField");
-				NativeFieldInfoPtr__env = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Prop>.NativeClassPtr, "_env");
-				NativeFieldInfoPtr__lastUseTime_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Prop>.NativeClassPtr, "_lastUseTime_k__BackingField");
-				NativeFieldInfoPtr__nextUseTime_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Prop>.NativeClassPtr, "_nextUseTime_k__BackingField");
-				NativeMethodInfoPtr_AddCd_Private_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "AddCd", "Private_Void_Single_0");
-				NativeMethodInfoPtr_IsEffectAvailable_Private_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "IsEffectAvailable", "Private_Boolean_String_0");
-				NativeMethodInfoPtr_IsTargetAvailable_Private_Boolean_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "IsTargetAvailable", "Private_Boolean_UnitCtrlBase_0");
-				NativeMethodInfoPtr_Use_Public_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "Use", "Public_Void_WorldUnitBase_0");
-				NativeMethodInfoPtr__ctor_Public_Void_UsePropEnvironment_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, ".ctor", "Public_Void_UsePropEnvironment_PropsData_0");
-				NativeMethodInfoPtr_get_ally_Private_get_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_ally", "Private_get_UnitCtrlBase_0");
-				NativeMethodInfoPtr_get_canUse_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_canUse", "Public_get_Boolean_0");
-				NativeMethodInfoPtr_get_data_Internal_get_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_data", "Internal_get_PropsData_0");
-				NativeMethodInfoPtr_get_enemy_Private_get_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_enemy", "Private_get_UnitCtrlBase_0");
-				NativeMethodInfoPtr_get_group_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_group", "Public_get_Int32_0");
-				NativeMethodInfoPtr_get_isColdDown_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_isColdDown", "Public_get_Boolean_0");
-				NativeMethodInfoPtr_get_isCondition_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_isCondition", "Internal_get_Boolean_0");
-				NativeMethodInfoPtr_get_isEmpty_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_isEmpty", "Internal_get_Boolean_0");
-				NativeMethodInfoPtr_get_lastUseTime_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_lastUseTime", "Internal_get_Single_0");
-				NativeMethodInfoPtr_get_nextUseTime_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_nextUseTime", "Internal_get_Single_0");
-				NativeMethodInfoPtr_get_order_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_order", "Internal_get_Int32_0");
-				NativeMethodInfoPtr_get_owner_Public_get_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "get_owner", "Public_get_WorldUnitBase_0");
-				NativeMethodInfoPtr_set_canUse_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "set_canUse", "Public_set_Void_Boolean_0");
-				NativeMethodInfoPtr_set_lastUseTime_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "set_lastUseTime", "Private_set_Void_Single_0");
-				NativeMethodInfoPtr_set_nextUseTime_Private_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Prop>.NativeClassPtr, false, "set_nextUseTime", "Private_set_Void_Single_0");
 			}
 
 			/// <summary>

@@ -15,11 +15,11 @@ public partial class SchoolBigFight
         {
             Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SchoolBigFight>.NativeClassPtr, "JoinFailedLog");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr);
-            NativeFieldInfoPtr__area_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "_area_k__BackingField");
-            NativeFieldInfoPtr__logKey_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "_logKey_k__BackingField");
-            NativeFieldInfoPtr__logValues_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "_logValues_k__BackingField");
-            NativeFieldInfoPtr__monthLogKey_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "_monthLogKey_k__BackingField");
-            NativeFieldInfoPtr__schoolId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "_schoolId_k__BackingField");
+            NativeFieldInfoPtr__area_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "<area>k__BackingField");
+            NativeFieldInfoPtr__logKey_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "<logKey>k__BackingField");
+            NativeFieldInfoPtr__logValues_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "<logValues>k__BackingField");
+            NativeFieldInfoPtr__monthLogKey_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "<monthLogKey>k__BackingField");
+            NativeFieldInfoPtr__schoolId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SchoolBigFight.JoinFailedLog>.NativeClassPtr, "<schoolId>k__BackingField");
         }
     }
 }

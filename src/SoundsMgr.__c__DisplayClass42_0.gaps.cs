@@ -11,7 +11,7 @@ public partial class SoundsMgr
         {
             Il2CppClassPointerStore<SoundsMgr.__c__DisplayClass42_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "<>c__DisplayClass42_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SoundsMgr.__c__DisplayClass42_0>.NativeClassPtr);
-            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr.__c__DisplayClass42_0>.NativeClassPtr, "__4__this");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr.__c__DisplayClass42_0>.NativeClassPtr, "<>4__this");
         }
     }
 }

@@ -346,6 +346,20 @@ public partial class SpecialBattle44 : SpecialBattleBase
 
 		private static readonly IntPtr NativeMethodInfoPtr__InitNPC_b__7_24_Internal_Void_0;
 
+		static __c()
+		{
+			Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SpecialBattle44>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr);
+			SpecialBattle44.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			SpecialBattle44.__c.NativeMethodInfoPtr__Init_b__3_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, "<Init>b__3_0", "System.Void");
+			SpecialBattle44.__c.NativeMethodInfoPtr__OnIntoRoom_b__6_2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, "<OnIntoRoom>b__6_2", "System.Void");
+			SpecialBattle44.__c.NativeMethodInfoPtr__OnIntoRoom_b__6_6_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, "<OnIntoRoom>b__6_6", "System.Void");
+			SpecialBattle44.__c.NativeMethodInfoPtr__OnIntoRoom_b__6_8_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, "<OnIntoRoom>b__6_8", "System.Void");
+			SpecialBattle44.__c.NativeMethodInfoPtr__OnIntoRoom_b__6_11_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, "<OnIntoRoom>b__6_11", "System.Void");
+			SpecialBattle44.__c.NativeMethodInfoPtr__OnIntoRoom_b__6_12_Internal_Void_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, "<OnIntoRoom>b__6_12", "System.Void", "UnitCtrlBase");
+			SpecialBattle44.__c.NativeMethodInfoPtr__OnIntoRoom_b__6_13_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle44.__c>.NativeClassPtr, false, "<OnIntoRoom>b__6_13", "System.Void");
+		}
+
 		[CallerCount(20990)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{

@@ -142,13 +142,6 @@ public partial class SpecialBattle56 : SpecialBattleBase
 			NativeMethodInfoPtr__Trigger2_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, 100705577);
 			NativeMethodInfoPtr__Trigger2_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, 100705578);
 			NativeMethodInfoPtr__Trigger2_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, 100705579);
-			NativeFieldInfoPtr___9__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, "__9__2");
-			NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, "__9__3");
-			NativeFieldInfoPtr_field_Public___c__DisplayClass23_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, "field_Public___c__DisplayClass23_0_0");
-			NativeFieldInfoPtr_units1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, "units1");
-			NativeMethodInfoPtr__Trigger2_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, false, "_Trigger2_b__1", "Internal_Void_0");
-			NativeMethodInfoPtr__Trigger2_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, false, "_Trigger2_b__2", "Internal_Void_0");
-			NativeMethodInfoPtr__Trigger2_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_1>.NativeClassPtr, false, "_Trigger2_b__3", "Internal_Void_0");
 		}
 
 		/// <summary>

@@ -64,16 +64,6 @@ public partial class SpecialBattle58 : SpecialBattleBase
 			NativeMethodInfoPtr__WelmeZoEffect_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, 100705673);
 			NativeMethodInfoPtr__WelmeZoEffect_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, 100705674);
 			NativeMethodInfoPtr__WelmeZoEffect_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, 100705675);
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, "__4__this");
-			NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, "__9__3");
-			NativeFieldInfoPtr___9__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, "__9__4");
-			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, "callback");
-			NativeFieldInfoPtr_canvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, "canvas");
-			NativeMethodInfoPtr_Method_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, false, "Method", "Internal_Void_Boolean_0");
-			NativeMethodInfoPtr__WelmeZoEffect_b__1_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, false, "_WelmeZoEffect_b__1", "Internal_Void_GameObject_0");
-			NativeMethodInfoPtr__WelmeZoEffect_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, false, "_WelmeZoEffect_b__2", "Internal_Void_0");
-			NativeMethodInfoPtr__WelmeZoEffect_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, false, "_WelmeZoEffect_b__3", "Internal_Void_0");
-			NativeMethodInfoPtr__WelmeZoEffect_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass81_0>.NativeClassPtr, false, "_WelmeZoEffect_b__4", "Internal_Void_0");
 		}
 
 		public __c__DisplayClass81_0(IntPtr pointer)

@@ -1,3 +1,5 @@
+using UnhollowerBaseLib;
+
 public partial class SpecialBattle58 : SpecialBattleBase {
     public partial class Pillar : Il2CppSystem.Object {
         /// <summary>
@@ -270,6 +272,17 @@ public partial class SpecialBattle58 : SpecialBattleBase {
             private static readonly nint NativeMethodInfoPtr_get_isOpened_Public_get_Boolean_0;
             private static readonly nint NativeMethodInfoPtr_set_isOpened_Public_set_Void_Boolean_0;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            static StoneInfo()
+            {
+                Il2CppClassPointerStore<SpecialBattle58.Pillar.StoneInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SpecialBattle58.Pillar>.NativeClassPtr, "StoneInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle58.Pillar.StoneInfo>.NativeClassPtr);
+                SpecialBattle58.Pillar.StoneInfo.NativeMethodInfoPtr_get_config_Public_get_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.StoneInfo>.NativeClassPtr, false, "get_config", "ConfArtifactSpriteItem");
+                SpecialBattle58.Pillar.StoneInfo.NativeMethodInfoPtr_set_config_Public_set_Void_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.StoneInfo>.NativeClassPtr, false, "set_config", "System.Void", "ConfArtifactSpriteItem");
+                SpecialBattle58.Pillar.StoneInfo.NativeMethodInfoPtr_get_position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.StoneInfo>.NativeClassPtr, false, "get_position", "UnityEngine.Vector3");
+                SpecialBattle58.Pillar.StoneInfo.NativeMethodInfoPtr_get_isOpened_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.StoneInfo>.NativeClassPtr, false, "get_isOpened", "System.Boolean");
+                SpecialBattle58.Pillar.StoneInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.StoneInfo>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
             /// <summary>
             /// Read through the native getter via il2cpp_runtime_invoke, not by field offset, so
             /// any logic in the native getter still runs.

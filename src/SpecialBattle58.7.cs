@@ -102,39 +102,6 @@ public partial class SpecialBattle58 : SpecialBattleBase
             NativeMethodInfoPtr__GenerateProps_b__61_0_Internal_Int32_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100705644);
             NativeMethodInfoPtr__OpenCardStoneQueued_b__78_3_Internal_Boolean_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100705645);
             NativeMethodInfoPtr__OpenCardStoneQueued_b__78_8_Internal_Int32_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100705646);
-            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
-            NativeFieldInfoPtr___9__28_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__28_0");
-            NativeFieldInfoPtr___9__28_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__28_2");
-            NativeFieldInfoPtr___9__28_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__28_3");
-            NativeFieldInfoPtr___9__28_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__28_4");
-            NativeFieldInfoPtr___9__28_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__28_5");
-            NativeFieldInfoPtr___9__28_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__28_7");
-            NativeFieldInfoPtr___9__28_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__28_8");
-            NativeFieldInfoPtr___9__37_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__37_1");
-            NativeFieldInfoPtr___9__37_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__37_2");
-            NativeFieldInfoPtr___9__40_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__40_1");
-            NativeFieldInfoPtr___9__41_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__41_0");
-            NativeFieldInfoPtr___9__52_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__52_0");
-            NativeFieldInfoPtr___9__58_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__58_0");
-            NativeFieldInfoPtr___9__61_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__61_0");
-            NativeFieldInfoPtr___9__78_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__78_3");
-            NativeFieldInfoPtr___9__78_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__78_8");
-            NativeMethodInfoPtr__GenerateChest_b__52_0_Internal_Int32_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GenerateChest_b__52_0", "Internal_Int32_ArrayOf_0");
-            NativeMethodInfoPtr__GenerateMonsters_b__58_0_Internal_Int32_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GenerateMonsters_b__58_0", "Internal_Int32_ArrayOf_Int32_0");
-            NativeMethodInfoPtr__GenerateProps_b__61_0_Internal_Int32_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GenerateProps_b__61_0", "Internal_Int32_ArrayOf_Int32_0");
-            NativeMethodInfoPtr__GetArtifactSprites_b__40_1_Internal_Int32_Sprite_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GetArtifactSprites_b__40_1", "Internal_Int32_Sprite_0");
-            NativeMethodInfoPtr__GetSalvageConfigs_b__37_1_Internal_Int32_ConfGhostMountainSalvageItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GetSalvageConfigs_b__37_1", "Internal_Int32_ConfGhostMountainSalvageItem_0");
-            NativeMethodInfoPtr__GetSalvageConfigs_b__37_2_Internal_Boolean_ConfGhostMountainSalvageItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GetSalvageConfigs_b__37_2", "Internal_Boolean_ConfGhostMountainSalvageItem_0");
-            NativeMethodInfoPtr__Init_b__28_0_Internal_Int32_ConfGhostMountainSalvageItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Init_b__28_0", "Internal_Int32_ConfGhostMountainSalvageItem_0");
-            NativeMethodInfoPtr__Init_b__28_2_Internal_Int32_ConfGhostMountainSalvageItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Init_b__28_2", "Internal_Int32_ConfGhostMountainSalvageItem_0");
-            NativeMethodInfoPtr__Init_b__28_3_Internal_Void_List_1_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Init_b__28_3", "Internal_Void_List_1_PropsData_0");
-            NativeMethodInfoPtr__Init_b__28_4_Internal_Boolean_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Init_b__28_4", "Internal_Boolean_PropsData_0");
-            NativeMethodInfoPtr__Init_b__28_5_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Init_b__28_5", "Internal_Void_Boolean_0");
-            NativeMethodInfoPtr__Init_b__28_7_Internal_Void_List_1_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Init_b__28_7", "Internal_Void_List_1_PropsData_0");
-            NativeMethodInfoPtr__Init_b__28_8_Internal_Boolean_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Init_b__28_8", "Internal_Boolean_PropsData_0");
-            NativeMethodInfoPtr__OpenCardStoneQueued_b__78_3_Internal_Boolean_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_OpenCardStoneQueued_b__78_3", "Internal_Boolean_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0");
-            NativeMethodInfoPtr__OpenCardStoneQueued_b__78_8_Internal_Int32_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_OpenCardStoneQueued_b__78_8", "Internal_Int32_ValueTuple_3_String_UnitCtrlBase_ConfArtifactSpriteItem_0");
-            NativeMethodInfoPtr__RandomArtifactSprite_b__41_0_Internal_Int32_ConfArtifactSpriteItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_RandomArtifactSprite_b__41_0", "Internal_Int32_ConfArtifactSpriteItem_0");
         }
 
         /// <summary>

@@ -365,6 +365,13 @@ public partial class SpecialBattle58 : SpecialBattleBase
 
         private static readonly IntPtr NativeMethodInfoPtr__OpenCardStoneQueued_b__7_Internal_Void_0;
 
+        static __c__DisplayClass78_0()
+        {
+            Il2CppClassPointerStore<SpecialBattle58.__c__DisplayClass78_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SpecialBattle58>.NativeClassPtr, "<>c__DisplayClass78_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle58.__c__DisplayClass78_0>.NativeClassPtr);
+            SpecialBattle58.__c__DisplayClass78_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.__c__DisplayClass78_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         /// <summary>
         /// Same construction path as the other closure types: a native allocation, then the native
         /// constructor, then an exception check.

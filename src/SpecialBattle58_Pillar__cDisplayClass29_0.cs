@@ -327,22 +327,6 @@ public partial class SpecialBattle58 : SpecialBattleBase
 				global::SpecialBattle58.Pillar.__c__DisplayClass29_0.NativeMethodInfoPtr__OnSummon_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, 100720873);
 				global::SpecialBattle58.Pillar.__c__DisplayClass29_0.NativeMethodInfoPtr__OnSummon_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, 100720874);
 				global::SpecialBattle58.Pillar.__c__DisplayClass29_0.NativeMethodInfoPtr__OnSummon_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, 100720875);
-				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "__4__this");
-				NativeFieldInfoPtr_createMonstCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "createMonstCount");
-				NativeFieldInfoPtr_createMonstTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "createMonstTime");
-				NativeFieldInfoPtr_dieMonstCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "dieMonstCount");
-				NativeFieldInfoPtr_isLog = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "isLog");
-				NativeFieldInfoPtr_onMonstDieCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "onMonstDieCall");
-				NativeFieldInfoPtr_onMonstLogCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "onMonstLogCall");
-				NativeFieldInfoPtr_queue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "queue");
-				NativeFieldInfoPtr_result = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, "result");
-				NativeMethodInfoPtr__OnSummon_b__0_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, false, "_OnSummon_b__0", "Internal_Void_Boolean_0");
-				NativeMethodInfoPtr__OnSummon_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, false, "_OnSummon_b__1", "Internal_Void_0");
-				NativeMethodInfoPtr__OnSummon_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, false, "_OnSummon_b__2", "Internal_Void_0");
-				NativeMethodInfoPtr__OnSummon_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, false, "_OnSummon_b__3", "Internal_Void_0");
-				NativeMethodInfoPtr__OnSummon_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, false, "_OnSummon_b__4", "Internal_Void_0");
-				NativeMethodInfoPtr__OnSummon_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, false, "_OnSummon_b__5", "Internal_Void_0");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle58.Pillar.__c__DisplayClass29_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 			}
 		}
 	}

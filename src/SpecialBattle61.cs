@@ -605,4 +605,66 @@ public partial class SpecialBattle61 : SpecialBattleBase
 	private static readonly IntPtr NativeMethodInfoPtr__OnIntoRoomEnd_b__95_1_Private_Void_GameObject_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__AddPlayerAttackWinReward_b__111_0_Private_Boolean_ConfWorldFortuitousEvent7Item_0;
+
+	static SpecialBattle61()
+	{
+		Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpecialBattle61");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr);
+		SpecialBattle61.NativeFieldInfoPtr_coreScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "coreScore");
+		SpecialBattle61.NativeFieldInfoPtr_allUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "allUnits");
+		SpecialBattle61.NativeFieldInfoPtr_playerUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "playerUnits");
+		SpecialBattle61.NativeFieldInfoPtr_enemyUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "enemyUnits");
+		SpecialBattle61.NativeFieldInfoPtr_attackUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "attackUnits");
+		SpecialBattle61.NativeFieldInfoPtr_defenseUnits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "defenseUnits");
+		SpecialBattle61.NativeFieldInfoPtr_attackNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "attackNum");
+		SpecialBattle61.NativeFieldInfoPtr_defebseNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "defebseNum");
+		SpecialBattle61.NativeFieldInfoPtr_battleStartTimeDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "battleStartTimeDown");
+		SpecialBattle61.NativeFieldInfoPtr_curpoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "curpoint");
+		SpecialBattle61.NativeFieldInfoPtr_framcor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "framcor");
+		SpecialBattle61.NativeFieldInfoPtr_onecor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "onecor");
+		SpecialBattle61.NativeFieldInfoPtr_center = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "center");
+		SpecialBattle61.NativeFieldInfoPtr_uiChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "uiChange");
+		SpecialBattle61.NativeFieldInfoPtr_playerBornRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "playerBornRoom");
+		SpecialBattle61.NativeFieldInfoPtr_playerOnFlee = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "playerOnFlee");
+		SpecialBattle61.NativeFieldInfoPtr_onPlayerIntoRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "onPlayerIntoRoom");
+		SpecialBattle61.NativeFieldInfoPtr_playerLastRecoverHpTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "playerLastRecoverHpTime");
+		SpecialBattle61.NativeFieldInfoPtr_fleeCool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "fleeCool");
+		SpecialBattle61.NativeFieldInfoPtr_playerLastFleeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "playerLastFleeTime");
+		SpecialBattle61.NativeFieldInfoPtr_headAtlas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "headAtlas");
+		SpecialBattle61.NativeFieldInfoPtr_uiTeam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "uiTeam");
+		SpecialBattle61.NativeFieldInfoPtr_uiCommunique = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "uiCommunique");
+		SpecialBattle61.NativeFieldInfoPtr_battleTactics = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "battleTactics");
+		SpecialBattle61.NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "player");
+		SpecialBattle61.NativeFieldInfoPtr_isInitUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "isInitUI");
+		SpecialBattle61.NativeFieldInfoPtr_openDrama = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "openDrama");
+		SpecialBattle61.NativeFieldInfoPtr_teacter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "teacter");
+		SpecialBattle61.NativeFieldInfoPtr_roomUnit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "roomUnit");
+		SpecialBattle61.NativeFieldInfoPtr_attackEffectGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "attackEffectGo");
+		SpecialBattle61.NativeFieldInfoPtr_defendEffectGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "defendEffectGo");
+		SpecialBattle61.NativeFieldInfoPtr_atkKillingBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "atkKillingBuff");
+		SpecialBattle61.NativeFieldInfoPtr_defKillingBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "defKillingBuff");
+		SpecialBattle61.NativeFieldInfoPtr_atkKillBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "atkKillBuff");
+		SpecialBattle61.NativeFieldInfoPtr_defKillBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "defKillBuff");
+		SpecialBattle61.NativeFieldInfoPtr_killMaxBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "killMaxBuff");
+		SpecialBattle61.NativeFieldInfoPtr_dialgueData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, "dialgueData");
+		SpecialBattle61.NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "Init", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_InitUI_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "InitUI", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_OnDialogueHandler_Private_Boolean_ConfArtifactSpriteDialogueItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "OnDialogueHandler", "System.Boolean", "ConfArtifactSpriteDialogueItem");
+		SpecialBattle61.NativeMethodInfoPtr_InitMap_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "InitMap", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_InitUnits_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "InitUnits", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_InitBattleMember_Private_Void_MapBuildSchool_List_1_UnitBattleAI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "InitBattleMember", "System.Void", "MapBuildSchool", "System.Collections.Generic.List<SpecialBattle61.UnitBattleAI>");
+		SpecialBattle61.NativeMethodInfoPtr_onBattleStart_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "onBattleStart", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_OnUnitDie_Private_Void_ETypeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "OnUnitDie", "System.Void", "ETypeData");
+		SpecialBattle61.NativeMethodInfoPtr_BattleFram_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "BattleFram", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_OnIntoRoomEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "OnIntoRoomEnd", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_UpdateCoreEffect_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "UpdateCoreEffect", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_SortUnits_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "SortUnits", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_OnPlayerDie_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "OnPlayerDie", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_CheckAttackWin_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "CheckAttackWin", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_CheckDefenseWin_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "CheckDefenseWin", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "Destroy", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_StopEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "StopEnd", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_TriggerDrama_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "TriggerDrama", "System.Void");
+		SpecialBattle61.NativeMethodInfoPtr_UpdateBattleEffect_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr, false, "UpdateBattleEffect", "System.Void");
+	}
 }

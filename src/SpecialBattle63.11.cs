@@ -462,5 +462,12 @@ public sealed partial class SpecialBattle63 : SpecialBattleBase
         private static readonly System.IntPtr NativeMethodInfoPtr__CreateUnitDialogue_b__0_Internal_Boolean_0;
 
         private static readonly System.IntPtr NativeMethodInfoPtr__CreateUnitDialogue_b__1_Internal_Void_0;
+
+        static __c__DisplayClass41_0()
+        {
+            Il2CppClassPointerStore<SpecialBattle63.__c__DisplayClass41_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SpecialBattle63>.NativeClassPtr, "<>c__DisplayClass41_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle63.__c__DisplayClass41_0>.NativeClassPtr);
+            SpecialBattle63.__c__DisplayClass41_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.__c__DisplayClass41_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
     }
 }

@@ -53,8 +53,6 @@ public sealed partial class SpecialBattle63 : SpecialBattleBase
             // assembly; a mismatch yields a wrong or missing method pointer.
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass101_2>.NativeClassPtr, 100705973);
             NativeMethodInfoPtr__InitUnitPropsAI_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass101_2>.NativeClassPtr, 100705974);
-            NativeFieldInfoPtr_env = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass101_2>.NativeClassPtr, "env");
-            NativeMethodInfoPtr__InitUnitPropsAI_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass101_2>.NativeClassPtr, false, "_InitUnitPropsAI_b__3", "Internal_Void_0");
         }
     }
     

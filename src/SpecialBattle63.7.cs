@@ -224,16 +224,6 @@ public sealed partial class SpecialBattle63 : SpecialBattleBase
 			SpecialBattle63.BattlePanel.NativeMethodInfoPtr_OnStageUnitChanged_Private_Void_WorldUnitBase_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, 100705852);
 			SpecialBattle63.BattlePanel.NativeMethodInfoPtr_OnBattleOver_Private_Void_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, 100705853);
 			SpecialBattle63.BattlePanel.NativeMethodInfoPtr_SetChallengerCount_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, 100705854);
-			NativeFieldInfoPtr__isPlayerBattle_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, "_isPlayerBattle_k__BackingField");
-			NativeFieldInfoPtr__owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, "_owner");
-			NativeFieldInfoPtr__view = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, "_view");
-			NativeMethodInfoPtr_OnBattleOver_Private_Void_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, false, "OnBattleOver", "Private_Void_WorldUnitBase_WorldUnitBase_0");
-			NativeMethodInfoPtr_OnStageUnitChanged_Private_Void_WorldUnitBase_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, false, "OnStageUnitChanged", "Private_Void_WorldUnitBase_Boolean_0");
-			NativeMethodInfoPtr_SetChallengerCount_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, false, "SetChallengerCount", "Private_Void_Int32_0");
-			NativeMethodInfoPtr_UpdatePlayerScores_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, false, "UpdatePlayerScores", "Internal_Void_0");
-			NativeMethodInfoPtr__ctor_Public_Void_SpecialBattle63_SpecialBattle63_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, false, ".ctor", "Public_Void_SpecialBattle63_SpecialBattle63_0");
-			NativeMethodInfoPtr_get_isPlayerBattle_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, false, "get_isPlayerBattle", "Public_get_Boolean_0");
-			NativeMethodInfoPtr_set_isPlayerBattle_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle63.BattlePanel>.NativeClassPtr, false, "set_isPlayerBattle", "Public_set_Void_Boolean_0");
 		}
 
 		/// <summary>

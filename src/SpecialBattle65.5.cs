@@ -75,9 +75,6 @@ public partial class SpecialBattle65 : SpecialBattleBase
 			// the loaded game assembly, or the invokes below target the wrong method.
 			SpecialBattle65.__c__DisplayClass25_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, 100706040);
 			SpecialBattle65.__c__DisplayClass25_0.NativeMethodInfoPtr__ActiveBattleSimulation_b__0_Internal_Void_SpecialBattle65RoomBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, 100706041);
-			NativeFieldInfoPtr_isActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, "isActive");
-			NativeMethodInfoPtr__ActiveBattleSimulation_b__0_Internal_Void_SpecialBattle65RoomBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, false, "_ActiveBattleSimulation_b__0", "Internal_Void_SpecialBattle65RoomBase_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass25_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 
 		/// <summary>
@@ -407,6 +404,14 @@ public partial class SpecialBattle65 : SpecialBattleBase
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_SpecialBattle65RoomEye_List_1_SpecialBattle65UnitBase_SpecialBattle65RoomHome_ActorCamp_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__NPCAutoSelectRoomEye_b__1_Internal_Void_0;
+
+		static __c__DisplayClass34_0()
+		{
+			Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass34_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "<>c__DisplayClass34_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass34_0>.NativeClassPtr);
+			SpecialBattle65.__c__DisplayClass34_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass34_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			SpecialBattle65.__c__DisplayClass34_0.NativeMethodInfoPtr__NPCAutoSelectRoomEye_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass34_0>.NativeClassPtr, false, "<NPCAutoSelectRoomEye>b__1", "System.Void");
+		}
 
 		[CallerCount(20990)]
 		public unsafe __c__DisplayClass34_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass34_0>.NativeClassPtr))

@@ -135,10 +135,6 @@ public partial class SpecialBattle65 : SpecialBattleBase
 			// of the native game and must be regenerated whenever that build changes.
 			SpecialBattle65.__c__DisplayClass36_1.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass36_1>.NativeClassPtr, 100706058);
 			SpecialBattle65.__c__DisplayClass36_1.NativeMethodInfoPtr__NPCAutoSelectRoomBoss_b__4_Internal_Void_SpecialBattle65RoomBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass36_1>.NativeClassPtr, 100706059);
-			NativeFieldInfoPtr_room = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass36_1>.NativeClassPtr, "room");
-			NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass36_1>.NativeClassPtr, "unit");
-			NativeMethodInfoPtr__NPCAutoSelectRoomBoss_b__4_Internal_Void_SpecialBattle65RoomBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass36_1>.NativeClassPtr, false, "_NPCAutoSelectRoomBoss_b__4", "Internal_Void_SpecialBattle65RoomBase_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass36_1>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 	}
 

@@ -34,10 +34,6 @@ public partial class SpecialBattle65 : SpecialBattleBase
 			SpecialBattle65.__c__DisplayClass62_0.NativeFieldInfoPtr_rooms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass62_0>.NativeClassPtr, "rooms");
 			SpecialBattle65.__c__DisplayClass62_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass62_0>.NativeClassPtr, 100706083);
 			SpecialBattle65.__c__DisplayClass62_0.NativeMethodInfoPtr__OnBossHitCall_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass62_0>.NativeClassPtr, 100706084);
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass62_0>.NativeClassPtr, "__4__this");
-			NativeFieldInfoPtr_rooms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass62_0>.NativeClassPtr, "rooms");
-			NativeMethodInfoPtr__OnBossHitCall_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass62_0>.NativeClassPtr, false, "_OnBossHitCall_b__1", "Internal_Void_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65.__c__DisplayClass62_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 
 		/// <summary>

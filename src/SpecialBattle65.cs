@@ -163,6 +163,60 @@ public partial class SpecialBattle65 : SpecialBattleBase {
 
 	private static readonly IntPtr NativeMethodInfoPtr__OnBossDieCall_b__63_8_Private_Void_1;
 
+	static SpecialBattle65()
+	{
+		Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpecialBattle65");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr);
+		SpecialBattle65.NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "data");
+		SpecialBattle65.NativeFieldInfoPtr_isEndBattle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "isEndBattle");
+		SpecialBattle65.NativeFieldInfoPtr_dungeonLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "dungeonLevel");
+		SpecialBattle65.NativeFieldInfoPtr_uiSchoolWarInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "uiSchoolWarInfo");
+		SpecialBattle65.NativeFieldInfoPtr_uiBattleInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "uiBattleInfo");
+		SpecialBattle65.NativeFieldInfoPtr_headAtlas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "headAtlas");
+		SpecialBattle65.NativeFieldInfoPtr_curRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "curRoom");
+		SpecialBattle65.NativeFieldInfoPtr_corNPCAutoSelectRoomEye = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "corNPCAutoSelectRoomEye");
+		SpecialBattle65.NativeFieldInfoPtr_corNPCAutoSelectRoomBoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "corNPCAutoSelectRoomBoss");
+		SpecialBattle65.NativeFieldInfoPtr_bossDizzinessCD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "bossDizzinessCD");
+		SpecialBattle65.NativeFieldInfoPtr_corBossDizziness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "corBossDizziness");
+		SpecialBattle65.NativeFieldInfoPtr_isStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "isStart");
+		SpecialBattle65.NativeFieldInfoPtr_warData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "warData");
+		SpecialBattle65.NativeFieldInfoPtr_isShowDisadvantage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "isShowDisadvantage");
+		SpecialBattle65.NativeFieldInfoPtr_isNpcOver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "isNpcOver");
+		SpecialBattle65.NativeFieldInfoPtr_isPlayerOver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, "isPlayerOver");
+		SpecialBattle65.NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "Init", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "Destroy", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_InitRooms_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "InitRooms", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_OneIntoRoomEnd_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OneIntoRoomEnd", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_OnBattleStart_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnBattleStart", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_OnIntoRoomEnd_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnIntoRoomEnd", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_IntoRoom_Public_Void_BattleRoomNode_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "IntoRoom", "System.Void", "BattleRoomNode", "System.Action");
+		SpecialBattle65.NativeMethodInfoPtr_NPCAutoSelectRoomEye_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "NPCAutoSelectRoomEye", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_NPCMoveQuitHomeRoom_Private_Void_SpecialBattle65RoomHome_SpecialBattle65UnitHuman_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "NPCMoveQuitHomeRoom", "System.Void", "SpecialBattle65RoomHome", "SpecialBattle65UnitHuman");
+		SpecialBattle65.NativeMethodInfoPtr_NPCAutoSelectRoomBoss_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "NPCAutoSelectRoomBoss", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_GetEnterEyeRooms_Public_List_1_SpecialBattle65RoomEye_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "GetEnterEyeRooms", "System.Collections.Generic.List<SpecialBattle65RoomEye>");
+		SpecialBattle65.NativeMethodInfoPtr_GetEndRoom_Public_SpecialBattle65RoomEnd_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "GetEndRoom", "SpecialBattle65RoomEnd");
+		SpecialBattle65.NativeMethodInfoPtr_GetUnitByUnit_Public_SpecialBattle65UnitHuman_UnitCtrlBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "GetUnitByUnit", "SpecialBattle65UnitHuman", "UnitCtrlBase");
+		SpecialBattle65.NativeMethodInfoPtr_GetUnitByActor_Public_SpecialBattle65UnitHuman_ActorBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "GetUnitByActor", "SpecialBattle65UnitHuman", "ActorBase");
+		SpecialBattle65.NativeMethodInfoPtr_GetPlayer_Public_SpecialBattle65UnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "GetPlayer", "SpecialBattle65UnitBase");
+		SpecialBattle65.NativeMethodInfoPtr_IsSchoolMain_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "IsSchoolMain", "System.Boolean");
+		SpecialBattle65.NativeMethodInfoPtr_GetEnemySchoolName_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "GetEnemySchoolName", "System.String");
+		SpecialBattle65.NativeMethodInfoPtr_GetEnemyCamp_Public_ActorCamp_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "GetEnemyCamp", "ActorCamp");
+		SpecialBattle65.NativeMethodInfoPtr_OnQuitCall_Private_Void_SpecialBattle65UnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnQuitCall", "System.Void", "SpecialBattle65UnitBase");
+		SpecialBattle65.NativeMethodInfoPtr_OnDelayQuitCall_Private_Void_SpecialBattle65UnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnDelayQuitCall", "System.Void", "SpecialBattle65UnitBase");
+		SpecialBattle65.NativeMethodInfoPtr_OnBossHitCall_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnBossHitCall", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_OnBossDieCall_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnBossDieCall", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_OnUnitDie_Private_Void_ETypeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnUnitDie", "System.Void", "ETypeData");
+		SpecialBattle65.NativeMethodInfoPtr_OnActorKillCall_Private_Void_SpecialBattle65UnitHuman_ActorBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "OnActorKillCall", "System.Void", "SpecialBattle65UnitHuman", "ActorBase");
+		SpecialBattle65.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, ".ctor", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr__OnBattleStart_b__31_0_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "<OnBattleStart>b__31_0", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "Method", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr__OnBossDieCall_b__63_5_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "<OnBossDieCall>b__63_5", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr__OnBossDieCall_b__63_6_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "<OnBossDieCall>b__63_6", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr__OnBossDieCall_b__63_2_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "<OnBossDieCall>b__63_2", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr__OnBossDieCall_b__63_7_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "<OnBossDieCall>b__63_7", "System.Void");
+		SpecialBattle65.NativeMethodInfoPtr__OnBossDieCall_b__63_8_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65>.NativeClassPtr, false, "<OnBossDieCall>b__63_8", "System.Void");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 187837, XrefRangeEnd = 187959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe new void Init()

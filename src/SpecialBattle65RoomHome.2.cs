@@ -127,16 +127,6 @@ public partial class SpecialBattle65RoomHome : SpecialBattle65RoomBase
 			// The _Start_b__24 entry pairs with the cached Action stored in __9__24. When that
 			// field is zero, the Action has not been created yet.
 			SpecialBattle65RoomHome.__c__DisplayClass19_1.NativeMethodInfoPtr__Start_b__24_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, 100706182);
-			NativeFieldInfoPtr___9__24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, "__9__24");
-			NativeFieldInfoPtr_field_Public___c__DisplayClass19_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, "field_Public___c__DisplayClass19_0_0");
-			NativeFieldInfoPtr_schoolMain = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, "schoolMain");
-			NativeMethodInfoPtr__Start_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, false, "_Start_b__1", "Internal_Void_0");
-			NativeMethodInfoPtr__Start_b__24_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, false, "_Start_b__24", "Internal_Void_0");
-			NativeMethodInfoPtr__Start_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, false, "_Start_b__2", "Internal_Void_0");
-			NativeMethodInfoPtr__Start_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, false, "_Start_b__4", "Internal_Void_0");
-			NativeMethodInfoPtr__Start_b__6_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, false, "_Start_b__6", "Internal_Void_0");
-			NativeMethodInfoPtr__Start_b__9_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, false, "_Start_b__9", "Internal_Void_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_1>.NativeClassPtr, false, ".ctor", "Public_Void_0");
 		}
 	}
 

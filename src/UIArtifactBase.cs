@@ -590,5 +590,55 @@ public partial class UIArtifactBase : UIBase
 		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static Shape()
+		{
+			Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIArtifactBase>.NativeClassPtr, "Shape");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr);
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_artifact_Public_get_UIArtifact_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_artifact", "UIArtifact");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goGroupRoot", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textNoShape_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textNoShape", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goShapeItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goShapeItem", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goShapeItem_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goShapeItem_En", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_srShapeItemRoot_Public_get_ScrollRect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_srShapeItemRoot", "UnityEngine.UI.ScrollRect");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goShapeItemRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goShapeItemRoot", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textShapeName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textShapeName", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textShapeName_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textShapeName_En", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_rimgShape_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_rimgShape", "UnityEngine.UI.RawImage");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textShapeGrade_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textShapeGrade", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goShapeAttrItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goShapeAttrItem", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goShapeAttrRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goShapeAttrRoot", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textSell_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textSell", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goAttrSP_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goAttrSP", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goAttrSoulCapcity_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goAttrSoulCapcity", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textSprite_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textSprite", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goHasSprite_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goHasSprite", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_imgSprite_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_imgSprite", "UnityEngine.UI.Image");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textTalentNum_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textTalentNum", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_btnLook_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_btnLook", "UnityEngine.UI.Button");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textLook_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textLook", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goSpriteSkillItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goSpriteSkillItem", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goSpriteSkill_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goSpriteSkill", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textSpriteName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textSpriteName", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textSpriteName_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textSpriteName_En", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_rimgSprite_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_rimgSprite", "UnityEngine.UI.RawImage");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goNoSprite_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goNoSprite", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textNoSprite_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textNoSprite", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_btnSetSprite_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_btnSetSprite", "UnityEngine.UI.Button");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textSetSprite_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textSetSprite", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_btnSetSprite_En_Private_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_btnSetSprite_En", "UnityEngine.UI.Button");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textSetSprite_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textSetSprite_En", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goSkillRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goSkillRoot", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textSkillTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textSkillTitle", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_ptextDesc_Public_get_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_ptextDesc", "TMPro.TextMeshProUGUI");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goSkillCD_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goSkillCD", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goSkillCost_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goSkillCost", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goPrefixItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goPrefixItem", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_goPrefixRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_goPrefixRoot", "UnityEngine.GameObject");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_btnRefineShape_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_btnRefineShape", "UnityEngine.UI.Button");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_get_textRefineShape_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "get_textRefineShape", "UnityEngine.UI.Text");
+			UIArtifactBase.Shape.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, "Init", "System.Void", "UnityEngine.Transform");
+			UIArtifactBase.Shape.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Shape>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

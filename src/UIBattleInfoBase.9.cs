@@ -391,5 +391,23 @@ public partial class UIBattleInfoBase : UIBase
 		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static SpecialBattle63()
+		{
+			Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBattleInfoBase>.NativeClassPtr, "SpecialBattle63");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr);
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_battleInfo_Public_get_UIBattleInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_battleInfo", "UIBattleInfo");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_goGroupRoot", "UnityEngine.GameObject");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_goChallengers_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_goChallengers", "UnityEngine.GameObject");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_goKillIcon_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_goKillIcon", "UnityEngine.GameObject");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_textChallengersTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_textChallengersTitle", "UnityEngine.UI.Text");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_textChallengers_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_textChallengers", "UnityEngine.UI.Text");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_goRank_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_goRank", "UnityEngine.GameObject");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_textRankTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_textRankTitle", "UnityEngine.UI.Text");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_textRank_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_textRank", "UnityEngine.UI.Text");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_goScore_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_goScore", "UnityEngine.GameObject");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_textScoreTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_textScoreTitle", "UnityEngine.UI.Text");
+			UIBattleInfoBase.SpecialBattle63.NativeMethodInfoPtr_get_textScore_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.SpecialBattle63>.NativeClassPtr, false, "get_textScore", "UnityEngine.UI.Text");
+		}
 	}
 }

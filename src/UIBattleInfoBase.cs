@@ -548,5 +548,12 @@ public partial class UIBattleInfoBase : UIBase
 		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static AddValue()
+		{
+			Il2CppClassPointerStore<UIBattleInfoBase.AddValue>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBattleInfoBase>.NativeClassPtr, "AddValue");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIBattleInfoBase.AddValue>.NativeClassPtr);
+			UIBattleInfoBase.AddValue.NativeMethodInfoPtr_get_battleInfo_Public_get_UIBattleInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoBase.AddValue>.NativeClassPtr, false, "get_battleInfo", "UIBattleInfo");
+		}
 	}
 }

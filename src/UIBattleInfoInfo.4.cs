@@ -121,6 +121,15 @@ public partial class UIBattleInfoInfo : UIBattleInfoBase.Info
 
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateDialogue_b__48_4_Internal_Void_UnitCtrlBase_GameObject_0;
 
+		static __c()
+		{
+			Il2CppClassPointerStore<UIBattleInfoInfo.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBattleInfoInfo>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIBattleInfoInfo.__c>.NativeClassPtr);
+			UIBattleInfoInfo.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoInfo.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			UIBattleInfoInfo.__c.NativeMethodInfoPtr__Init_b__21_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoInfo.__c>.NativeClassPtr, false, "<Init>b__21_0", "System.Void");
+			UIBattleInfoInfo.__c.NativeMethodInfoPtr__Init_b__21_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBattleInfoInfo.__c>.NativeClassPtr, false, "<Init>b__21_1", "System.Void");
+		}
+
 		[CallerCount(20990)]
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))

@@ -464,5 +464,71 @@ public partial class UICreatePlayerBase : UIBase
 		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static Facade()
+		{
+			Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UICreatePlayerBase>.NativeClassPtr, "Facade");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr);
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_createPlayer_Public_get_UICreatePlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_createPlayer", "UICreatePlayer");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goGroupRoot", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textName", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goName_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goName", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLife_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLife", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLifeValue_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLifeValue", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textSex_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textSex", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_tglWoman_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_tglWoman", "UnityEngine.UI.Toggle");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textWoman_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textWoman", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_tglMan_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_tglMan", "UnityEngine.UI.Toggle");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textMan_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textMan", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textCharm_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textCharm", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textCharmValue_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textCharmValue", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textRace_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textRace", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textRaceValue_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textRaceValue", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLevel_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLevel", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLevelValue_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLevelValue", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textFamilyName_En_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textFamilyName_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goFamilyName_En_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goFamilyName_En", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLife_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLife_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLifeValue_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLifeValue_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textName_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textName_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goName_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goName_En", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textSex_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textSex_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_tglWoman_En_Private_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_tglWoman_En", "UnityEngine.UI.Toggle");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textWoman_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textWoman_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_tglMan_En_Private_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_tglMan_En", "UnityEngine.UI.Toggle");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textMan_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textMan_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textCharm_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textCharm_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textCharmValue_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textCharmValue_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textRace_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textRace_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textRaceValue_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textRaceValue_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLevel_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLevel_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textLevelValue_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textLevelValue_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_rimgPlayer1_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_rimgPlayer1", "UnityEngine.UI.RawImage");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goHuman_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goHuman", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goHuman_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goHuman_En", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textInTrait_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textInTrait", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textInTrait_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textInTrait_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goInTraitRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goInTraitRoot", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goInTraitRoot_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goInTraitRoot_En", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goInTraitItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goInTraitItem", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goInTraitItem_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goInTraitItem_En", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textOutTrait_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textOutTrait", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textOutTrait_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textOutTrait_En", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goOutTraitItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goOutTraitItem", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goOutTraitItem_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goOutTraitItem_En", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goOutTrait_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goOutTrait", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goOutTrait_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goOutTrait_En", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_btnFacadeRandom_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_btnFacadeRandom", "UnityEngine.UI.Button");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_goFacadeTip_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_goFacadeTip", "UnityEngine.GameObject");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_btnAttack_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_btnAttack", "UnityEngine.UI.Button");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textAttack_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textAttack", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_btnMove_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_btnMove", "UnityEngine.UI.Button");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_textMove_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_textMove", "UnityEngine.UI.Text");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_rimgPlayer2_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_rimgPlayer2", "UnityEngine.UI.RawImage");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_imgPromise_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_imgPromise", "UnityEngine.UI.Image");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_get_imgGamerFlag_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "get_imgGamerFlag", "UnityEngine.UI.Image");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, "Init", "System.Void", "UnityEngine.Transform");
+			UICreatePlayerBase.Facade.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UICreatePlayerBase.Facade>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

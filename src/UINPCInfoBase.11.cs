@@ -468,5 +468,24 @@ public partial class UINPCInfoBase : UIBase
         private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static Relation2()
+        {
+            Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UINPCInfoBase>.NativeClassPtr, "Relation2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr);
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_nPCInfo_Public_get_UINPCInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_nPCInfo", "UINPCInfo");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_goGroupRoot", "UnityEngine.GameObject");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_textFriend_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_textFriend", "UnityEngine.UI.Text");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_textEnemy_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_textEnemy", "UnityEngine.UI.Text");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_goItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_goItem", "UnityEngine.GameObject");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_goView1_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_goView1", "UnityEngine.GameObject");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_goView2_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_goView2", "UnityEngine.GameObject");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_btnInfoRelation_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_btnInfoRelation", "UnityEngine.UI.Button");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_textInfoRelation_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_textInfoRelation", "UnityEngine.UI.Text");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_btnInfoRelation_En_Private_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_btnInfoRelation_En", "UnityEngine.UI.Button");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_get_textInfoRelation_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "get_textInfoRelation_En", "UnityEngine.UI.Text");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, "Init", "System.Void", "UnityEngine.Transform");
+            UINPCInfoBase.Relation2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINPCInfoBase.Relation2>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
     }
 }

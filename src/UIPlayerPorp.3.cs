@@ -16,6 +16,7 @@ using Il2CppSystemType = Il2CppSystem.Type;
 using Il2CppSystemUInt32 = Il2CppSystem.UInt32;
 using Il2CppSystemUInt64 = Il2CppSystem.UInt64;
 using Il2CppSystemValueType = Il2CppSystem.ValueType;
+using UnhollowerBaseLib;
 
 public partial class UIPlayerPorp : global::UIPlayerInfoBase.Prop
 {
@@ -67,6 +68,14 @@ public partial class UIPlayerPorp : global::UIPlayerInfoBase.Prop
         private static readonly global::System.IntPtr NativeMethodInfoPtr__CreatePropList_b__8_Internal_GameObject_DataStruct_2_PropsData_Action_2_GameObject_PropsData_0;
         
         private static readonly global::System.IntPtr NativeMethodInfoPtr__CreatePropList_b__10_Internal_String_DataStruct_2_PropsData_Action_2_GameObject_PropsData_0;
+
+        static __c__DisplayClass15_0()
+        {
+            Il2CppClassPointerStore<UIPlayerPorp.__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIPlayerPorp>.NativeClassPtr, "<>c__DisplayClass15_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIPlayerPorp.__c__DisplayClass15_0>.NativeClassPtr);
+            UIPlayerPorp.__c__DisplayClass15_0.NativeFieldInfoPtr___9__20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerPorp.__c__DisplayClass15_0>.NativeClassPtr, "<>9__20");
+            UIPlayerPorp.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerPorp.__c__DisplayClass15_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
         
         // Constructors
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(20990)]

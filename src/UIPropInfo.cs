@@ -33,6 +33,32 @@ public partial class UIPropInfo : UIPropInfoBase
     private static readonly IntPtr NativeMethodInfoPtr__OpenOption_b__12_1_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__UpdateUI_b__13_0_Private_Boolean_PillFormulaData_0;
 
+    static UIPropInfo()
+    {
+        Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIPropInfo");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr);
+        UIPropInfo.NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "Init", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr_CreateEquipOption_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "CreateEquipOption", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr_InitOption_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "InitOption", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr_CreateOption_Public_Void_String_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "CreateOption", "System.Void", "System.String", "System.Action");
+        UIPropInfo.NativeMethodInfoPtr_OnOptionClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "OnOptionClick", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr_OpenOption_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "OpenOption", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr_UpdateUI_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "UpdateUI", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr_EnableCurCount_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "EnableCurCount", "System.Boolean");
+        UIPropInfo.NativeMethodInfoPtr_GetDesc_Public_Static_String_WorldUnitBase_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "GetDesc", "System.String", "WorldUnitBase", "DataProps.PropsData");
+        UIPropInfo.NativeMethodInfoPtr_GetAllEffectTips_Public_Static_List_1_String_WorldUnitBase_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "GetAllEffectTips", "System.Collections.Generic.List<System.String>", "WorldUnitBase", "DataProps.PropsData");
+        UIPropInfo.NativeMethodInfoPtr_PropDataValueInfo_Public_Static_List_1_String_WorldUnitBase_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "PropDataValueInfo", "System.Collections.Generic.List<System.String>", "WorldUnitBase", "DataProps.PropsData");
+        UIPropInfo.NativeMethodInfoPtr_PropDataValueInfoSpecial_Public_Static_List_1_String_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "PropDataValueInfoSpecial", "System.Collections.Generic.List<System.String>", "DataProps.PropsData");
+        UIPropInfo.NativeMethodInfoPtr_GetAddBaseValue_Public_Static_List_1_String_ConfItemPropsItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "GetAddBaseValue", "System.Collections.Generic.List<System.String>", "ConfItemPropsItem");
+        UIPropInfo.NativeMethodInfoPtr_GetBattleValueDesc_Public_Static_List_1_String_PropsData_ConfItemPropsItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "GetBattleValueDesc", "System.Collections.Generic.List<System.String>", "DataProps.PropsData", "ConfItemPropsItem");
+        UIPropInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, ".ctor", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr__Init_b__4_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "<Init>b__4_0", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr__CreateEquipOption_b__8_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "<CreateEquipOption>b__8_0", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr__CreateEquipOption_b__8_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "<CreateEquipOption>b__8_1", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr__OpenOption_b__12_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "<OpenOption>b__12_1", "System.Void");
+        UIPropInfo.NativeMethodInfoPtr__UpdateUI_b__13_0_Private_Boolean_PillFormulaData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPropInfo>.NativeClassPtr, false, "<UpdateUI>b__13_0", "System.Boolean", "DataWorld.World.PillFormulaData");
+    }
+
     public unsafe void Init()
     {
         // Throws early if the wrapper has no native object behind it, before any native state is

@@ -455,6 +455,13 @@ public partial class UIRefineElixirStart : UIRefineElixirStartBase
 
 		private static readonly IntPtr NativeMethodInfoPtr__UpdatePropsList_b__6_Internal_Void_0;
 
+		static __c__DisplayClass14_2()
+		{
+			Il2CppClassPointerStore<UIRefineElixirStart.__c__DisplayClass14_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIRefineElixirStart>.NativeClassPtr, "<>c__DisplayClass14_2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIRefineElixirStart.__c__DisplayClass14_2>.NativeClassPtr);
+			UIRefineElixirStart.__c__DisplayClass14_2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIRefineElixirStart.__c__DisplayClass14_2>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		/// <summary>
 		/// Allocates the native object and then runs its native constructor; a failure in the
 		/// constructor is rethrown as a managed exception.

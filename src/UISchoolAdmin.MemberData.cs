@@ -31,6 +31,14 @@ public partial class UISchoolAdmin : UISchoolAdminBase
             private static readonly IntPtr NativeMethodInfoPtr__ExChangeMember_b__1_Internal_Void_Boolean_0;
             private static readonly IntPtr NativeMethodInfoPtr__ExChangeMember_b__2_Internal_Void_Boolean_0;
 
+            static __c__DisplayClass15_0()
+            {
+                Il2CppClassPointerStore<UISchoolAdmin.MemberData.__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolAdmin.MemberData>.NativeClassPtr, "<>c__DisplayClass15_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolAdmin.MemberData.__c__DisplayClass15_0>.NativeClassPtr);
+                UISchoolAdmin.MemberData.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin.MemberData.__c__DisplayClass15_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                UISchoolAdmin.MemberData.__c__DisplayClass15_0.NativeMethodInfoPtr__ExChangeMember_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin.MemberData.__c__DisplayClass15_0>.NativeClassPtr, false, "<ExChangeMember>b__0", "System.Void");
+            }
+
             [CallerCount(20990)]
             public unsafe __c__DisplayClass15_0 () : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UISchoolAdmin.MemberData.__c__DisplayClass15_0>.NativeClassPtr))
             {

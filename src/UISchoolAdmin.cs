@@ -79,6 +79,27 @@ public partial class UISchoolAdmin : UISchoolAdminBase
 
     private static readonly IntPtr NativeMethodInfoPtr__Init_b__14_7_Private_Void_0;
 
+    static UISchoolAdmin()
+    {
+        Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UISchoolAdmin");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr);
+        UISchoolAdmin.NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "Init", "System.Void");
+        UISchoolAdmin.NativeMethodInfoPtr_InitData_Public_Void_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "InitData", "System.Void", "MapBuildSchool");
+        UISchoolAdmin.NativeMethodInfoPtr_ClearData_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "ClearData", "System.Void");
+        UISchoolAdmin.NativeMethodInfoPtr_UpdateAllMemberItemUI_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "UpdateAllMemberItemUI", "System.Void");
+        UISchoolAdmin.NativeMethodInfoPtr_GetSubordinateDepartment_Public_List_1_SchoolDepartmentType_MemberData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "GetSubordinateDepartment", "System.Collections.Generic.List<SchoolDepartmentType>", "UISchoolAdmin.MemberData");
+        UISchoolAdmin.NativeMethodInfoPtr_SelectMember_Public_Void_MemberData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "SelectMember", "System.Void", "UISchoolAdmin.MemberData");
+        UISchoolAdmin.NativeMethodInfoPtr_ExpelMember_Public_Void_MemberData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "ExpelMember", "System.Void", "UISchoolAdmin.MemberData");
+        UISchoolAdmin.NativeMethodInfoPtr_MarkMember_Public_Void_MemberData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "MarkMember", "System.Void", "UISchoolAdmin.MemberData");
+        UISchoolAdmin.NativeMethodInfoPtr_SelectOneMember_Public_Void_MemberData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "SelectOneMember", "System.Void", "UISchoolAdmin.MemberData");
+        UISchoolAdmin.NativeMethodInfoPtr_ClearSelectList_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "ClearSelectList", "System.Void");
+        UISchoolAdmin.NativeMethodInfoPtr_GetAccessLevel_Public_List_1_SchoolDepartmentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "GetAccessLevel", "System.Collections.Generic.List<SchoolDepartmentType>");
+        UISchoolAdmin.NativeMethodInfoPtr_DestroyUI_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "DestroyUI", "System.Void");
+        UISchoolAdmin.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, ".ctor", "System.Void");
+        UISchoolAdmin.NativeMethodInfoPtr__Init_b__14_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "<Init>b__14_0", "System.Void");
+        UISchoolAdmin.NativeMethodInfoPtr__Init_b__14_7_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolAdmin>.NativeClassPtr, false, "<Init>b__14_7", "System.Void");
+    }
+
     // Properties
     public unsafe MapBuildSchool school { get; set; }
 

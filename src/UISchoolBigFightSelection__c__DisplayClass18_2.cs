@@ -1,3 +1,5 @@
+using UnhollowerBaseLib;
+
 public sealed partial class UISchoolBigFightSelection : UISchoolBigFightSelectionBase {
 [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("UISchoolBigFightSelection/<>c__DisplayClass18_2")]
 public sealed partial class __c__DisplayClass18_2 : Il2CppSystem.Object {
@@ -31,5 +33,13 @@ public sealed partial class __c__DisplayClass18_2 : Il2CppSystem.Object {
 	}
 	
 	static readonly System.IntPtr NativeMethodInfoPtr__OnMobilizationBegin_b__10_Internal_Void_0;
+
+	static __c__DisplayClass18_2()
+	{
+		Il2CppClassPointerStore<UISchoolBigFightSelection.__c__DisplayClass18_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolBigFightSelection>.NativeClassPtr, "<>c__DisplayClass18_2");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolBigFightSelection.__c__DisplayClass18_2>.NativeClassPtr);
+		UISchoolBigFightSelection.__c__DisplayClass18_2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolBigFightSelection.__c__DisplayClass18_2>.NativeClassPtr, false, ".ctor", "System.Void");
+		UISchoolBigFightSelection.__c__DisplayClass18_2.NativeMethodInfoPtr__OnMobilizationBegin_b__10_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolBigFightSelection.__c__DisplayClass18_2>.NativeClassPtr, false, "<OnMobilizationBegin>b__10", "System.Void");
+	}
 }
 }

@@ -168,6 +168,40 @@ public sealed partial class UISchoolChallengeTips : UISchoolChallengeTipsBase
 
 		private static readonly IntPtr NativeMethodInfoPtr_SetDefeats_Public_Void_Int32_0;
 
+		static TopBattleUnitItem()
+		{
+			Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolChallengeTips>.NativeClassPtr, "TopBattleUnitItem");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr);
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr__goBranch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "_goBranch");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr__textSchoolName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "_textSchoolName");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr__textSchoolNameSub = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "_textSchoolNameSub");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_greyMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "greyMaterial");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgChallenger = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgChallenger");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgDefeated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgDefeated");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgHp");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgHpBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgHpBack");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgHpBackHero = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgHpBackHero");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgHpBackPreHero = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgHpBackPreHero");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgHpHero = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgHpHero");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgHpPreHero = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgHpPreHero");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_imgMaster = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "imgMaster");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_rawImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "rawImage");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_textCombo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "textCombo");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_textHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "textHp");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_textName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "textName");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_backFillDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "backFillDuration");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_curtUnit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "curtUnit");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeFieldInfoPtr_timerUpdImgBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, "timerUpdImgBack");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr__ctor_Public_Void_UIBase_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, ".ctor", "System.Void", "UIBase", "UnityEngine.GameObject");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr_get_enableSchool_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, "get_enableSchool", "System.Boolean");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr_OnMouseExitPortrait_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, "OnMouseExitPortrait", "System.Void");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr_OnMouseEnterPortrait_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, "OnMouseEnterPortrait", "System.Void");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr_SetUnit_Public_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, "SetUnit", "System.Void", "WorldUnitBase");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr_StopUpdateHpBackTimer_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, "StopUpdateHpBackTimer", "System.Void");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr_OnHpBackUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, "OnHpBackUpdate", "System.Void");
+			UISchoolChallengeTips.TopBattleUnitItem.NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolChallengeTips.TopBattleUnitItem>.NativeClassPtr, false, "Reset", "System.Void");
+		}
+
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 2795720, RefRangeEnd = 2795722, XrefRangeStart = 2795533, XrefRangeEnd = 2795720, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe TopBattleUnitItem(UIBase owner, GameObject template)

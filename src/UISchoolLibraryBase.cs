@@ -368,5 +368,14 @@ public partial class UISchoolLibraryBase : UIBase
 		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static LayerItem()
+		{
+			Il2CppClassPointerStore<UISchoolLibraryBase.LayerItem>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolLibraryBase>.NativeClassPtr, "LayerItem");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolLibraryBase.LayerItem>.NativeClassPtr);
+			UISchoolLibraryBase.LayerItem.NativeMethodInfoPtr_get_schoolLibrary_Public_get_UISchoolLibrary_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.LayerItem>.NativeClassPtr, false, "get_schoolLibrary", "UISchoolLibrary");
+			UISchoolLibraryBase.LayerItem.NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.LayerItem>.NativeClassPtr, false, "get_goGroupRoot", "UnityEngine.GameObject");
+			UISchoolLibraryBase.LayerItem.NativeMethodInfoPtr_get_imgBG_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolLibraryBase.LayerItem>.NativeClassPtr, false, "get_imgBG", "UnityEngine.UI.Image");
+		}
 	}
 }

@@ -352,5 +352,21 @@ public partial class UISchoolMainLobbyBase : UIBase
 		/// object has been allocated.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static Member()
+		{
+			Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolMainLobbyBase>.NativeClassPtr, "Member");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr);
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_schoolMainLobby_Public_get_UISchoolMainLobby_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_schoolMainLobby", "UISchoolMainLobby");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_goGroupRoot", "UnityEngine.GameObject");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_goSchoolMainRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_goSchoolMainRoot", "UnityEngine.GameObject");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_goSchoolMainItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_goSchoolMainItem", "UnityEngine.GameObject");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_rimgSchoolMain_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_rimgSchoolMain", "UnityEngine.UI.RawImage");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_textName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_textName", "UnityEngine.UI.Text");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_textSchoolMainTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_textSchoolMainTitle", "UnityEngine.UI.Text");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_goMemberItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_goMemberItem", "UnityEngine.GameObject");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_goMember_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_goMember", "UnityEngine.GameObject");
+			UISchoolMainLobbyBase.Member.NativeMethodInfoPtr_get_textMemberTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMainLobbyBase.Member>.NativeClassPtr, false, "get_textMemberTitle", "UnityEngine.UI.Text");
+		}
 	}
 }

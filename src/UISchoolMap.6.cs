@@ -385,5 +385,13 @@ public partial class UISchoolMap : UISchoolMapBase
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ClosePanel_b__0_Internal_Void_0;
+
+		static __c__DisplayClass50_0()
+		{
+			Il2CppClassPointerStore<UISchoolMap.__c__DisplayClass50_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolMap>.NativeClassPtr, "<>c__DisplayClass50_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolMap.__c__DisplayClass50_0>.NativeClassPtr);
+			UISchoolMap.__c__DisplayClass50_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMap.__c__DisplayClass50_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			UISchoolMap.__c__DisplayClass50_0.NativeMethodInfoPtr__ClosePanel_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolMap.__c__DisplayClass50_0>.NativeClassPtr, false, "<ClosePanel>b__0", "System.Void");
+		}
 	}
 }

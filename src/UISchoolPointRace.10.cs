@@ -376,6 +376,15 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 
 		private static readonly IntPtr NativeMethodInfoPtr__StartNextGroup_b__2_Internal_Void_0;
 
+		static __c__DisplayClass20_0()
+		{
+			Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolPointRace>.NativeClassPtr, "<>c__DisplayClass20_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass20_0>.NativeClassPtr);
+			UISchoolPointRace.__c__DisplayClass20_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass20_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			UISchoolPointRace.__c__DisplayClass20_0.NativeMethodInfoPtr__StartNextGroup_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass20_0>.NativeClassPtr, false, "<StartNextGroup>b__0", "System.Void");
+			UISchoolPointRace.__c__DisplayClass20_0.NativeMethodInfoPtr__StartNextGroup_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass20_0>.NativeClassPtr, false, "<StartNextGroup>b__1", "System.Void");
+		}
+
 		/// <summary>
 		/// Allocates the native closure and runs its native constructor; the captured fields stay
 		/// empty until they are assigned.

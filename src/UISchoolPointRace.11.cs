@@ -349,6 +349,15 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 
 		private static readonly IntPtr NativeMethodInfoPtr__OnTreasureBuy_b__0_Internal_Void_String_0;
 
+		static __c__DisplayClass29_0()
+		{
+			Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass29_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolPointRace>.NativeClassPtr, "<>c__DisplayClass29_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass29_0>.NativeClassPtr);
+			UISchoolPointRace.__c__DisplayClass29_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass29_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			UISchoolPointRace.__c__DisplayClass29_0.NativeMethodInfoPtr__OnTreasureBuy_b__1_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass29_0>.NativeClassPtr, false, "<OnTreasureBuy>b__1", "System.Void", "System.String");
+			UISchoolPointRace.__c__DisplayClass29_0.NativeMethodInfoPtr__OnTreasureBuy_b__0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass29_0>.NativeClassPtr, false, "<OnTreasureBuy>b__0", "System.Void", "System.String");
+		}
+
 		[CallerCount(20990)]
 		public unsafe __c__DisplayClass29_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UISchoolPointRace.__c__DisplayClass29_0>.NativeClassPtr))
 		{

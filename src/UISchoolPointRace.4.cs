@@ -271,6 +271,20 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
         private static readonly IntPtr NativeMethodInfoPtr_UpdateSchoolUI_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_PlaySwitchAnim_Public_Void_SchoolRankItem_Single_Action_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetParent_Private_Void_GameObject_0;
+
+        static SchoolRankItem()
+        {
+            Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolPointRace>.NativeClassPtr, "SchoolRankItem");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr);
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr__ctor_Public_Void_UIBase_GameObject_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, ".ctor", "System.Void", "UIBase", "UnityEngine.GameObject", "MapBuildSchool");
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr_get_index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, "get_index", "System.Int32");
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr_get_score_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, "get_score", "System.Int32");
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr_get_school_Private_get_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, "get_school", "MapBuildSchool");
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr_get_scorePosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, "get_scorePosition", "UnityEngine.Vector3");
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, "Reset", "System.Void");
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr_UpdateSchoolUI_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, "UpdateSchoolUI", "System.Void");
+            UISchoolPointRace.SchoolRankItem.NativeMethodInfoPtr_SetParent_Private_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.SchoolRankItem>.NativeClassPtr, false, "SetParent", "System.Void", "UnityEngine.GameObject");
+        }
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 2814439, RefRangeEnd = 2814440, XrefRangeStart = 2814376, XrefRangeEnd = 2814439, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe SchoolRankItem(UIBase owner, UnityEngine.GameObject template, MapBuildSchool school) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SchoolRankItem>.NativeClassPtr))

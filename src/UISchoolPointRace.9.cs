@@ -378,6 +378,30 @@ public sealed partial class UISchoolPointRace : UISchoolPointRaceBase
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateBattlesUI_b__60_1_Internal_Int32_IGrouping_2_Int32_BattleInfo_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateBattlesUI_b__60_2_Internal_Int32_BattleInfo_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolPointRace>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr);
+			UISchoolPointRace.__c.NativeFieldInfoPtr___9__46_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, "<>9__46_1");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_0_Internal_String_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_0", "System.String", "MapBuildSchool");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_1_Internal_MapBuildSchool_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_1", "MapBuildSchool", "MapBuildSchool");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_2_Internal_String_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_2", "System.String", "MapBuildSchool");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_3_Internal_Int32_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_3", "System.Int32", "MapBuildSchool");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_4_Internal_Int32_BattleInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_4", "System.Int32", "BigFightPointRace.BattleInfo");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_5_Internal_ValueTuple_2_Int32_Queue_1_BattleInfo_IGrouping_2_Int32_BattleInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_5", "System.ValueTuple<System.Int32,System.Collections.Generic.Queue<BigFightPointRace.BattleInfo>>", "System.Linq.IGrouping<System.Int32,BigFightPointRace.BattleInfo>");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_14_Internal_Int32_BattleInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_14", "System.Int32", "BigFightPointRace.BattleInfo");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__InitData_b__12_16_Internal_Int32_ValueTuple_2_Int32_Queue_1_BattleInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<InitData>b__12_16", "System.Int32", "System.ValueTuple<System.Int32,System.Collections.Generic.Queue<BigFightPointRace.BattleInfo>>");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__OnTreasureBuyOver_b__13_0_Internal_Void_Condition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<OnTreasureBuyOver>b__13_0", "System.Void", "ConfSchoolBigFightDrama.Condition");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__OnTreasureGiveAfter_b__14_1_Internal_Boolean_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<OnTreasureGiveAfter>b__14_1", "System.Boolean", "SchoolBigFight.UnitPropData");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__TriggerGuideDrama_b__15_0_Internal_String_MapBuildSchool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<TriggerGuideDrama>b__15_0", "System.String", "MapBuildSchool");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__TriggerMystTreasureDrama_b__16_0_Internal_Void_Condition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<TriggerMystTreasureDrama>b__16_0", "System.Void", "ConfSchoolBigFightDrama.Condition");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__SimulateTreasureGive1_b__24_1_Internal_String_TreasureGiveWeight_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<SimulateTreasureGive1>b__24_1", "System.String", "ConfSchoolArena.TreasureGiveWeight");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__SimulateTreasureGive1_b__24_3_Internal_Boolean_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<SimulateTreasureGive1>b__24_3", "System.Boolean", "SchoolBigFight.UnitPropData");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__SimulateTreasureGive1_b__24_4_Internal_Boolean_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<SimulateTreasureGive1>b__24_4", "System.Boolean", "WorldUnitBase");
+			UISchoolPointRace.__c.NativeMethodInfoPtr__OnPlayerInjured_b__37_0_Internal_Boolean_UnitPropData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRace.__c>.NativeClassPtr, false, "<OnPlayerInjured>b__37_0", "System.Boolean", "SchoolBigFight.UnitPropData");
+		}
 	}
 
 	public sealed partial class __c__DisplayClass12_1 : Il2CppSystem.Object

@@ -399,5 +399,16 @@ public sealed partial class UISchoolPointRaceBattle : UISchoolPointRaceBattleBas
 		private static readonly IntPtr NativeMethodInfoPtr__StartBattle_b__32_5_Internal_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__OnUnitWin_b__35_0_Internal_UnitScoreData_UnitScoreData_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<UISchoolPointRaceBattle.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISchoolPointRaceBattle>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolPointRaceBattle.__c>.NativeClassPtr);
+			UISchoolPointRaceBattle.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRaceBattle.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			UISchoolPointRaceBattle.__c.NativeMethodInfoPtr__get_topBattleUnits_b__11_0_Internal_WorldUnitBase_BattleItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRaceBattle.__c>.NativeClassPtr, false, "<get_topBattleUnits>b__11_0", "WorldUnitBase", "UISchoolPointRaceBattle.BattleItem");
+			UISchoolPointRaceBattle.__c.NativeMethodInfoPtr__get_bottomBattleUnits_b__13_0_Internal_WorldUnitBase_BattleItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRaceBattle.__c>.NativeClassPtr, false, "<get_bottomBattleUnits>b__13_0", "WorldUnitBase", "UISchoolPointRaceBattle.BattleItem");
+			UISchoolPointRaceBattle.__c.NativeMethodInfoPtr__StartBattle_b__32_5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRaceBattle.__c>.NativeClassPtr, false, "<StartBattle>b__32_5", "System.Void");
+			UISchoolPointRaceBattle.__c.NativeMethodInfoPtr__OnUnitWin_b__35_0_Internal_UnitScoreData_UnitScoreData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolPointRaceBattle.__c>.NativeClassPtr, false, "<OnUnitWin>b__35_0", "SchoolBigFight.UnitScoreData", "SchoolBigFight.UnitScoreData");
+		}
 	}
 }

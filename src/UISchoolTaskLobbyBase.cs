@@ -87,6 +87,33 @@ public partial class UISchoolTaskLobbyBase : UIBase
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	static UISchoolTaskLobbyBase()
+	{
+		Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UISchoolTaskLobbyBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr);
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_tglLog_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_tglLog", "UnityEngine.UI.Toggle");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textTglReportTask_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textTglReportTask", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textTglReportTask_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textTglReportTask_En", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_tglAllotTask_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_tglAllotTask", "UnityEngine.UI.Toggle");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textTglAllotTask_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textTglAllotTask", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textTglAllotTask_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textTglAllotTask_En", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_imgAllotRedPoint_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_imgAllotRedPoint", "UnityEngine.UI.Image");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_tglNormalTask_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_tglNormalTask", "UnityEngine.UI.Toggle");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textTglNormalTask_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textTglNormalTask", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textTglNormalTask_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textTglNormalTask_En", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_goHumanInfo_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_goHumanInfo", "UnityEngine.GameObject");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_rimgUnit_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_rimgUnit", "UnityEngine.UI.RawImage");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textHumanName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textHumanName", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textHumanInfo_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textHumanInfo", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_tglPlayerAutoAllot_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_tglPlayerAutoAllot", "UnityEngine.UI.Toggle");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_textAutoAllot_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_textAutoAllot", "UnityEngine.UI.Text");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_imgAutoTip_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_imgAutoTip", "UnityEngine.UI.Image");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_goTypeRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_goTypeRoot", "UnityEngine.GameObject");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_goTypeItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_goTypeItem", "UnityEngine.GameObject");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_goTypeItem_En_Private_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_goTypeItem_En", "UnityEngine.GameObject");
+		UISchoolTaskLobbyBase.NativeMethodInfoPtr_get_rimgNPC_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UISchoolTaskLobbyBase>.NativeClassPtr, false, "get_rimgNPC", "UnityEngine.UI.RawImage");
+	}
+
 	/// <summary>
 	/// The panel is a managed wrapper over a native object. Every property reads through a native
 	/// getter on each access and caches nothing, so two reads can return two distinct wrapper

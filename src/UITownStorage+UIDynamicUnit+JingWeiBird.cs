@@ -266,6 +266,16 @@ public partial class UITownStorage : UITownStorageBase
 				private static readonly IntPtr NativeMethodInfoPtr__Transform_b__0_Internal_Void_Processor_0;
 				private static readonly IntPtr NativeMethodInfoPtr__Transform_b__1_Internal_Void_Processor_0;
 				private static readonly IntPtr NativeMethodInfoPtr__Transform_b__2_Internal_Void_0;
+
+				static __c__DisplayClass25_0()
+				{
+					Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird>.NativeClassPtr, "<>c__DisplayClass25_0");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0>.NativeClassPtr);
+					UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0>.NativeClassPtr, false, ".ctor", "System.Void");
+					UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0.NativeMethodInfoPtr__Transform_b__0_Internal_Void_Processor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0>.NativeClassPtr, false, "<Transform>b__0", "System.Void", "UITownStorage.UIDynamicUnit.UnitAnimation.Processor");
+					UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0.NativeMethodInfoPtr__Transform_b__1_Internal_Void_Processor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0>.NativeClassPtr, false, "<Transform>b__1", "System.Void", "UITownStorage.UIDynamicUnit.UnitAnimation.Processor");
+					UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0.NativeMethodInfoPtr__Transform_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiBird.__c__DisplayClass25_0>.NativeClassPtr, false, "<Transform>b__2", "System.Void");
+				}
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2859669, XrefRangeEnd = 2859704, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe void _Transform_b__0(UITownStorage.UIDynamicUnit.UnitAnimation.Processor proc)

@@ -455,6 +455,36 @@ public partial class UITownStorage : UITownStorageBase
 			private static readonly IntPtr NativeMethodInfoPtr__InitAnimations_b__36_7_Private_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__CreateEnter0Animation_b__40_0_Private_Void_Processor_0;
+
+			static JingWeiHuman()
+			{
+				Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit>.NativeClassPtr, "JingWeiHuman");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr);
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeFieldInfoPtr__animator_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, "<animator>k__BackingField");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_center_Private_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_center", "UnityEngine.Transform");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_isPlayingAnimation_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_isPlayingAnimation", "System.Boolean");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_canPlayAnimation_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_canPlayAnimation", "System.Boolean");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_isTransforming_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_isTransforming", "System.Boolean");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_enterActions_Public_Virtual_Final_New_get_IReadOnlyList_1_UnitAnimationAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_enterActions", "System.Collections.Generic.IReadOnlyList<UITownStorage.UIDynamicUnit.UnitAnimationAction>");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_animator_Public_Virtual_Final_New_get_Animator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_animator", "UnityEngine.Animator");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_set_animator_Private_set_Void_Animator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "set_animator", "System.Void", "UnityEngine.Animator");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_template_Public_Virtual_Final_New_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_template", "UnityEngine.GameObject");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_Transform_Public_Virtual_Final_New_Void_IUnitModel_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "Transform", "System.Void", "UITownStorage.UIDynamicUnit.IUnitModel", "System.Action");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_get_isActive_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "get_isActive", "System.Boolean");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_Init_Internal_Void_UIDynamicUnit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "Init", "System.Void", "UITownStorage.UIDynamicUnit");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_InitAnimations_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "InitAnimations", "System.Void");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "ToString", "System.String");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_OnMouseUpAsButton_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "OnMouseUpAsButton", "System.Void");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_CreateTransEnterAnimation_Private_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "CreateTransEnterAnimation", "System.Void", "System.Action");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr_CreateEnter0Animation_Private_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "CreateEnter0Animation", "System.Void", "System.Action");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, ".ctor", "System.Void");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr__InitAnimations_b__36_0_Private_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "<InitAnimations>b__36_0", "System.Void", "System.Action");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr__InitAnimations_b__36_3_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "<InitAnimations>b__36_3", "System.Void");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr__InitAnimations_b__36_1_Private_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "<InitAnimations>b__36_1", "System.Void", "System.Action");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr__InitAnimations_b__36_2_Private_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "<InitAnimations>b__36_2", "System.Void", "System.Action");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr__InitAnimations_b__36_7_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "<InitAnimations>b__36_7", "System.Void");
+				UITownStorage.UIDynamicUnit.JingWeiHuman.NativeMethodInfoPtr__CreateEnter0Animation_b__40_0_Private_Void_Processor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, false, "<CreateEnter0Animation>b__40_0", "System.Void", "UITownStorage.UIDynamicUnit.UnitAnimation.Processor");
+			}
 		}
 	}
 }

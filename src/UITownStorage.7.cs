@@ -26,6 +26,14 @@ public partial class UITownStorage : UITownStorageBase
 
 			private static readonly IntPtr NativeMethodInfoPtr__TriggerSpecDialogue_b__21_2_Internal_Boolean_PropsData_0;
 
+			static __c()
+			{
+				Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit>.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.__c>.NativeClassPtr);
+				UITownStorage.UIDynamicUnit.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+				UITownStorage.UIDynamicUnit.__c.NativeMethodInfoPtr__TriggerSpecDialogue_b__21_2_Internal_Boolean_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.__c>.NativeClassPtr, false, "<TriggerSpecDialogue>b__21_2", "System.Boolean", "DataProps.PropsData");
+			}
+
 			/// <summary>
 			/// Allocates a native instance first, then runs the native constructor on it, so the
 			/// wrapper and the native object are created together.

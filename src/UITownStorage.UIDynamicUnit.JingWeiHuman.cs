@@ -358,6 +358,13 @@ public partial class UITownStorage : UITownStorageBase
                 private static readonly nint NativeMethodInfoPtr__InitAnimations_b__5_Internal_Void_Processor_0;
                 private static readonly nint NativeMethodInfoPtr__InitAnimations_b__6_Internal_Void_Processor_0;
 
+                static __c__DisplayClass36_0()
+                {
+                    Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman.__c__DisplayClass36_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman>.NativeClassPtr, "<>c__DisplayClass36_0");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman.__c__DisplayClass36_0>.NativeClassPtr);
+                    UITownStorage.UIDynamicUnit.JingWeiHuman.__c__DisplayClass36_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITownStorage.UIDynamicUnit.JingWeiHuman.__c__DisplayClass36_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                }
+
                 /// <summary>
                 /// Same two-step creation as the other closures: native allocation through the
                 /// pointer constructor, then the native parameterless constructor.

@@ -1,3 +1,5 @@
+using UnhollowerBaseLib;
+
 public partial class UI_EditorTest1Cmd : UI_EditorTest1Base.Cmd
 {
     public partial class Cmd : Il2CppSystem.Object
@@ -257,6 +259,16 @@ public partial class UI_EditorTest1Cmd : UI_EditorTest1Base.Cmd
             private static readonly System.IntPtr NativeMethodInfoPtr__zhaohuanguaiwu_b__0_Internal_Void_UnitCtrlHumanNPC_0;
             private static readonly System.IntPtr NativeMethodInfoPtr__zhaohuanguaiwu_b__2_Internal_Void_UnitCtrlMonst_0;
             private static readonly System.IntPtr NativeMethodInfoPtr__zhaohuanguaiwu_b__1_Internal_Void_0;
+
+            static __c__DisplayClass15_0()
+            {
+                Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd>.NativeClassPtr, "<>c__DisplayClass15_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0>.NativeClassPtr);
+                UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0.NativeMethodInfoPtr__zhaohuanguaiwu_b__0_Internal_Void_UnitCtrlHumanNPC_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0>.NativeClassPtr, false, "<zhaohuanguaiwu>b__0", "System.Void", "UnitCtrlHumanNPC");
+                UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0.NativeMethodInfoPtr__zhaohuanguaiwu_b__2_Internal_Void_UnitCtrlMonst_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0>.NativeClassPtr, false, "<zhaohuanguaiwu>b__2", "System.Void", "UnitCtrlMonst");
+                UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0.NativeMethodInfoPtr__zhaohuanguaiwu_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest1Cmd.Cmd.__c__DisplayClass15_0>.NativeClassPtr, false, "<zhaohuanguaiwu>b__1", "System.Void");
+            }
         }
     }
 }

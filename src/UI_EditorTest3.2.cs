@@ -258,6 +258,24 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
 
 		private static readonly IntPtr NativeMethodInfoPtr__StartBattle_b__3_Internal_Void_0;
 
+		static __c__DisplayClass7_0()
+		{
+			Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UI_EditorTest3"), "<>c__DisplayClass7_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr);
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__4", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__5", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__0", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__12_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__12", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__14_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__14", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__15_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__15", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__16_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__16", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__1", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__2", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__26_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__26", "System.Void");
+			UI_EditorTest3.__c__DisplayClass7_0.NativeMethodInfoPtr__StartBattle_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UI_EditorTest3.__c__DisplayClass7_0>.NativeClassPtr, false, "<StartBattle>b__3", "System.Void");
+		}
+
 		[CallerCount(20990)]
 		public unsafe __c__DisplayClass7_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr))

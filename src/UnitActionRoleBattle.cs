@@ -367,4 +367,32 @@ public partial class UnitActionRoleBattle : UnitActionRoleToUnitBase
 	private static readonly IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__22_2_Private_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__22_3_Private_Void_0;
+
+	static UnitActionRoleBattle()
+	{
+		Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnitActionRoleBattle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr);
+		UnitActionRoleBattle.NativeFieldInfoPtr_isBattleInsultUnit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, "isBattleInsultUnit");
+		UnitActionRoleBattle.NativeFieldInfoPtr_customNPCToPlayerDramaID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, "customNPCToPlayerDramaID");
+		UnitActionRoleBattle.NativeFieldInfoPtr_customNPCToPlayerOptionDramaID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, "customNPCToPlayerOptionDramaID");
+		UnitActionRoleBattle.NativeMethodInfoPtr_get_isComplete_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "get_isComplete", "System.Boolean");
+		UnitActionRoleBattle.NativeMethodInfoPtr__ctor_Public_Void_WorldUnitBase_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, ".ctor", "System.Void", "WorldUnitBase", "System.String");
+		UnitActionRoleBattle.NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "Init", "System.Void", "WorldUnitBase");
+		UnitActionRoleBattle.NativeMethodInfoPtr_PlayerToNPCAction_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "PlayerToNPCAction", "System.Void");
+		UnitActionRoleBattle.NativeMethodInfoPtr_NPCToPlayerAction_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "NPCToPlayerAction", "System.Void");
+		UnitActionRoleBattle.NativeMethodInfoPtr_NPCToNPCAction_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "NPCToNPCAction", "System.Void");
+		UnitActionRoleBattle.NativeMethodInfoPtr_OnBattleAddHate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "OnBattleAddHate", "System.Void");
+		UnitActionRoleBattle.NativeMethodInfoPtr_OnEndCall_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "OnEndCall", "System.Void");
+		UnitActionRoleBattle.NativeMethodInfoPtr_OnLogMain_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "OnLogMain", "System.Void");
+		UnitActionRoleBattle.NativeMethodInfoPtr_IntoBattle_Private_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "IntoBattle", "System.Void", "WorldUnitBase");
+		UnitActionRoleBattle.NativeMethodInfoPtr_BattleEnd_Private_Void_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "BattleEnd", "System.Void", "WorldUnitBase", "WorldUnitBase");
+		UnitActionRoleBattle.NativeMethodInfoPtr_SkillAddExp_Private_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "SkillAddExp", "System.Void", "WorldUnitBase");
+		UnitActionRoleBattle.NativeMethodInfoPtr_AddBattleLog_Public_Static_Void_WorldUnitBase_WorldUnitBase_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "AddBattleLog", "System.Void", "WorldUnitBase", "WorldUnitBase", "WorldUnitBase", "WorldUnitBase");
+		UnitActionRoleBattle.NativeMethodInfoPtr_BattleHelpItem_Private_Void_ConfItemBattleHelpItem_WorldUnitBase_WorldUnitBase_Action_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "BattleHelpItem", "System.Void", "ConfItemBattleHelpItem", "WorldUnitBase", "WorldUnitBase", "System.Action", "System.Action");
+		UnitActionRoleBattle.NativeMethodInfoPtr_BattleHelpItemClearLuck_Public_Static_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "BattleHelpItemClearLuck", "System.Void", "WorldUnitBase");
+		UnitActionRoleBattle.NativeMethodInfoPtr_BattlePenalty_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "BattlePenalty", "System.Void");
+		UnitActionRoleBattle.NativeMethodInfoPtr_GetSchoolType_Public_Static_Int32_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "GetSchoolType", "System.Int32", "WorldUnitBase");
+		UnitActionRoleBattle.NativeMethodInfoPtr_InsultUnit_Public_Static_Void_WorldUnitBase_WorldUnitBase_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "InsultUnit", "System.Void", "WorldUnitBase", "WorldUnitBase", "System.Action");
+		UnitActionRoleBattle.NativeMethodInfoPtr_GetHeartEffectName_Private_Static_String_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleBattle>.NativeClassPtr, false, "GetHeartEffectName", "System.String", "WorldUnitBase");
+	}
 }

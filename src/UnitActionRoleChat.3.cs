@@ -41,10 +41,6 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
             // the loaded game assembly exactly.
             __c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, 100719369);
             __c__DisplayClass12_0.NativeMethodInfoPtr__Init_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, 100719370);
-            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "__4__this");
-            NativeFieldInfoPtr_unit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "unit");
-            NativeMethodInfoPtr__Init_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, "_Init_b__0", "Internal_Void_0");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
         }
         /// <summary>
         /// Wraps an existing native object without calling its constructor; the pointer must refer
@@ -130,6 +126,26 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
         private static readonly IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__4_Internal_Boolean_TaskBase_0;
         private static readonly IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__25_Internal_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__PlayerToNPCAction_b__28_Internal_Void_0;
+
+        static __c__DisplayClass15_0()
+        {
+            Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, "<>c__DisplayClass15_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr);
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__5", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__6_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__6", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__0", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__1", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__15_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__15", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__2", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__18_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__18", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__21_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__21", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__3", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__24_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__24", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__4_Internal_Boolean_TaskBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__4", "System.Boolean", "TaskBase");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__25_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__25", "System.Void");
+            UnitActionRoleChat.__c__DisplayClass15_0.NativeMethodInfoPtr__PlayerToNPCAction_b__28_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat.__c__DisplayClass15_0>.NativeClassPtr, false, "<PlayerToNPCAction>b__28", "System.Void");
+        }
         /// <summary>
         /// Allocates a fresh native object of this closure type, then runs its native constructor
         /// on it.

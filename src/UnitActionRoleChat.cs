@@ -70,6 +70,32 @@ public partial class UnitActionRoleChat : UnitActionRoleToUnitBase
 
 	private static readonly IntPtr NativeMethodInfoPtr__OnEndCall_b__30_0_Private_Void_0;
 
+	static UnitActionRoleChat()
+	{
+		Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnitActionRoleChat");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr);
+		UnitActionRoleChat.NativeMethodInfoPtr_set_allUnitLastChatDramID_Private_set_Void_Dictionary_2_String_DataStruct_4_Int32_String_WorldUnitBase_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "set_allUnitLastChatDramID", "System.Void", "System.Collections.Generic.Dictionary<System.String,DataStruct<System.Int32,System.String,WorldUnitBase,System.String[]>>");
+		UnitActionRoleChat.NativeMethodInfoPtr_get_allUnitLastChatDramID_Private_get_Dictionary_2_String_DataStruct_4_Int32_String_WorldUnitBase_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "get_allUnitLastChatDramID", "System.Collections.Generic.Dictionary<System.String,DataStruct<System.Int32,System.String,WorldUnitBase,System.String[]>>");
+		UnitActionRoleChat.NativeMethodInfoPtr__ctor_Public_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, ".ctor", "System.Void", "WorldUnitBase");
+		UnitActionRoleChat.NativeMethodInfoPtr_Init_Public_Virtual_Void_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "Init", "System.Void", "WorldUnitBase");
+		UnitActionRoleChat.NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "OnCreate", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_PlayerToNPCAction_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "PlayerToNPCAction", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_NPCToPlayerAction_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "NPCToPlayerAction", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_NPCToNPCAction_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "NPCToNPCAction", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_ChatEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "ChatEnd", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_ChatTalkAboutEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "ChatTalkAboutEnd", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_ChatTalkAbout_Public_Static_Boolean_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "ChatTalkAbout", "System.Boolean", "WorldUnitBase", "WorldUnitBase");
+		UnitActionRoleChat.NativeMethodInfoPtr_ChatTalkAboutUnit_Public_Static_List_1_WorldUnitBase_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "ChatTalkAboutUnit", "System.Collections.Generic.List<WorldUnitBase>", "WorldUnitBase", "WorldUnitBase");
+		UnitActionRoleChat.NativeMethodInfoPtr_ChatSchool_Public_Static_Boolean_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "ChatSchool", "System.Boolean", "WorldUnitBase", "WorldUnitBase");
+		UnitActionRoleChat.NativeMethodInfoPtr_ChatStand_Public_Static_Boolean_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "ChatStand", "System.Boolean", "WorldUnitBase", "WorldUnitBase");
+		UnitActionRoleChat.NativeMethodInfoPtr_ChatSlander_Public_Static_List_1_WorldUnitBase_WorldUnitBase_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "ChatSlander", "System.Collections.Generic.List<WorldUnitBase>", "WorldUnitBase", "WorldUnitBase");
+		UnitActionRoleChat.NativeMethodInfoPtr_AddIntimEnd_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "AddIntimEnd", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_OnEndCall_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "OnEndCall", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_OnLogSub_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "OnLogSub", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr_OnLogMain_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "OnLogMain", "System.Void");
+		UnitActionRoleChat.NativeMethodInfoPtr__OnEndCall_b__30_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitActionRoleChat>.NativeClassPtr, false, "<OnEndCall>b__30_0", "System.Void");
+	}
+
 	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, DataStruct<int, string, WorldUnitBase, Il2CppStringArray>> allUnitLastChatDramID
 	{
 		[CallerCount(2)]

@@ -498,5 +498,51 @@ public partial class UnitCondition : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr__GetScreenUnit_b__241_8_Internal_Single_WorldUnitBase_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetScreenUnit_b__241_9_Internal_Single_WorldUnitBase_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr);
+			UnitCondition.__c.NativeFieldInfoPtr___9__48_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__48_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__54_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__54_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__73_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__73_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__73_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__73_1");
+			UnitCondition.__c.NativeFieldInfoPtr___9__135_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__135_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__135_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__135_1");
+			UnitCondition.__c.NativeFieldInfoPtr___9__139_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__139_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__139_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__139_1");
+			UnitCondition.__c.NativeFieldInfoPtr___9__139_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__139_2");
+			UnitCondition.__c.NativeFieldInfoPtr___9__139_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__139_3");
+			UnitCondition.__c.NativeFieldInfoPtr___9__139_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__139_4");
+			UnitCondition.__c.NativeFieldInfoPtr___9__143_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__143_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__212_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__212_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__240_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__240_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__240_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__240_1");
+			UnitCondition.__c.NativeFieldInfoPtr___9__240_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__240_2");
+			UnitCondition.__c.NativeFieldInfoPtr___9__240_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__240_3");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_0");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_1");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_10");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_11");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_2");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_3");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_6");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_7");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_8");
+			UnitCondition.__c.NativeFieldInfoPtr___9__241_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, "<>9__241_9");
+			UnitCondition.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			UnitCondition.__c.NativeMethodInfoPtr__AttrCompare_b__13_1_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<AttrCompare>b__13_1", "System.Single", "DynInt");
+			UnitCondition.__c.NativeMethodInfoPtr__AttrCompare_b__13_2_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<AttrCompare>b__13_2", "System.Single", "DynInt");
+			UnitCondition.__c.NativeMethodInfoPtr__AttrCompare_b__13_3_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<AttrCompare>b__13_3", "System.Single", "DynInt");
+			UnitCondition.__c.NativeMethodInfoPtr__IsHaveItem_b__27_0_Internal_Boolean_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<IsHaveItem>b__27_0", "System.Boolean", "DataProps.PropsData");
+			UnitCondition.__c.NativeMethodInfoPtr__IsHaveItem_b__27_2_Internal_Boolean_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<IsHaveItem>b__27_2", "System.Boolean", "DataProps.PropsData");
+			UnitCondition.__c.NativeMethodInfoPtr__IsHaveItem_b__27_4_Internal_Boolean_PropsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<IsHaveItem>b__27_4", "System.Boolean", "DataProps.PropsData");
+			UnitCondition.__c.NativeMethodInfoPtr__BasCompare_b__48_0_Internal_Single_DynInt_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<BasCompare>b__48_0", "System.Single", "DynInt");
+			UnitCondition.__c.NativeMethodInfoPtr__DialogueLast_b__54_0_Internal_Single_DataStruct_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<DialogueLast>b__54_0", "System.Single", "DataStruct<System.Int32,System.Int32>");
+			UnitCondition.__c.NativeMethodInfoPtr__AcSchoolCount_b__73_0_Internal_Single_DataStruct_2_MapBuildSchool_List_1_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<AcSchoolCount>b__73_0", "System.Single", "DataStruct<MapBuildSchool,System.Collections.Generic.List<WorldUnitBase>>");
+			UnitCondition.__c.NativeMethodInfoPtr__AcSchoolCount_b__73_1_Internal_Single_WorldUnitBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<AcSchoolCount>b__73_1", "System.Single", "WorldUnitBase");
+			UnitCondition.__c.NativeMethodInfoPtr__JingweiInJianmu_b__135_0_Internal_Boolean_MapBuildTown_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<JingweiInJianmu>b__135_0", "System.Boolean", "MapBuildTown");
+			UnitCondition.__c.NativeMethodInfoPtr__JingweiInJianmu_b__135_1_Internal_Single_MapBuildTown_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitCondition.__c>.NativeClassPtr, false, "<JingweiInJianmu>b__135_1", "System.Single", "MapBuildTown");
+		}
 	}
 }

@@ -11,7 +11,7 @@ public partial class UnitCondition
         {
             Il2CppClassPointerStore<UnitCondition.__c__DisplayClass174_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitCondition>.NativeClassPtr, "<>c__DisplayClass174_0");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass174_0>.NativeClassPtr);
-            NativeFieldInfoPtr___9__0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass174_0>.NativeClassPtr, "__9__0");
+            NativeFieldInfoPtr___9__0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitCondition.__c__DisplayClass174_0>.NativeClassPtr, "<>9__0");
         }
     }
 }

@@ -80,6 +80,21 @@ public static class UnityAPIEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_DOTextNumber_Public_Static_Tween_Text_Int32_Single_0;
 
+	static UnityAPIEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnityAPIEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		UnityAPIEx.NativeMethodInfoPtr_DestroyChild_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DestroyChild", "System.Void", "UnityEngine.Transform");
+		UnityAPIEx.NativeMethodInfoPtr_ResetLocal_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResetLocal", "System.Void", "UnityEngine.Transform");
+		UnityAPIEx.NativeMethodInfoPtr_SetTransform_Public_Static_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetTransform", "System.Void", "UnityEngine.Transform", "UnityEngine.Transform");
+		UnityAPIEx.NativeMethodInfoPtr_GetActivedChild_Public_Static_List_1_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetActivedChild", "System.Collections.Generic.List<UnityEngine.Transform>", "UnityEngine.Transform");
+		UnityAPIEx.NativeMethodInfoPtr_LocalPositionToInt_Public_Static_Void_RectTransform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LocalPositionToInt", "System.Void", "UnityEngine.RectTransform");
+		UnityAPIEx.NativeMethodInfoPtr_AutoSpriteHight_Public_Static_Void_Image_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AutoSpriteHight", "System.Void", "UnityEngine.UI.Image");
+		UnityAPIEx.NativeMethodInfoPtr_GetClipLength_Public_Static_Single_Animator_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetClipLength", "System.Single", "UnityEngine.Animator", "System.String");
+		UnityAPIEx.NativeMethodInfoPtr_Split_Public_Static_ArrayOf_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Split", "System.String[]", "System.String", "System.String");
+		UnityAPIEx.NativeMethodInfoPtr_ReplaceOne_Public_Static_String_String_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReplaceOne", "System.String", "System.String", "System.String", "System.String");
+	}
+
 	/// <summary>
 	/// Adds a component of type T to the game object or returns one that is already there. The
 	/// native handle comes from a per-T store because each closed generic method has its own
@@ -555,6 +570,15 @@ public static class UnityAPIEx
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__Sort_b__0_Internal_Int32_DataStruct_2_Single_T_DataStruct_2_Single_T_0;
+
+		static __c__DisplayClass15_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass15_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnityAPIEx"), "<>c__DisplayClass15_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0<T>>.NativeClassPtr);
+			NativeFieldInfoPtr_isUpSort = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0<T>>.NativeClassPtr, "isUpSort");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__Sort_b__0_Internal_Int32_DataStruct_2_Single_T_DataStruct_2_Single_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0<T>>.NativeClassPtr, false, "<Sort>b__0", "System.Int32", "DataStruct<System.Single,T>", "DataStruct<System.Single,T>");
+		}
 	}
 
 	/// <summary>
@@ -638,6 +662,16 @@ public static class UnityAPIEx
 		private static readonly IntPtr NativeMethodInfoPtr__DOTextNumber_b__0_Internal_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__DOTextNumber_b__1_Internal_Void_Int32_0;
+
+		static __c__DisplayClass33_0()
+		{
+			Il2CppClassPointerStore<UnityAPIEx.__c__DisplayClass33_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnityAPIEx"), "<>c__DisplayClass33_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAPIEx.__c__DisplayClass33_0>.NativeClassPtr);
+			UnityAPIEx.__c__DisplayClass33_0.NativeFieldInfoPtr_startV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAPIEx.__c__DisplayClass33_0>.NativeClassPtr, "startV");
+			UnityAPIEx.__c__DisplayClass33_0.NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAPIEx.__c__DisplayClass33_0>.NativeClassPtr, "text");
+			UnityAPIEx.__c__DisplayClass33_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAPIEx.__c__DisplayClass33_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			UnityAPIEx.__c__DisplayClass33_0.NativeMethodInfoPtr__DOTextNumber_b__0_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAPIEx.__c__DisplayClass33_0>.NativeClassPtr, false, "<DOTextNumber>b__0", "System.Int32");
+		}
 	}
 
 	/// <summary>

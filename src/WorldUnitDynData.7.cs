@@ -289,6 +289,37 @@ public partial class WorldUnitDynData : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeMethodInfoPtr___ctor_b__136_Internal_Void_Int32_0;
 
+		static __c__DisplayClass105_1()
+		{
+			Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr, "<>c__DisplayClass105_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr);
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, ".ctor", "System.Void");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__1_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__1", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__3_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__3", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__5_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__5", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__9_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__9", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__13_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__13", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__15_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__15", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__17_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__17", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__19_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__19", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__21_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__21", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__23_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__23", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__25_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__25", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__27_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__27", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__29_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__29", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__33_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__33", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__35_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__35", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__39_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__39", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__41_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__41", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__45_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__45", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__53_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__53", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__123_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__123", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__125_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__125", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__129_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__129", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__131_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__131", "System.Int32");
+			WorldUnitDynData.__c__DisplayClass105_1.NativeMethodInfoPtr___ctor_b__135_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitDynData.__c__DisplayClass105_1>.NativeClassPtr, false, "<_ctor>b__135", "System.Int32");
+		}
+
 		/// <summary>
 		/// The base constructor runs first and allocates an empty native object of this class. The
 		/// native constructor below can then run on that instance. Swapping the two would leave the

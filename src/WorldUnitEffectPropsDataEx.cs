@@ -50,6 +50,14 @@ public static class WorldUnitEffectPropsDataEx
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_GetValues_Public_Static_ArrayOf_DataStruct_3_ReturnAction_1_Int32_Action_1_Int32_String_PropsData_0;
 
+	static WorldUnitEffectPropsDataEx()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitEffectPropsDataEx");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		WorldUnitEffectPropsDataEx.NativeMethodInfoPtr_CreateValues_Public_Static_Void_PropsData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateValues", "System.Void", "DataProps.PropsData");
+		WorldUnitEffectPropsDataEx.NativeMethodInfoPtr_GetValues_Public_Static_ArrayOf_DataStruct_3_ReturnAction_1_Int32_Action_1_Int32_String_PropsData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetValues", "DataStruct<ReturnAction<System.Int32>,System.Action<System.Int32>,System.String>[]", "DataProps.PropsData");
+	}
+
 	[ObfuscatedName("WorldUnitEffectPropsDataEx/<>c__DisplayClass1_0")]
 	public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
@@ -109,6 +117,14 @@ public static class WorldUnitEffectPropsDataEx
 		private static readonly IntPtr NativeFieldInfoPtr_propData;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static __c__DisplayClass1_0()
+		{
+			Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitEffectPropsDataEx"), "<>c__DisplayClass1_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_0>.NativeClassPtr);
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_0.NativeFieldInfoPtr_propData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_0>.NativeClassPtr, "propData");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 
 	[ObfuscatedName("WorldUnitEffectPropsDataEx/<>c__DisplayClass1_1")]
@@ -188,6 +204,16 @@ public static class WorldUnitEffectPropsDataEx
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetValues_b__0_Internal_Int32_0;
+
+		static __c__DisplayClass1_1()
+		{
+			Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitEffectPropsDataEx"), "<>c__DisplayClass1_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_1>.NativeClassPtr);
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_1.NativeFieldInfoPtr_propsDataData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_1>.NativeClassPtr, "propsDataData");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_1.NativeFieldInfoPtr_propDataLocals = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_1>.NativeClassPtr, "propDataLocals");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_1.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_1>.NativeClassPtr, false, ".ctor", "System.Void");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_1.NativeMethodInfoPtr__GetValues_b__0_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_1>.NativeClassPtr, false, "<GetValues>b__0", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("WorldUnitEffectPropsDataEx/<>c__DisplayClass1_2")]
@@ -263,6 +289,16 @@ public static class WorldUnitEffectPropsDataEx
 		private static readonly IntPtr NativeMethodInfoPtr__GetValues_b__2_Internal_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetValues_b__3_Internal_Void_Int32_0;
+
+		static __c__DisplayClass1_2()
+		{
+			Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitEffectPropsDataEx"), "<>c__DisplayClass1_2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_2>.NativeClassPtr);
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_2.NativeFieldInfoPtr_randomValueIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_2>.NativeClassPtr, "randomValueIndex");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_2.NativeFieldInfoPtr_propsDataLocals = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_2>.NativeClassPtr, "propsDataLocals");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_2>.NativeClassPtr, false, ".ctor", "System.Void");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_2.NativeMethodInfoPtr__GetValues_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_2>.NativeClassPtr, false, "<GetValues>b__2", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("WorldUnitEffectPropsDataEx/<>c__DisplayClass1_3")]
@@ -334,6 +370,16 @@ public static class WorldUnitEffectPropsDataEx
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetValues_b__4_Internal_Int32_0;
+
+		static __c__DisplayClass1_3()
+		{
+			Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitEffectPropsDataEx"), "<>c__DisplayClass1_3");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_3>.NativeClassPtr);
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_3.NativeFieldInfoPtr_elementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_3>.NativeClassPtr, "elementIndex");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_3.NativeFieldInfoPtr_propsDataLocals = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_3>.NativeClassPtr, "propsDataLocals");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_3.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_3>.NativeClassPtr, false, ".ctor", "System.Void");
+			WorldUnitEffectPropsDataEx.__c__DisplayClass1_3.NativeMethodInfoPtr__GetValues_b__4_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c__DisplayClass1_3>.NativeClassPtr, false, "<GetValues>b__4", "System.Int32");
+		}
 	}
 
 	[ObfuscatedName("WorldUnitEffectPropsDataEx/<>c")]
@@ -425,5 +471,15 @@ public static class WorldUnitEffectPropsDataEx
 		private static readonly IntPtr NativeMethodInfoPtr__GetValues_b__1_1_Internal_Void_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetValues_b__1_5_Internal_Void_Int32_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitEffectPropsDataEx"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c>.NativeClassPtr);
+			WorldUnitEffectPropsDataEx.__c.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c>.NativeClassPtr, "Instance");
+			WorldUnitEffectPropsDataEx.__c.NativeFieldInfoPtr_cachedGetValuesAction1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c>.NativeClassPtr, "cachedGetValuesAction1");
+			WorldUnitEffectPropsDataEx.__c.NativeFieldInfoPtr_cachedGetValuesAction5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c>.NativeClassPtr, "cachedGetValuesAction5");
+			WorldUnitEffectPropsDataEx.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldUnitEffectPropsDataEx.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

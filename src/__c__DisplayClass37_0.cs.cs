@@ -76,6 +76,26 @@ public partial class SchoolWar : Il2CppSystem.Object
         private static readonly IntPtr NativeMethodInfoPtr__CheckSchoolAttackWin_b__15_Internal_Void_0;
         
         private static readonly IntPtr NativeMethodInfoPtr__CheckSchoolAttackWin_b__1_Internal_Void_0;
+
+        static __c__DisplayClass37_0()
+        {
+            Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SchoolWar>.NativeClassPtr, "<>c__DisplayClass37_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr);
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__0", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__5", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__6_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__6", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__7_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__7", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__8_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__8", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__9_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__9", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__10_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__10", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__11_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__11", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__12_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__12", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__13_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__13", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__14_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__14", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__15_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__15", "System.Void");
+            SchoolWar.__c__DisplayClass37_0.NativeMethodInfoPtr__CheckSchoolAttackWin_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SchoolWar.__c__DisplayClass37_0>.NativeClassPtr, false, "<CheckSchoolAttackWin>b__1", "System.Void");
+        }
         
         /// <summary>
         /// Allocates a fresh native instance of this class first, then runs its native constructor

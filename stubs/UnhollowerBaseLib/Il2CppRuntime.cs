@@ -2,7 +2,7 @@
 // IL2CPP class. The game's native code is not here, so native objects are plain zeroed memory and
 // classes, fields and methods are bookkeeping: the same handle for the same class, field and method,
 // field offsets inside each object, static field storage, and a method that runs only the body a
-// caller registered for it (none: it returns zero).
+// caller registered for it (none: it returns zero; a handle the runtime never gave out is refused).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -522,8 +522,8 @@ namespace UnhollowerBaseLib
         public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exception)
         {
             exception = IntPtr.Zero;
-            var m = Method(method);
-            var body = m?.Body ?? m?.GenericDefinition?.Body;
+            var m = Method(method) ?? throw new ArgumentException("unknown method handle", nameof(method));
+            var body = m.Body ?? m.GenericDefinition?.Body;
             try
             {
                 if (body != null)

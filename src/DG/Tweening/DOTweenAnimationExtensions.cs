@@ -1,9 +1,17 @@
+using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
 namespace DG.Tweening {
     public static class DOTweenAnimationExtensions {
         private static readonly nint NativeMethodInfoPtr_IsSameOrSubclassOf_Public_Static_Boolean_Type_Type_0;
+
+        static DOTweenAnimationExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DG.Tweening", "DOTweenAnimationExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            DG.Tweening.DOTweenAnimationExtensions.NativeMethodInfoPtr_IsSameOrSubclassOf_Public_Static_Boolean_Type_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsSameOrSubclassOf", "System.Boolean", "System.Type", "System.Type");
+        }
         [CallerCount(20)]
         [CachedScanResults(RefRangeStart = 3113819, RefRangeEnd = 3113839, XrefRangeStart = 3113818, XrefRangeEnd = 3113819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe bool IsSameOrSubclassOf(this Il2CppSystem.Type t, Il2CppSystem.Type tBase) {

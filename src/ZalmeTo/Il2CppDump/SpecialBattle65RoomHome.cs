@@ -488,5 +488,24 @@ public partial class SpecialBattle65RoomHome : SpecialBattle65RoomBase
         private static readonly IntPtr NativeMethodInfoPtr__Start_b__51_Internal_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__Start_b__36_Internal_Void_0;
+
+        static __c__DisplayClass19_0()
+        {
+            Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SpecialBattle65RoomHome>.NativeClassPtr, "<>c__DisplayClass19_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr);
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__0", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__11_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__11", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__12_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__12", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__13_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__13", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__3", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__14_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__14", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__15_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__15", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__5", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__17_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__17", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__19_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__19", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__7_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__7", "System.Void");
+            SpecialBattle65RoomHome.__c__DisplayClass19_0.NativeMethodInfoPtr__Start_b__21_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpecialBattle65RoomHome.__c__DisplayClass19_0>.NativeClassPtr, false, "<Start>b__21", "System.Void");
+        }
     }
 }
