@@ -47,7 +47,7 @@ public partial class AStar : Il2CppSystem.Object
 						// Three nodes in a row share an x: the grandparent's y is shifted by the
 						// unit step j and the middle node is skipped. This changes the
 						// grandparent's stored pos in PosNodeDict as well, not only the path.
-						if (C.pos.x == D.pos.x && C.pos.x == D.parentNode.pos.x)
+						if (C.pos.x == D.pos.x && C.pos.x == C.parentNode.pos.x)
 						{
 							int j = D.parentNode.pos.x - D.pos.x;
 							if (j != 0)
@@ -59,7 +59,7 @@ public partial class AStar : Il2CppSystem.Object
 							D.parentNode.parentNode.pos = new Vector2Int(D.parentNode.parentNode.pos.x, D.parentNode.parentNode.pos.y - j);
 							D.parentNode = D.parentNode.parentNode;
 						}
-						else if (C.pos.y == D.pos.y && C.pos.y == D.parentNode.pos.y)
+						else if (C.pos.y == D.pos.y && C.pos.y == C.parentNode.pos.y)
 						{
 							int k = D.parentNode.pos.y - D.pos.y;
 							// Only runs on the same-y branch. After 20 such merges the whole

@@ -227,9 +227,7 @@ public partial class DataMgr
         }
 
         var isSaveEnd = false;
-        var data = new List<DataBase>() { this.dataWorld }.ToList();
-        // The world record's Save runs before the table's SaveData.
-        data.ForEach(dataItem => dataItem.Save());
+        // The world table's SaveData writes the world once, before the other tables.
         dataWorld.SaveData(() =>
         {
             saveCount++;
@@ -248,9 +246,7 @@ public partial class DataMgr
                     dataItem.SaveData(() =>
                     {
                         saveCount++;
-                        // Success is reported only after every entry in datas has called back. If
-                        // datas is empty, ForEach runs nothing and neither call(true) nor the
-                        // guard reset happens.
+                        // Success is reported only after every entry in datas has called back.
                         if (isSaveEnd && saveCount >= datas.Count)
                         {
                             saveCall(true);
@@ -258,6 +254,12 @@ public partial class DataMgr
                         }
                     });
                 });
+                // With no entry to write, the save is done once the world is.
+                if (datas.Count == 0)
+                {
+                    saveCall(true);
+                    timeLog.End($"所有保存成功", true, true);
+                }
             }
         });
     }

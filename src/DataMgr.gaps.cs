@@ -32,7 +32,8 @@ public partial class DataMgr
             this.dataUnitLog, this.dataUnitDie, this.dataBuildSchool, this.dataBuildTown, this.dataBuildHonorHill,
             this.dataBuildHonorVillage, this.dataBuildCommon
         };
-        this.allOnlyReadData = new List<DataBase>();
+        // Every table but the world, which SaveData writes first on its own.
+        this.allOnlyReadData = this.allData.FindAll(table => table != this.dataWorld);
         if (!isRead)
         {
             call();

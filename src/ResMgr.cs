@@ -508,7 +508,6 @@ public partial class ResMgr : Il2CppSystem.Object
 		NativeMethodInfoPtr_LoadAB_Public_Void_String_String_Action_1_T_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResMgr>.NativeClassPtr, 100665030);
 		NativeMethodInfoPtr_UnloadUnusedAssets_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResMgr>.NativeClassPtr, 100665031);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResMgr>.NativeClassPtr, 100665032);
-		NativeMethodInfoPtr_LoadAssetFromGame_Public_Void_String_Action_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ResMgr>.NativeClassPtr, true, "LoadAssetFromGame", "System.Void", "System.String", "System.Action<T>");
 		NativeMethodInfoPtr_CheckUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ResMgr>.NativeClassPtr, false, "CheckUpdate", "System.Void", new string[0]);
 	}
 

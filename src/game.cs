@@ -66,7 +66,9 @@ public partial class game : MonoBehaviour
 
         cq.SetHandle("Start.1.Init").OnCall(() => { (sounds = new SoundsMgr()).Init(null); });
         cq.SetHandle("Start.1.Init").OnCall(() => { conf = new ConfMgr(); });
-        cq.SetHandle("Start.1.Init").OnCall(() => { cache = new CacheMgr(); });
+        // Saves live under the data root's Temp; CacheBack moves them into the first numbered
+        // folder, where UserCache and DelCache look for a save's back copy.
+        cq.SetHandle("Start.1.Init").OnCall(() => { cache = new CacheMgr { cachePath = HttpManager._instance.GetWWWRoot() + "/Temp", cachePathBack = HttpManager._instance.GetWWWRoot() + "/0" }; });
 
         cq.SetHandle("Start.2.Init").OnCall(() => { data = new DataMgr(); });
         cq.SetHandle("Start.2.Init").OnCall(() => { ui = new UIMgr(); });
@@ -152,7 +154,7 @@ public partial class game : MonoBehaviour
 
     public void DelCustomMono<T>() where T : MonoBehaviour,new()
     {
-        Destroy(monoRoot.GetComponent<T>().gameObject);
+        Destroy(monoRoot.GetComponent<T>());
         allCustomMgr.Remove(monoRoot.GetComponent<T>().gameObject);
     }
 
@@ -176,6 +178,6 @@ public partial class game : MonoBehaviour
 
     public void LoadGameScene()
     {
-        this.gameScene = new SceneGame();
+        (this.gameScene = new SceneGame()).Init();
     }
 }
