@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerRuntimeLib;
 
 /// <summary>
 /// The battle's state and the actions its triggers run (BattleTrigger5, 43, 44).
@@ -26,12 +25,6 @@ public class BattleMaster : Il2CppSystem.Object
 
     public BattleMaster(IntPtr pointer) : base(pointer) { }
 
-    public static event Action<UnitCtrlBase> NotifyAction
-    {
-        add => add_NotifyAction(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<UnitCtrlBase>>(value));
-        remove => remove_NotifyAction(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<UnitCtrlBase>>(value));
-    }
-
     public static unsafe bool isBattle
     {
         get
@@ -43,7 +36,7 @@ public class BattleMaster : Il2CppSystem.Object
         }
     }
 
-    private static unsafe void add_NotifyAction(Il2CppSystem.Action<UnitCtrlBase> value)
+    public static unsafe void add_NotifyAction(Il2CppSystem.Action<UnitCtrlBase> value)
     {
         void** args = stackalloc void*[1];
         args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -52,7 +45,7 @@ public class BattleMaster : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    private static unsafe void remove_NotifyAction(Il2CppSystem.Action<UnitCtrlBase> value)
+    public static unsafe void remove_NotifyAction(Il2CppSystem.Action<UnitCtrlBase> value)
     {
         void** args = stackalloc void*[1];
         args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);

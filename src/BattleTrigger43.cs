@@ -13,10 +13,21 @@ public class BattleTrigger43 : BattleTriggerBase
 
 	public int dieCount;
 
+	private Il2CppSystem.Action<ETypeData> onUnitDie;
+
+	private Il2CppSystem.Action<UnitCtrlBase> unitDie;
+
+	public override void Init(int id)
+	{
+		base.Init(id);
+		g.events.On(EBattleType.UnitDie, this.onUnitDie = new Action<ETypeData>(this.OnUnitDie), 0, false);
+		BattleMaster.add_NotifyAction(this.unitDie = new Action<UnitCtrlBase>(this.UnitDie));
+	}
+
 	public override void Destroy()
 	{
-		g.events.Off(EBattleType.UnitDie, new Action<ETypeData>(this.OnUnitDie));
-		BattleMaster.NotifyAction -= new Action<UnitCtrlBase>(this.UnitDie);
+		g.events.Off(EBattleType.UnitDie, this.onUnitDie);
+		BattleMaster.remove_NotifyAction(this.unitDie);
 		base.Destroy();
 	}
 

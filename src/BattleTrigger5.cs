@@ -12,9 +12,17 @@ public class BattleTrigger5 : BattleTriggerBase
 
 	public int rate;
 
+	private Il2CppSystem.Action<ETypeData> onUnitUpdateProperty;
+
+	public override void Init(int id)
+	{
+		base.Init(id);
+		g.events.On(EBattleType.UnitUpdateProperty, this.onUnitUpdateProperty = new Action<ETypeData>(this.OnUnitUpdateProperty), 0, false);
+	}
+
 	public override void Destroy()
 	{
-		g.events.Off(EBattleType.UnitUpdateProperty, new Action<ETypeData>(this.OnUnitUpdateProperty));
+		g.events.Off(EBattleType.UnitUpdateProperty, this.onUnitUpdateProperty);
 		base.Destroy();
 	}
 

@@ -51,6 +51,17 @@ public partial class BattleTriggerBase : Il2CppSystem.Object
 		}
 	}
 	
+	public virtual unsafe void Init(int id)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[8];
+		*ptr = (void*)(&id);
+		// Resolved through the virtual table like Destroy, so a native subclass's Init runs.
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BattleTriggerBase.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+	
 	[CallerCount(13104)]
 	public virtual unsafe void Destroy()
 	{
@@ -126,8 +137,7 @@ public partial class BattleTriggerBase : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BattleTriggerBase>.NativeClassPtr);
 		BattleTriggerBase.NativeFieldInfoPtr_triggerItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleTriggerBase>.NativeClassPtr, "triggerItem");
 		// Methods are found by metadata token, not by name, so these numbers must match the loaded
-		// assembly exactly. The Init handle is resolved here but has no wrapper method in this
-		// class.
+		// assembly exactly.
 		BattleTriggerBase.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleTriggerBase>.NativeClassPtr, 100669864);
 		BattleTriggerBase.NativeMethodInfoPtr_Destroy_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleTriggerBase>.NativeClassPtr, 100669865);
 		BattleTriggerBase.NativeMethodInfoPtr_Trigger_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BattleTriggerBase>.NativeClassPtr, 100669866);

@@ -6,13 +6,24 @@ public partial class Effect2020 : EffectBase
 
 	public override void Create()
 	{
+		this.startVec = base.transform.position;
+		this.targetList = new System.Collections.Generic.List<Transform> { base.data.particle.transform };
+		System.Action step = null;
+		// A timer added while the timers tick counts its first frame in that same pass, so the
+		// re-armed step waits two counts: one move a frame.
+		step = delegate
+		{
+			this.OnUpdate();
+			this.cor = g.timer.Frame(step, 2);
+		};
+		this.cor = g.timer.Frame(step, 1);
 	}
 
 	public override void Destroy()
 	{
 		if (this.cor != null)
 		{
-			this.cor.Stop();
+			g.timer.Stop(this.cor);
 		}
 		base.Destroy();
 	}

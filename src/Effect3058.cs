@@ -9,16 +9,21 @@ public class Effect3058 : EffectBase
 	public List<UnitCtrlBase> units = new List<UnitCtrlBase>();
 	public List<UnitCtrlBase> hitUnits = new List<UnitCtrlBase>();
 
+	private Il2CppSystem.Action<ETypeData> onOneUnitInitBullet;
+
 	public override void Create()
 	{
+		g.events.On(EBattleType.OneUnitInitBullet(base.unit), this.onOneUnitInitBullet = new System.Action<ETypeData>(this.OnOneUnitInitBullet), 0, false);
 	}
 
 	public override void Destroy()
 	{
+		g.events.Off(EBattleType.OneUnitInitBullet(base.unit), this.onOneUnitInitBullet);
 	}
 
 	private void OnOneUnitInitBullet(ETypeData e)
 	{
+		this.OnModifBullet(e.Cast<EBattleTypeData.OneUnitInitBullet>().bullet);
 	}
 
 	private void OnModifBullet(BulletBase bulletBase)

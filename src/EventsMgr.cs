@@ -63,6 +63,21 @@ public class EventsMgr : Il2CppSystem.Object
 
     private static readonly nint NativeMethodInfoPtr_On_Public_Void_String_Action_1_ETypeData_Int32_Boolean_0;
 
+    public unsafe void On(string id, Il2CppSystem.Action<ETypeData> call, int callCount, bool runMainThread)
+    {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        // The value arguments are passed as pointers to their values, after the id and the
+        // delegate.
+        nint* ptr = stackalloc nint[4];
+        *ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(id);
+        *(ptr + (nint)1 * (nint)sizeof(nint) / (nint)sizeof(nint)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(call);
+        *(ptr + (nint)2 * (nint)sizeof(nint) / (nint)sizeof(nint)) = (nint)(&callCount);
+        *(ptr + (nint)3 * (nint)sizeof(nint) / (nint)sizeof(nint)) = (nint)(&runMainThread);
+        nint exc = default;
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(EventsMgr.NativeMethodInfoPtr_On_Public_Void_String_Action_1_ETypeData_Int32_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     private static readonly nint NativeMethodInfoPtr_On_Private_Void_String_Action_Action_1_ETypeData_Boolean_Int32_0;
 
     private static readonly nint NativeMethodInfoPtr_Off_Public_Boolean_String_Action_0;

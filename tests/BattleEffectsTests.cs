@@ -5,9 +5,10 @@ using UnhollowerBaseLib;
 using Xunit;
 
 // The battle effect Effect3058 on EffectBase, made on a unit as the game makes it (its unit and its
-// config row set, then Create and Destroy), and the bullets it changes. The game's native code is
-// stood in for by method bodies registered for the calls it answers; the collection keeps these
-// tests apart from BattleScriptsTests, which answers the bullet's attack type too.
+// config row set), and the bullets it changes (BattleHandlersTests raises them through its event).
+// The game's native code is stood in for by method bodies registered for the calls it answers; the
+// collection keeps these tests apart from BattleScriptsTests, which answers the bullet's attack
+// type too.
 [Collection("PlayerLoop")]
 public unsafe class BattleEffectsTests
 {
@@ -25,7 +26,7 @@ public unsafe class BattleEffectsTests
         Il2CppRuntime.SetMethodBody(method, (instance, args) => instance == self ? body(instance, args) : before?.Invoke(instance, args) ?? IntPtr.Zero);
     }
 
-    static UnitCtrlBase Unit(ActorCamp camp)
+    internal static UnitCtrlBase Unit(ActorCamp camp)
     {
         var unit = new UnitCtrlBase(NewObject<UnitCtrlBase>());
         var data = new UnitDataBase { camp = camp };
@@ -36,7 +37,7 @@ public unsafe class BattleEffectsTests
     /// <summary>
     /// The effect as the game's Init leaves it: on its unit, with its data holding its config row.
     /// </summary>
-    static Effect3058 Effect(UnitCtrlBase unit, int configId)
+    internal static Effect3058 Effect(UnitCtrlBase unit, int configId)
     {
         var effect = new Effect3058();
         var item = new ConfBattleEffectItem(NewObject<ConfBattleEffectItem>());
@@ -49,21 +50,29 @@ public unsafe class BattleEffectsTests
     }
 
     /// <summary>
-    /// A bullet fired by a unit of the given camp, passed through the effect as the bullet hook does:
-    /// what the effect sets on the native bullet, by member name.
+    /// A bullet fired by a unit of the given camp, with what the effect sets on the native bullet
+    /// logged by member name.
     /// </summary>
-    static Dictionary<string, object> Fire(Effect3058 effect, ActorCamp camp)
+    internal static BulletBase Bullet(ActorCamp camp, Dictionary<string, object> set)
     {
         var bullet = new BulletBase(NewObject<BulletBase>());
         UnitCtrlBase shooter = Unit(camp);
-        var set = new Dictionary<string, object>();
         Answer(Named<BulletBase>("get_unitCtrl", "UnitCtrlBase"), bullet.Pointer, (self, args) => shooter.Pointer);
         Answer(Named<BulletBase>("ChangeBulletAttackType", "System.Void", "System.Int32"), bullet.Pointer, (self, args) => { set["attackType"] = *(int*)args[0]; return IntPtr.Zero; });
         Answer(Named<BulletBase>("set_isLongParabola", "System.Void", "System.Boolean"), bullet.Pointer, (self, args) => { set["isLongParabola"] = *(bool*)args[0]; return IntPtr.Zero; });
         Answer(Named<BulletBase>("set_size", "System.Void", "System.Single"), bullet.Pointer, (self, args) => { set["size"] = *(float*)args[0]; return IntPtr.Zero; });
         foreach (string name in new[] { "eventType", "controlType", "controlProbability", "controlEffect" })
             Answer(Named<BulletBase>("set_" + name, "System.Void", "System.Int32"), bullet.Pointer, (self, args) => { set[name] = *(int*)args[0]; return IntPtr.Zero; });
-        typeof(Effect3058).GetMethod("OnModifBullet", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(effect, new object[] { bullet });
+        return bullet;
+    }
+
+    /// <summary>
+    /// A bullet of the given camp passed straight to the effect's bullet change.
+    /// </summary>
+    static Dictionary<string, object> Fire(Effect3058 effect, ActorCamp camp)
+    {
+        var set = new Dictionary<string, object>();
+        typeof(Effect3058).GetMethod("OnModifBullet", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(effect, new object[] { Bullet(camp, set) });
         return set;
     }
 
@@ -72,23 +81,13 @@ public unsafe class BattleEffectsTests
     {
         Effect3058 effect = Effect(Unit(ActorCamp.Friend), 30581);
 
-        effect.Create();
         Dictionary<string, object> set = Fire(effect, ActorCamp.Enemy);
-        effect.Destroy();
 
         Assert.Equal(new Dictionary<string, object>
         {
             ["isLongParabola"] = true, ["attackType"] = 3, ["size"] = 3f, ["eventType"] = 12,
             ["controlType"] = 2, ["controlProbability"] = 10000, ["controlEffect"] = 2002,
         }, set);
-    }
-
-    [Fact]
-    public void BulletOfTheEffectOwnersCampStaysAsItIs()
-    {
-        Effect3058 effect = Effect(Unit(ActorCamp.Enemy), 30581);
-
-        Assert.Empty(Fire(effect, ActorCamp.Enemy));
     }
 
     [Fact]

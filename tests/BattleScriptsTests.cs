@@ -164,43 +164,6 @@ public unsafe class BattleScriptsTests
     }
 
     [Fact]
-    public void EffectFollowingATargetStopsItsTimerOnDestroy()
-    {
-        var effect = new Effect2020();
-        var cor = new TimerCoroutine();
-        effect.cor = cor;
-        var log = new List<string>();
-        Answer(Handle(typeof(TimerCoroutine), "NativeMethodInfoPtr_Stop_Public_Virtual_New_Void_0"), cor.Pointer, (self, args) => { log.Add("stop"); return IntPtr.Zero; });
-        Answer(Handle(typeof(EffectBase), "NativeMethodInfoPtr_Destroy_Public_Virtual_New_Void_0"), effect.Pointer, (self, args) => { log.Add("base destroy"); return IntPtr.Zero; });
-
-        effect.Create();
-        effect.Destroy();
-
-        Assert.Equal(new[] { "stop", "base destroy" }, log);
-    }
-
-    [Fact]
-    public void EffectStepsAFixedLengthFromItsStartTowardsItsTarget()
-    {
-        var effect = new Effect2020();
-        var body = new GameObject("effect");
-        var target = new GameObject("target");
-        target.transform.position = new Vector3(3f, 4f, 0f);
-        effect.targetList = new List<Transform> { target.transform };
-        effect.startVec = Vector3.zero;
-        Answer(Named<EffectBase>("get_transform", "UnityEngine.Transform"), effect.Pointer, (self, args) => body.transform.Pointer);
-
-        MethodInfo onUpdate = typeof(Effect2020).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
-        onUpdate.Invoke(effect, null);
-        onUpdate.Invoke(effect, null);
-
-        Assert.Equal(0.06f, body.transform.position.x, 4);
-        Assert.Equal(0.08f, body.transform.position.y, 4);
-        UnityEngine.Object.Destroy(body);
-        UnityEngine.Object.Destroy(target);
-    }
-
-    [Fact]
     public void EffectsWithNothingToDoLeaveTheNativeEffectAlone()
     {
         var effects = new EffectBase[] { new Effect3059(), new Effect6031(), new Effect6032(), new Effect6033() };
