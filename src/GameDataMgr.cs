@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 /// <summary>
 /// The game's data manager as the task hall reads it: the one instance and its school task hall.
@@ -36,7 +37,7 @@ public partial class GameDataMgr : Il2CppSystem.Object
 
     public unsafe MapBuildSchoolTaskHall schoolTaskHall
     {
-        get { IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_schoolTaskHall)); return value == IntPtr.Zero ? null : new MapBuildSchoolTaskHall(value); }
+        get { IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_schoolTaskHall)); return value == IntPtr.Zero ? null : (MapBuildSchoolTaskHall)ClassInjectorBase.GetMonoObjectFromIl2CppPointer(value); }
         set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_schoolTaskHall), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
 }

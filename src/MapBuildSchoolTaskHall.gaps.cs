@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 /// <summary>
 /// The task hall as the game's runtime holds it: its class and pointer constructor (the school
@@ -30,9 +31,8 @@ public partial class MapBuildSchoolTaskHall
 
     public MapBuildSchoolTaskHall(IntPtr pointer) : base(pointer) { }
 
-    public MapBuildSchoolTaskHall()
-    {
-    }
+    public MapBuildSchoolTaskHall() : base(ClassInjector.DerivedConstructorPointer<MapBuildSchoolTaskHall>()) =>
+        ClassInjector.DerivedConstructorBody(this);
 
     private List<string> allottedUnits;
 

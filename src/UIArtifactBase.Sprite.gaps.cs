@@ -5,7 +5,8 @@ public partial class UIArtifactBase
 {
 	/// <summary>
 	/// The click handlers of the spirit group that its Init (Race/UIArtifactBase.cs) wires and the
-	/// wrapper lacks: the game's own methods, each run as the button's click.
+	/// wrapper lacks: the game's own methods, each run as the button's click; and the call behind
+	/// the parts that Race/UIArtifactBase.cs reads.
 	/// </summary>
 	public partial class Sprite
 	{
@@ -58,6 +59,18 @@ public partial class UIArtifactBase
 			IntPtr exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		/// <summary>
+		/// A part of the group (Race/UIArtifactBase.cs) read through its native getter: null where
+		/// the native side holds none.
+		/// </summary>
+		private unsafe T InvokeGetter<T>(IntPtr method, Func<IntPtr, T> wrap) where T : class
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : wrap(result);
 		}
 	}
 }

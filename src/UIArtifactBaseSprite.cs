@@ -66,6 +66,35 @@ public partial class UIArtifactBase : UIBase
 		private static readonly IntPtr NativeMethodInfoPtr_get_textTalentTips_Public_get_Text_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_textTalentTitle_Public_get_Text_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_textType_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_artifact_Public_get_UIArtifact_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textNoSprite_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteItem_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_srSpriteItem_Public_get_ScrollRect_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteItemRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_srSpriteInfo_Public_get_ScrollRect_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goSpriteInfoRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_goModelRoot_Public_get_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_rimgSprite_Public_get_RawImage_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnSpriteClick_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSpriteName_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgTag_Public_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textSpriteName_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgTag_En_Private_get_Image_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnSound_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnStory_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStory_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnGive_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textGive_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnContract_Public_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textContract_Public_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnStory_En_Private_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textStory_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnGive_En_Private_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textGive_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_btnContract_En_Private_get_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_textContract_En_Private_get_Text_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_imgExp_Public_get_Image_0;
 
 		static Sprite()
 		{
@@ -129,6 +158,35 @@ public partial class UIArtifactBase : UIBase
 			NativeMethodInfoPtr_get_textTalentTips_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textTalentTips", "UnityEngine.UI.Text", new string[0]);
 			NativeMethodInfoPtr_get_textTalentTitle_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textTalentTitle", "UnityEngine.UI.Text", new string[0]);
 			NativeMethodInfoPtr_get_textType_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textType", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_artifact_Public_get_UIArtifact_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_artifact", "UIArtifact", new string[0]);
+			NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goGroupRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_textNoSprite_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textNoSprite", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteItem_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteItem", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_srSpriteItem_Public_get_ScrollRect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_srSpriteItem", "UnityEngine.UI.ScrollRect", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteItemRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteItemRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_srSpriteInfo_Public_get_ScrollRect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_srSpriteInfo", "UnityEngine.UI.ScrollRect", new string[0]);
+			NativeMethodInfoPtr_get_goSpriteInfoRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goSpriteInfoRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_goModelRoot_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_goModelRoot", "UnityEngine.GameObject", new string[0]);
+			NativeMethodInfoPtr_get_rimgSprite_Public_get_RawImage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_rimgSprite", "UnityEngine.UI.RawImage", new string[0]);
+			NativeMethodInfoPtr_get_btnSpriteClick_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnSpriteClick", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_textSpriteName_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textSpriteName", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_imgTag_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgTag", "UnityEngine.UI.Image", new string[0]);
+			NativeMethodInfoPtr_get_textSpriteName_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textSpriteName_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_imgTag_En_Private_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgTag_En", "UnityEngine.UI.Image", new string[0]);
+			NativeMethodInfoPtr_get_btnSound_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnSound", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_btnStory_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnStory", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_textStory_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStory", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_btnGive_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnGive", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_textGive_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textGive", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_btnContract_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnContract", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_textContract_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textContract", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_btnStory_En_Private_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnStory_En", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_textStory_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textStory_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_btnGive_En_Private_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnGive_En", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_textGive_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textGive_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_btnContract_En_Private_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_btnContract_En", "UnityEngine.UI.Button", new string[0]);
+			NativeMethodInfoPtr_get_textContract_En_Private_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_textContract_En", "UnityEngine.UI.Text", new string[0]);
+			NativeMethodInfoPtr_get_imgExp_Public_get_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIArtifactBase.Sprite>.NativeClassPtr, false, "get_imgExp", "UnityEngine.UI.Image", new string[0]);
 		}
 
 		// Properties

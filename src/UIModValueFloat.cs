@@ -4,11 +4,25 @@ using System.Linq;
 using TMPro;
 using DG.Tweening;
 using UnityEngine;
+using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 using Object = UnityEngine.Object;
 
 public class UIModValueFloat : UIModValueBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_uiInput;
+
+	static UIModValueFloat()
+	{
+		Il2CppClassPointerStore<UIModValueFloat>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIModValueFloat");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIModValueFloat>.NativeClassPtr);
+		NativeFieldInfoPtr_uiInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIModValueFloat>.NativeClassPtr, "uiInput");
+	}
+
+	/// <summary>Its native object is of its own class, so that its native fields lie inside it.</summary>
+	public UIModValueFloat() : base(ClassInjector.DerivedConstructorPointer<UIModValueFloat>()) =>
+		ClassInjector.DerivedConstructorBody(this);
 
 	public override string prefabName { get; }
 
@@ -50,7 +64,11 @@ public class UIModValueFloat : UIModValueBase
 	public Action<float> onChangeValueCall;
 	public List<float> allowValues;
 
-	protected UIModTableDataItemInputItemBase uiInput;
+	protected unsafe UIModTableDataItemInputItemBase uiInput
+	{
+		get { IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiInput)); return value == IntPtr.Zero ? null : new UIModTableDataItemInputItemBase(value); }
+		set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiInput), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+	}
 	public string title;
 	public string desc;
 

@@ -418,7 +418,7 @@ public abstract class UITextHretTool
     {
         // Each link gets its own handler. The callbacks keep that handler alive, so its
         // OnClick/OnMouseEnter/OnMouseExit run against the data it was given in Init.
-        HretHandler(target.text, bgType,(handler,key)=>{
+        target.text = HretHandler(target.text, bgType,(handler,key)=>{
             Action<string> linkCall = (text) => handler.OnClick();
             // The link color is fixed to magenta here, whatever HretData.showLinkTextColor says.
             UITextMeshPropLinkCall.SetLinkColor(target, key, Color.magenta);
@@ -433,7 +433,7 @@ public abstract class UITextHretTool
     /// </summary>
     public static void HretHandler(Text target, int bgType, HretData hretData)
     {
-        HretHandler(target.text, bgType, (handler, key) => {
+        target.text = HretHandler(target.text, bgType, (handler, key) => {
             Action<string> linkCall = (text) => handler.OnClick();
             UITextMeshPropLinkCall.SetLinkColor(target, key, Color.magenta);
             UITextMeshPropLinkCall.SetLinkLeftClick(target, key, linkCall);

@@ -1,39 +1,32 @@
 using System;
-using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.EventSystems;
 
 /// <summary>
-/// The links of a text component (a TextMeshProUGUI or a Text): for each link key its colour and
-/// what runs when it is clicked and when the pointer enters and leaves it.
+/// A link of a text component (a TextMeshProUGUI or a Text): its own object under the text, named
+/// by its key, that the pointer events reach; it holds the link's colour and runs what was set for
+/// a left click on it and for the pointer entering and leaving it.
 /// </summary>
-public static class UITextMeshPropLinkCall
+public class UITextMeshPropLinkCall : MonoBehaviour, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler
 {
-    private class Link
-    {
-        public Color color;
-        public Action<string> onLeftClick;
-        public Action<string> onMouseEnter;
-        public Action<string> onMouseExit;
-    }
-
-    private static readonly Dictionary<IntPtr, Dictionary<string, Link>> allLinks = new Dictionary<IntPtr, Dictionary<string, Link>>();
+    public Color color;
+    public Action<string> onLeftClick;
+    public Action<string> onMouseEnter;
+    public Action<string> onMouseExit;
 
     /// <summary>
     /// The link of that key on the target, made on first use.
     /// </summary>
-    private static Link GetLink(Component target, string key)
+    private static UITextMeshPropLinkCall GetLink(Component target, string key)
     {
-        Dictionary<string, Link> links;
-        if (!allLinks.TryGetValue(target.Pointer, out links))
+        Transform link = target.transform.Find(key);
+        if (link == null)
         {
-            links = allLinks[target.Pointer] = new Dictionary<string, Link>();
+            link = new GameObject(key).transform;
+            link.SetParent(target.transform, false);
+            return link.gameObject.AddComponent<UITextMeshPropLinkCall>();
         }
-        Link link;
-        if (!links.TryGetValue(key, out link))
-        {
-            link = links[key] = new Link();
-        }
-        return link;
+        return link.GetComponent<UITextMeshPropLinkCall>();
     }
 
     public static void SetLinkColor(Component target, string key, Color color)
@@ -54,5 +47,23 @@ public static class UITextMeshPropLinkCall
     public static void SetLinkMouseExit(Component target, string key, Action<string> call)
     {
         GetLink(target, key).onMouseExit = call;
+    }
+
+    public void OnPointerClick(PointerEventData eventData)
+    {
+        if (eventData.button == PointerEventData.InputButton.Left)
+        {
+            onLeftClick?.Invoke(gameObject.name);
+        }
+    }
+
+    public void OnPointerEnter(PointerEventData eventData)
+    {
+        onMouseEnter?.Invoke(gameObject.name);
+    }
+
+    public void OnPointerExit(PointerEventData eventData)
+    {
+        onMouseExit?.Invoke(gameObject.name);
     }
 }

@@ -79,6 +79,7 @@ public partial class UITownAuctionPropSelect : UITownAuctionPropSelectBase
     {
         // Clearing the callback keeps a later confirm from reaching the previous receiver.
         call = null;
+        base.DestroyUI();
     }
     public void SetIcon(DataProps.PropsData propsData)
     {

@@ -372,7 +372,7 @@ public class UITownAuctionPropSelectBase : UIBase
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 2752897, RefRangeEnd = 2752898, XrefRangeStart = 2752727, XrefRangeEnd = 2752897, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe virtual void Init()
+	public unsafe override void Init()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

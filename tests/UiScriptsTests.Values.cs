@@ -23,13 +23,17 @@ public unsafe partial class UiScriptsTests
         picker._btnClose = Component<Button>("close");
         picker._textCount = Component<Text>("count");
         picker.maxCount = maxCount;
-        picker.Init();
+        // Opened as the game opens its windows, through UIBase.
+        ((UIBase)picker).Init();
         return picker;
     }
 
     [Fact]
     public void AuctionPickerCountsByClicksAndHandsTheCountOnWhenConfirmed()
     {
+        using var started = new StartedGame();
+        var closed = new List<IntPtr>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIBase), "NativeMethodInfoPtr_DestroyUI_Public_Virtual_Void_0"), (self, args) => { closed.Add(self); return IntPtr.Zero; });
         var picker = NewPicker(5);
         picker.type = 2;
         var confirmed = new List<(int, int)>();
@@ -40,11 +44,17 @@ public unsafe partial class UiScriptsTests
         Assert.Equal("3", picker._textCount.text);
         picker._btnLessCut.onClick.Invoke();
         picker._btnConfirm.onClick.Invoke();
-        // Confirming closes the picker, which drops the call: a second confirm reaches nobody.
-        picker._btnConfirm.onClick.Invoke();
 
+        // Confirming hands the count on and closes the picker, which drops the call.
         Assert.Equal(new[] { (2, 2) }, confirmed);
+        Assert.Equal(new[] { picker.Pointer }, closed);
         Assert.Null(picker.call);
+        // Cancel and close close it too, without the call.
+        picker.call = (type, count) => confirmed.Add((type, count));
+        picker._btnCancel.onClick.Invoke();
+        picker._btnClose.onClick.Invoke();
+        Assert.Equal(3, closed.Count);
+        Assert.Single(confirmed);
     }
 
     [Fact]
@@ -68,15 +78,10 @@ public unsafe partial class UiScriptsTests
         Assert.Equal("0", picker._textCount.text);
     }
 
-    class FloatValue : UIModValueFloat
-    {
-        public FloatValue(UIModTableDataItemInputItemBase input) { uiInput = input; }
-    }
-
     /// <summary>A float value on an input row whose native InitData and SetInfo the test sees.</summary>
     class FloatRow
     {
-        public readonly FloatValue value;
+        public readonly UIModValueFloat value = new UIModValueFloat();
         public readonly List<string> titles = new List<string>();
         public readonly List<float> shown = new List<float>();
         public Il2CppSystem.Action<string> entered;
@@ -91,13 +96,16 @@ public unsafe partial class UiScriptsTests
             });
             Il2CppRuntime.SetMethodBody(Method(typeof(UIModTableDataItemInputItemBase), "NativeMethodInfoPtr_SetInfo_Public_Void_ModDataValueBase_0"),
                 (self, args) => { shown.Add(new ModDataValueFloat((IntPtr)args[0]).value); return IntPtr.Zero; });
-            value = new FloatValue(new UIModTableDataItemInputItemBase());
+            // The input row is set on the value's native field, as the game's prefab does.
+            var uiInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIModValueFloat>.NativeClassPtr, "uiInput");
+            *(IntPtr*)(value.Pointer + (int)IL2CPP.il2cpp_field_get_offset(uiInput)) = new UIModTableDataItemInputItemBase().Pointer;
         }
     }
 
     [Fact]
     public void FloatValueTakesTheEnteredNumberWithinItsRange()
     {
+        using var started = new StartedGame();
         var row = new FloatRow();
         var changes = new List<float>();
         row.value.onChangeValueCall = v => changes.Add(v);
@@ -192,9 +200,9 @@ public unsafe partial class UiScriptsTests
     }
 
     /// <summary>
-    /// The spirit group of the artifact screen over a native object: each of its parts, native or
-    /// held by the group, is an object of that name; the native list roots it reads (to clear them
-    /// through UnityAPIEx.DestroyChild), the sounds and the handlers it reaches are logged.
+    /// The spirit group of the artifact screen over a native object: each of its parts is an object
+    /// of that name; the native list roots it reads (to clear them through UnityAPIEx.DestroyChild),
+    /// the sounds and the handlers it reaches are logged.
     /// </summary>
     class SpiritGroup
     {
@@ -214,9 +222,6 @@ public unsafe partial class UiScriptsTests
                 if (property.PropertyType != typeof(Button) && property.PropertyType != typeof(GameObject))
                     continue;
                 var name = property.Name;
-                var backing = typeof(UIArtifactBase.Sprite).GetField("<" + name + ">k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic);
-                if (backing != null)
-                    backing.SetValue(sprite, property.PropertyType == typeof(Button) ? Part(name).AddComponent<Button>() : Part(name));
                 var getter = typeof(UIArtifactBase.Sprite).GetField($"NativeMethodInfoPtr_get_{name}_Public_get_{property.PropertyType.Name}_0", statics);
                 if (getter != null)
                     Il2CppRuntime.SetMethodBody((IntPtr)getter.GetValue(null), (self, args) =>
@@ -248,11 +253,12 @@ public unsafe partial class UiScriptsTests
     [Fact]
     public void ArtifactSpiritGroupGoesThroughItsListRootsAndWiresItsButtons()
     {
+        using var started = new StartedGame();
         var group = new SpiritGroup();
 
         group.sprite.Init(new GameObject("goSprite").transform);
 
-        Assert.Equal(new[] { "read goSpriteSkillRoot", "read goSpriteLifeSkillRoot", "read goSpriteWeaponRoot", "read goRecodeRoot", "read goInitmRoot" }, group.log);
+        Assert.Equal(new[] { "read goSpriteItemRoot", "read goSpriteSkillRoot", "read goSpriteLifeSkillRoot", "read goSpriteWeaponRoot", "read goRecodeRoot", "read goInitmRoot", "read goModelRoot" }, group.log);
         group.Click("btnSpriteClick");
         Assert.Equal(new[] { "sound tap", "OnBtnSpriteSelectClick" }, group.log);
         group.Click("btnGive");

@@ -1,15 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using TMPro;
 using UnhollowerBaseLib;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
 // The game's own UI scripts, each through the class as the game joins it: a window's Init and its
-// parts by key, a group binding its children, the hold-to-confirm click, the effect preview; then
-// the rules those jobs rest on. UiScriptsTests.Held.cs has the scripts whose bases wait on other
-// files.
+// parts by key, a group binding its children, the hold-to-confirm click, the effect preview, the
+// school task hall, a text's hyperlinks; then the rules those jobs rest on.
 [Collection("PlayerLoop")]
 public unsafe partial class UiScriptsTests
 {
@@ -21,6 +22,37 @@ public unsafe partial class UiScriptsTests
     static IntPtr NewObject<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     static string Arg(void** args, int i) => Il2CppRuntime.ReadString((IntPtr)args[i]);
+
+    /// <summary>The game started as the host starts it (examples/start), torn down when disposed.</summary>
+    sealed class StartedGame : IDisposable
+    {
+        readonly GameObject go = new GameObject("game");
+        readonly game script;
+
+        public StartedGame()
+        {
+            var started = false;
+            Application.LogCallback onLog = (message, stackTrace, type) => started |= message == "CallQueue: Init";
+            Application.logMessageReceivedThreaded += onLog;
+            script = go.AddComponent<game>();
+            PlayerLoop.RunUntil(() => started, 600);
+            Application.logMessageReceivedThreaded -= onLog;
+            Assert.True(started);
+        }
+
+        public void Dispose()
+        {
+            script.enabled = false;
+            PlayerLoop.Frame();
+            UnityEngine.Object.Destroy(go);
+        }
+    }
+
+    static T New<T>() where T : Il2CppObjectBase
+    {
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+        return (T)Activator.CreateInstance(typeof(T), NewObject<T>());
+    }
 
     static TimerMgr NewTimerMgr()
     {
@@ -218,5 +250,69 @@ public unsafe partial class UiScriptsTests
         Assert.Equal(new[] { "Fire/hit", "Fire/slash", "Frost/ice", "Fire/hit" }, names);
         Assert.Equal(new[] { "hit", "slash" }, preview.items[0].effects);
         UnityEngine.Object.Destroy(timer.gameObject);
+    }
+
+    [Fact]
+    public void TaskHallFoundThroughTheDataManagerCountsItsAllottedMembers()
+    {
+        using var started = new StartedGame();
+        var hall = new MapBuildSchoolTaskHall();
+        hall.NewCreate();
+        hall.data.departmentDatas = new List<MapBuildSchoolTaskHall.DepartmentData>
+        {
+            new MapBuildSchoolTaskHall.DepartmentData { allotMemberNum = 3 },
+            new MapBuildSchoolTaskHall.DepartmentData { allotMemberNum = 4 },
+        };
+        GameDataMgr.instance = new GameDataMgr();
+        GameDataMgr.instance.schoolTaskHall = hall;
+
+        Assert.Same(hall, GameDataMgr.instance.schoolTaskHall);
+        Assert.Equal(Il2CppClassPointerStore<MapBuildSchoolTaskHall>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(hall.Pointer));
+        Assert.Equal(7, hall.GetTotalAllotMember());
+    }
+
+    [Fact]
+    public void HyperlinkedUnitNameShowsInItsTextAndItsLinkTakesTheClick()
+    {
+        using var started = new StartedGame();
+        var die = New<DataUnitDie.DieData>();
+        die.name = new Il2CppStringArray(new[] { "Li", "Bai" });
+        var unit = New<DataUnitDie>();
+        Il2CppRuntime.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit>.NativeClassPtr, false, "GetDieUnitById", "DataUnitDie", "System.String"), (self, args) => unit.Pointer);
+        Il2CppRuntime.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnitDie>.NativeClassPtr, false, "get_dataUnit", "DataUnitDie.DieData"), (self, args) => die.Pointer);
+        var text = Component<TextMeshProUGUI>("textLog");
+        text.text = "Met /*u|u7|*/ today";
+
+        UITextHretTool.HretHandler(text, 0, null);
+
+        Assert.Equal("Met LiBai" + Environment.NewLine + " today", text.text);
+        var link = text.transform.Find("1u|u7|").GetComponent<UITextMeshPropLinkCall>();
+        Assert.Equal(Color.magenta, link.color);
+        Assert.True(ExecuteEvents.Execute(link.gameObject, new PointerEventData(EventSystem.current), ExecuteEvents.pointerClickHandler));
+        UnityEngine.Object.Destroy(text.gameObject);
+    }
+
+    [Fact]
+    public void TextLinkRunsWhatWasSetForItsOwnPointerEventsAndALeftClickOnly()
+    {
+        var text = Component<Text>("textTip");
+        var log = new List<string>();
+        UITextMeshPropLinkCall.SetLinkLeftClick(text, "a", key => log.Add("click " + key));
+        UITextMeshPropLinkCall.SetLinkMouseEnter(text, "a", key => log.Add("enter " + key));
+        UITextMeshPropLinkCall.SetLinkMouseExit(text, "a", key => log.Add("exit " + key));
+        UITextMeshPropLinkCall.SetLinkLeftClick(text, "b", key => log.Add("click " + key));
+        var pointer = new PointerEventData(EventSystem.current);
+        var a = text.transform.Find("a").gameObject;
+
+        ExecuteEvents.Execute(a, pointer, ExecuteEvents.pointerEnterHandler);
+        ExecuteEvents.Execute(a, pointer, ExecuteEvents.pointerClickHandler);
+        pointer.button = PointerEventData.InputButton.Right;
+        ExecuteEvents.Execute(a, pointer, ExecuteEvents.pointerClickHandler);
+        ExecuteEvents.Execute(a, pointer, ExecuteEvents.pointerExitHandler);
+
+        Assert.Equal(new[] { "enter a", "click a", "exit a" }, log);
+        // Each key has one link on the text, whatever is set on it.
+        Assert.Equal(2, text.transform.childCount);
+        UnityEngine.Object.Destroy(text.gameObject);
     }
 }

@@ -8,63 +8,63 @@ using TMPro;
     {
         public partial class Sprite : UIGroupBase
         {
-			public UIArtifact artifact { get; }
+			public UIArtifact artifact => InvokeGetter(NativeMethodInfoPtr_get_artifact_Public_get_UIArtifact_0, ptr => new UIArtifact(ptr));
 
-			public GameObject goGroupRoot { get; }
+			public GameObject goGroupRoot => InvokeGetter(NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0, ptr => new GameObject(ptr));
 
-			public Text textNoSprite { get; }
+			public Text textNoSprite => InvokeGetter(NativeMethodInfoPtr_get_textNoSprite_Public_get_Text_0, ptr => new Text(ptr));
 
-			public GameObject goSpriteItem { get; }
+			public GameObject goSpriteItem => InvokeGetter(NativeMethodInfoPtr_get_goSpriteItem_Public_get_GameObject_0, ptr => new GameObject(ptr));
 
-			public ScrollRect srSpriteItem { get; }
+			public ScrollRect srSpriteItem => InvokeGetter(NativeMethodInfoPtr_get_srSpriteItem_Public_get_ScrollRect_0, ptr => new ScrollRect(ptr));
 
-			public GameObject goSpriteItemRoot { get; }
+			public GameObject goSpriteItemRoot => InvokeGetter(NativeMethodInfoPtr_get_goSpriteItemRoot_Public_get_GameObject_0, ptr => new GameObject(ptr));
 
-			public ScrollRect srSpriteInfo { get; }
+			public ScrollRect srSpriteInfo => InvokeGetter(NativeMethodInfoPtr_get_srSpriteInfo_Public_get_ScrollRect_0, ptr => new ScrollRect(ptr));
 
-			public GameObject goSpriteInfoRoot { get; }
+			public GameObject goSpriteInfoRoot => InvokeGetter(NativeMethodInfoPtr_get_goSpriteInfoRoot_Public_get_GameObject_0, ptr => new GameObject(ptr));
 
-			public GameObject goModelRoot { get; }
+			public GameObject goModelRoot => InvokeGetter(NativeMethodInfoPtr_get_goModelRoot_Public_get_GameObject_0, ptr => new GameObject(ptr));
 
-			public RawImage rimgSprite { get; }
+			public RawImage rimgSprite => InvokeGetter(NativeMethodInfoPtr_get_rimgSprite_Public_get_RawImage_0, ptr => new RawImage(ptr));
 
-			public Button btnSpriteClick { get; }
+			public Button btnSpriteClick => InvokeGetter(NativeMethodInfoPtr_get_btnSpriteClick_Public_get_Button_0, ptr => new Button(ptr));
 
-			public Text textSpriteName { get; }
+			public Text textSpriteName => InvokeGetter(NativeMethodInfoPtr_get_textSpriteName_Public_get_Text_0, ptr => new Text(ptr));
 
-			public Image imgTag { get; }
+			public Image imgTag => InvokeGetter(NativeMethodInfoPtr_get_imgTag_Public_get_Image_0, ptr => new Image(ptr));
 
-			private Text textSpriteName_En { get; }
+			private Text textSpriteName_En => InvokeGetter(NativeMethodInfoPtr_get_textSpriteName_En_Private_get_Text_0, ptr => new Text(ptr));
 
-			private Image imgTag_En { get; }
+			private Image imgTag_En => InvokeGetter(NativeMethodInfoPtr_get_imgTag_En_Private_get_Image_0, ptr => new Image(ptr));
 
-			public Button btnSound { get; }
+			public Button btnSound => InvokeGetter(NativeMethodInfoPtr_get_btnSound_Public_get_Button_0, ptr => new Button(ptr));
 
-			public Button btnStory { get; }
+			public Button btnStory => InvokeGetter(NativeMethodInfoPtr_get_btnStory_Public_get_Button_0, ptr => new Button(ptr));
 
-			public Text textStory { get; }
+			public Text textStory => InvokeGetter(NativeMethodInfoPtr_get_textStory_Public_get_Text_0, ptr => new Text(ptr));
 
-			public Button btnGive { get; }
+			public Button btnGive => InvokeGetter(NativeMethodInfoPtr_get_btnGive_Public_get_Button_0, ptr => new Button(ptr));
 
-			public Text textGive { get; }
+			public Text textGive => InvokeGetter(NativeMethodInfoPtr_get_textGive_Public_get_Text_0, ptr => new Text(ptr));
 
-			public Button btnContract { get; }
+			public Button btnContract => InvokeGetter(NativeMethodInfoPtr_get_btnContract_Public_get_Button_0, ptr => new Button(ptr));
 
-			public Text textContract { get; }
+			public Text textContract => InvokeGetter(NativeMethodInfoPtr_get_textContract_Public_get_Text_0, ptr => new Text(ptr));
 
-			private Button btnStory_En { get; }
+			private Button btnStory_En => InvokeGetter(NativeMethodInfoPtr_get_btnStory_En_Private_get_Button_0, ptr => new Button(ptr));
 
-			private Text textStory_En { get; }
+			private Text textStory_En => InvokeGetter(NativeMethodInfoPtr_get_textStory_En_Private_get_Text_0, ptr => new Text(ptr));
 
-			private Button btnGive_En { get; }
+			private Button btnGive_En => InvokeGetter(NativeMethodInfoPtr_get_btnGive_En_Private_get_Button_0, ptr => new Button(ptr));
 
-			private Text textGive_En { get; }
+			private Text textGive_En => InvokeGetter(NativeMethodInfoPtr_get_textGive_En_Private_get_Text_0, ptr => new Text(ptr));
 
-			private Button btnContract_En { get; }
+			private Button btnContract_En => InvokeGetter(NativeMethodInfoPtr_get_btnContract_En_Private_get_Button_0, ptr => new Button(ptr));
 
-			private Text textContract_En { get; }
+			private Text textContract_En => InvokeGetter(NativeMethodInfoPtr_get_textContract_En_Private_get_Text_0, ptr => new Text(ptr));
 
-			public Image imgExp { get; }
+			public Image imgExp => InvokeGetter(NativeMethodInfoPtr_get_imgExp_Public_get_Image_0, ptr => new Image(ptr));
 
 			public override void Init(Transform transform)
 			{

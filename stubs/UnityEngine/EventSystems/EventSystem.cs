@@ -1,6 +1,7 @@
 // Stand-in for the Unity UI package's event system (UnityEngine.UI, namespace UnityEngine.EventSystems):
-// UIBehaviour, the base of UI components, EventSystem, and the event data that pointer events and
-// raycasts carry. There is no pointer device: no event is raised by the stand-in itself.
+// UIBehaviour, the base of UI components, EventSystem, the event data that pointer events and
+// raycasts carry, and the pointer handlers with ExecuteEvents, which delivers an event to them. There
+// is no pointer device: no event is raised by the stand-in itself; the host delivers it.
 using System;
 using UnhollowerBaseLib;
 
@@ -54,11 +55,21 @@ namespace UnityEngine.EventSystems
     public class PointerEventData : BaseEventData
     {
         static readonly IntPtr NativeFieldInfoPtr_position;
+        static readonly IntPtr NativeFieldInfoPtr_button;
 
         static PointerEventData()
         {
             Il2CppClassPointerStore<PointerEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "PointerEventData");
             NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr, "<position>k__BackingField");
+            NativeFieldInfoPtr_button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr, "<button>k__BackingField");
+        }
+
+        /// <summary>The mouse button of the event.</summary>
+        public enum InputButton
+        {
+            Left = 0,
+            Right = 1,
+            Middle = 2,
         }
 
         public PointerEventData(IntPtr pointer) : base(pointer) { }
@@ -69,6 +80,57 @@ namespace UnityEngine.EventSystems
         {
             get => *(Vector2*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
             set => *(Vector2*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
+        }
+
+        public unsafe InputButton button
+        {
+            get => *(InputButton*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button));
+            set => *(InputButton*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button)) = value;
+        }
+    }
+
+    public interface IEventSystemHandler
+    {
+    }
+
+    public interface IPointerClickHandler : IEventSystemHandler
+    {
+        void OnPointerClick(PointerEventData eventData);
+    }
+
+    public interface IPointerEnterHandler : IEventSystemHandler
+    {
+        void OnPointerEnter(PointerEventData eventData);
+    }
+
+    public interface IPointerExitHandler : IEventSystemHandler
+    {
+        void OnPointerExit(PointerEventData eventData);
+    }
+
+    /// <summary>Delivers an event to the handlers of a GameObject, as the event system does for the object under the pointer.</summary>
+    public static class ExecuteEvents
+    {
+        public delegate void EventFunction<T1>(T1 handler, BaseEventData eventData);
+
+        public static EventFunction<IPointerClickHandler> pointerClickHandler { get; } = (handler, eventData) => handler.OnPointerClick((PointerEventData)eventData);
+
+        public static EventFunction<IPointerEnterHandler> pointerEnterHandler { get; } = (handler, eventData) => handler.OnPointerEnter((PointerEventData)eventData);
+
+        public static EventFunction<IPointerExitHandler> pointerExitHandler { get; } = (handler, eventData) => handler.OnPointerExit((PointerEventData)eventData);
+
+        /// <summary>Runs the function on each active and enabled component of the target that handles the event; whether any did.</summary>
+        public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
+        {
+            var handled = false;
+            foreach (var component in target.Components(typeof(T)))
+            {
+                if (component is Behaviour behaviour && !(behaviour.enabled && behaviour.gameObject.activeInHierarchy))
+                    continue;
+                functor((T)(object)component, eventData);
+                handled = true;
+            }
+            return handled;
         }
     }
 
