@@ -36,4 +36,38 @@ public unsafe class ConfTests
         Assert.Null(table.GetItem(7));
         Assert.Equal(7, seenId);
     }
+
+    [Fact]
+    public void KeyValueTableListsTheRowsItWasGiven()
+    {
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(ConfNpcAction1042Item).TypeHandle);
+        var table = new ConfNpcAction1042Base();
+        table.Init();
+        foreach (var id in new[] { 7, 9 })
+        {
+            var row = new ConfNpcAction1042Item(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcAction1042Item>.NativeClassPtr)) { id = id };
+            table.AddItem(new ConfBaseItem(row.Pointer));
+        }
+
+        var rows = table.allConfList;
+
+        Assert.Equal(2, rows.Count);
+        Assert.Equal(new[] { 7, 9 }, new[] { rows[0].id, rows[1].id });
+    }
+
+    [Fact]
+    public void CheckJobOfATextBlockIsACopyThatItsMethodsAndFieldsShare()
+    {
+        var block = new ConfTextBlock();
+        var job = block.checkJob;
+        int errorOffset = (int)IL2CPP.il2cpp_field_get_offset(Method(typeof(TextBlockCheckJob), "NativeFieldInfoPtr_error"));
+        Il2CppRuntime.SetMethodBody(Method(typeof(TextBlockCheckJob), "NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0"),
+            (data, args) => { *(int*)(data - Il2CppRuntime.ObjectHeaderSize + errorOffset) += 1; return IntPtr.Zero; });
+
+        job.error = 4;
+        job.Execute();
+
+        Assert.Equal(5, job.error);
+        Assert.Equal(0, block.checkJob.error);
+    }
 }

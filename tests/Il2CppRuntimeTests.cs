@@ -84,4 +84,10 @@ public unsafe class Il2CppRuntimeTests
         Assert.NotNull(asObject.TryCast<ModDataValueBase>());
         Assert.Null(asObject.TryCast<ModDataValueInt>());
     }
+
+    [Fact]
+    public void EveryTypeOfTheGameLoads()
+    {
+        Assert.NotEmpty(typeof(ConfBase).Assembly.GetTypes());
+    }
 }

@@ -62,4 +62,16 @@ public class Il2CppSystemTests
 
         Assert.Equal(new[] { "first", "first", "second", "n=5" }, calls);
     }
+
+    [Fact]
+    public void CollectionCastsOnlyToTheInterfacesItsClassImplements()
+    {
+        var list = new List<int>();
+        list.Add(5);
+
+        Assert.Equal(5, list.TryCast<IReadOnlyList<int>>()[0]);
+        Assert.Null(list.TryCast<IReadOnlyList<string>>());
+        Assert.Null(new Dictionary<int, int>().TryCast<IReadOnlyList<int>>());
+        Assert.Throws<System.InvalidCastException>(() => new Dictionary<int, int>().Cast<IEnumerable<int>>());
+    }
 }

@@ -1,7 +1,9 @@
 // Stand-in for Il2CppSystem.Collections and .ObjectModel: the non-generic enumerator over a native
 // object's items, and the read-only collection view.
 using System;
+using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
 
 namespace Il2CppSystem.Collections
 {
@@ -22,6 +24,7 @@ namespace Il2CppSystem.Collections
 
 namespace Il2CppSystem.Collections.ObjectModel
 {
+    [Il2CppImplements(typeof(IList<>), typeof(IReadOnlyList<>), typeof(IEnumerable<>))]
     public class ReadOnlyCollection<T> : Object
     {
         static ReadOnlyCollection()

@@ -1,8 +1,10 @@
 // Stand-in for Il2CppSystem.Collections.Generic: native collections whose items the runtime stand-in
 // keeps as managed state of the native object, so every wrapper over one pointer sees the same items.
-// The interfaces are classes over a native object, as the wrappers use them.
+// The interfaces are classes over a native object, as the wrappers use them; each collection names
+// those its class implements (Il2CppImplements), so a cast to one succeeds as in the runtime.
 using System;
 using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
 using Items = System.Collections.Generic.List<object>;
 using Pairs = System.Collections.Generic.Dictionary<object, object>;
 
@@ -119,6 +121,7 @@ namespace Il2CppSystem.Collections.Generic
         public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
     }
 
+    [Il2CppImplements(typeof(IReadOnlyList<>), typeof(IEnumerable<>))]
     public class List<T> : IList<T>, System.Collections.Generic.IReadOnlyList<T>
     {
         static List()
@@ -207,6 +210,7 @@ namespace Il2CppSystem.Collections.Generic
         public TValue Value => Values.As<TValue>(Pair.Value);
     }
 
+    [Il2CppImplements(typeof(IDictionary<,>), typeof(IReadOnlyDictionary<,>))]
     public class Dictionary<TKey, TValue> : Object
     {
         static Dictionary()
@@ -246,6 +250,7 @@ namespace Il2CppSystem.Collections.Generic
         public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator() => new IEnumerator<KeyValuePair<TKey, TValue>>(Content.Enumerator<IEnumerator<KeyValuePair<TKey, TValue>>>(Pointer));
     }
 
+    [Il2CppImplements(typeof(IEnumerable<>))]
     public class Queue<T> : Object
     {
         static Queue()

@@ -1,10 +1,12 @@
 // Stand-in for Il2CppSystem (the Il2Cpp runtime's view of the base library): Object and ValueType,
 // the roots of every wrapper, over native objects of the runtime stand-in.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         static Object()
@@ -29,6 +31,7 @@ namespace Il2CppSystem
         public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
     }
 
+    [StructLayout(LayoutKind.Sequential)]
     public class ValueType : Object
     {
         static ValueType()

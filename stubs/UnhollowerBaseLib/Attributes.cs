@@ -1,5 +1,6 @@
 // Stand-in for UnhollowerBaseLib.Attributes (the Il2Cpp unhollower's marker attributes). They carry
-// the generator's scan data and change nothing at run time.
+// the generator's scan data and change nothing at run time, but for Il2CppImplements: the interfaces
+// a class implements, to which Cast/TryCast let its objects go.
 using System;
 
 namespace UnhollowerBaseLib.Attributes

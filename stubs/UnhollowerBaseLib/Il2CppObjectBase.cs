@@ -1,8 +1,13 @@
 // Stand-in for UnhollowerBaseLib.Il2CppObjectBase: a managed view of a native object, by its pointer.
 using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib.Attributes;
 
 namespace UnhollowerBaseLib
 {
+    /// <summary>Sequential, like its subclasses Object and ValueType: the game's struct wrappers declare
+    /// sequential layout, which .NET loads only over bases of that layout.</summary>
+    [StructLayout(LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         public IntPtr Pointer { get; private set; }
@@ -32,9 +37,21 @@ namespace UnhollowerBaseLib
                 return managed;
             var own = Il2CppRuntime.ClassOfObject(Pointer);
             var target = Il2CppRuntime.ClassOf(typeof(T));
-            if (own != null && target != null && own.ManagedType != null && !own.IsSubclassOf(target) && !typeof(T).IsAssignableFrom(own.ManagedType))
+            if (own != null && target != null && own.ManagedType != null && !own.IsSubclassOf(target) && !typeof(T).IsAssignableFrom(own.ManagedType) && !Implements(own.ManagedType, typeof(T)))
                 return null;
             return (T)Il2CppRuntime.WrapObject(Pointer, typeof(T));
+        }
+
+        /// <summary>Whether a wrapper or one of its bases declares (Il2CppImplements) an interface that is a T;
+        /// an open generic interface is closed over that class's own type arguments.</summary>
+        static bool Implements(Type type, Type target)
+        {
+            for (; type != null; type = type.BaseType)
+                foreach (Il2CppImplementsAttribute a in type.GetCustomAttributes(typeof(Il2CppImplementsAttribute), false))
+                    foreach (var i in a.Interfaces)
+                        if (target.IsAssignableFrom(i.IsGenericTypeDefinition ? i.MakeGenericType(type.GetGenericArguments()) : i))
+                            return true;
+            return false;
         }
     }
 }
