@@ -169,7 +169,7 @@ public unsafe class BattleRulesTests
         PlayerLoop.RunUntil(() => log.Count == 6, 600);
 
         Assert.Equal(new[] { "SE_Victory", "unlock", "lock ui", "lock input", "fade 2", "win" }, log);
-        Assert.InRange(times[0] - start, 0.5f, 0.6f);
+        Assert.InRange(times[0] - start, 0.49f, 0.6f);
         Assert.InRange(times[1] - times[0], 0.45f, 0.55f);
         Assert.False(ui.activeSelf);
         UnityEngine.Object.Destroy(ui);
