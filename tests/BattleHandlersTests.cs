@@ -18,27 +18,6 @@ public unsafe class BattleHandlersTests
     static IntPtr NewObject<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     /// <summary>
-    /// The game on a GameObject, run frame by frame until its start-up queue has run its last step.
-    /// </summary>
-    static game StartGame()
-    {
-        bool started = false;
-        Application.LogCallback onLog = (message, stackTrace, type) => started |= message == "CallQueue: Init";
-        Application.logMessageReceivedThreaded += onLog;
-        game running = new GameObject("game").AddComponent<game>();
-        Assert.True(PlayerLoop.RunUntil(() => started, 100));
-        Application.logMessageReceivedThreaded -= onLog;
-        return running;
-    }
-
-    static void StopGame(game running)
-    {
-        running.enabled = false;
-        PlayerLoop.Frame();
-        UnityEngine.Object.Destroy(running.gameObject);
-    }
-
-    /// <summary>
     /// The event hub's native side: the handlers it holds by event id, which On adds and Off takes
     /// away again when given the same one.
     /// </summary>
@@ -70,7 +49,7 @@ public unsafe class BattleHandlersTests
     [Fact]
     public void EffectMovesTowardsItsTargetEachFrameUntilDestroyed()
     {
-        game running = StartGame();
+        var running = new StartedGame();
         var effect = new Effect2020();
         var body = new GameObject("effect");
         var target = new GameObject("target");
@@ -91,7 +70,7 @@ public unsafe class BattleHandlersTests
         Assert.Equal(0.08f, moved.y, 4);
         Assert.Equal(moved, body.transform.position);
         Assert.DoesNotContain(g.timer.allFrame, timer => timer == (object)effect.cor);
-        StopGame(running);
+        running.Dispose();
         UnityEngine.Object.Destroy(body);
         UnityEngine.Object.Destroy(target);
     }
@@ -99,7 +78,7 @@ public unsafe class BattleHandlersTests
     [Fact]
     public void EffectChangesAnEnemyBulletRaisedThroughItsEventAndLeavesItsOwnCamps()
     {
-        game running = StartGame();
+        var running = new StartedGame();
         Dictionary<string, List<IntPtr>> held = HostEvents();
         UnitCtrlBase owner = BattleEffectsTests.Unit(ActorCamp.Friend);
         Il2CppRuntime.SetMethodBody(Handle(typeof(EBattleType), "NativeMethodInfoPtr_OneUnitInitBullet_Public_Static_String_UnitCtrlBase_0"),
@@ -119,13 +98,13 @@ public unsafe class BattleHandlersTests
         Assert.Equal(3, enemy["attackType"]);
         Assert.Empty(own);
         Assert.Empty(held[id]);
-        StopGame(running);
+        running.Dispose();
     }
 
     [Fact]
     public void TriggersHearTheHostsDeathsOnceInitialisedAndNothingAfterDestroy()
     {
-        game running = StartGame();
+        var running = new StartedGame();
         Dictionary<string, List<IntPtr>> held = HostEvents();
         EBattleType.UnitDie = "UnitDie";
         EBattleType.UnitUpdateProperty = "UnitUpdateProperty";
@@ -154,6 +133,6 @@ public unsafe class BattleHandlersTests
         Assert.Empty(held["UnitDie"]);
         Assert.Empty(held["UnitUpdateProperty"]);
         Assert.Empty(notified);
-        StopGame(running);
+        running.Dispose();
     }
 }

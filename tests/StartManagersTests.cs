@@ -13,35 +13,10 @@ public class StartManagersTests
 {
     class Probe : MonoBehaviour { }
 
-    static game StartGame()
-    {
-        var started = false;
-        Application.LogCallback onLog = (message, stackTrace, type) => started |= message == "CallQueue: Init";
-        Application.logMessageReceivedThreaded += onLog;
-        try
-        {
-            var game = new GameObject("game").AddComponent<game>();
-            Assert.True(PlayerLoop.RunUntil(() => started, 100));
-            return game;
-        }
-        finally
-        {
-            Application.logMessageReceivedThreaded -= onLog;
-        }
-    }
-
-    static void EndGame(game game)
-    {
-        game.enabled = false;
-        PlayerLoop.Frame();
-        UnityEngine.Object.Destroy(game.gameObject);
-        PlayerLoop.Frame();
-    }
-
     [Fact]
     public void DeletingACustomManagerLeavesTheOthers()
     {
-        var game = StartGame();
+        var game = new StartedGame();
         var probe = g.game.AddCustomMono<Probe>();
 
         g.game.DelCustomMono<Probe>();
@@ -51,13 +26,13 @@ public class StartManagersTests
         Assert.True(g.game.GetCustomMono<Probe>() == null);
         Assert.True(g.timer != null && g.game.monoRoot != null);
         Assert.Single(g.game.allCustomMgr);
-        EndGame(game);
+        game.Dispose();
     }
 
     [Fact]
     public unsafe void ALoadedGameSceneCapturesTheLogAndHandsOverTheCaches()
     {
-        var game = StartGame();
+        var game = new StartedGame();
         var staticClass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StaticManager");
         var sceneField = IL2CPP.GetIl2CppField(staticClass, "sceneGameCacheManager");
         var weatherField = IL2CPP.GetIl2CppField(staticClass, "weatherCacheManager");
@@ -78,7 +53,7 @@ public class StartManagersTests
             Assert.Contains("scene line", SceneGame.logStr);
             Assert.Equal(1, g.game.gameScene.errorLogStr.Count);
 
-            EndGame(game);
+            game.Dispose();
             Debug.Log("after the game");
             Assert.DoesNotContain("after the game", SceneGame.logStr);
         }
@@ -93,7 +68,7 @@ public class StartManagersTests
     [Fact]
     public void ASaveSlotIsListedAndBackedUpUnderTheDataRoot()
     {
-        var game = StartGame();
+        var game = new StartedGame();
         var root = HttpManager._instance.GetWWWRoot();
         var slot = "slot-" + Guid.NewGuid().ToString("N");
         try
@@ -114,14 +89,14 @@ public class StartManagersTests
             foreach (var folder in new[] { root + "/Temp/" + slot, root + "/0/" + slot })
                 if (Directory.Exists(folder))
                     Directory.Delete(folder, true);
-            EndGame(game);
+            game.Dispose();
         }
     }
 
     [Fact]
     public unsafe void SavingTheDataWritesTheWorldOnceAndCallsBackEachTime()
     {
-        var game = StartGame();
+        var game = new StartedGame();
         var save = IL2CPP.GetIl2CppMethodByToken(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataBase"), 100682817);
         var saved = new List<IntPtr>();
         Il2CppRuntime.SetMethodBody(save, (self, args) => { saved.Add(self); return IntPtr.Zero; });
@@ -140,7 +115,7 @@ public class StartManagersTests
         finally
         {
             Il2CppRuntime.SetMethodBody(save, null);
-            EndGame(game);
+            game.Dispose();
         }
     }
 
@@ -153,13 +128,13 @@ public class StartManagersTests
         Resources.Register("confbytes.gameconf", new TextAsset("conf: 1"));
         try
         {
-            var game = StartGame();
+            var game = new StartedGame();
             Assert.Equal(new[] { "conf: 1" }, loaded);
 
             var missing = new TextAsset("not loaded");
             g.res.LoadAssetFromGame<TextAsset>("confbytes.none", text => missing = text);
             Assert.Null(missing);
-            EndGame(game);
+            game.Dispose();
         }
         finally
         {

@@ -23,31 +23,6 @@ public unsafe partial class UiScriptsTests
 
     static string Arg(void** args, int i) => Il2CppRuntime.ReadString((IntPtr)args[i]);
 
-    /// <summary>The game started as the host starts it (examples/start), torn down when disposed.</summary>
-    sealed class StartedGame : IDisposable
-    {
-        readonly GameObject go = new GameObject("game");
-        readonly game script;
-
-        public StartedGame()
-        {
-            var started = false;
-            Application.LogCallback onLog = (message, stackTrace, type) => started |= message == "CallQueue: Init";
-            Application.logMessageReceivedThreaded += onLog;
-            script = go.AddComponent<game>();
-            PlayerLoop.RunUntil(() => started, 600);
-            Application.logMessageReceivedThreaded -= onLog;
-            Assert.True(started);
-        }
-
-        public void Dispose()
-        {
-            script.enabled = false;
-            PlayerLoop.Frame();
-            UnityEngine.Object.Destroy(go);
-        }
-    }
-
     static T New<T>() where T : Il2CppObjectBase
     {
         System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
