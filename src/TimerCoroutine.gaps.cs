@@ -4,8 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// The members of TimerCoroutine that its callers use and the wrapper lacks: for TimerMgr's timers
-/// the running coroutine, the completion call, the scaled-time flag, the protected Init and the
-/// isStop accessors; for GameEffectTool the tweens a timer drives.
+/// the running coroutine, the completion call, the scaled-time flag, the protected Init, the
+/// isStop accessors and Stop; for GameEffectTool the tweens a timer drives.
 /// </summary>
 public partial class TimerCoroutine
 {
@@ -23,7 +23,7 @@ public partial class TimerCoroutine
 	/// Run from the static constructor, before any object of the class exists, so the new fields
 	/// get their place in every object. isStop is an auto-property of the game's class (its
 	/// backing field is "&lt;isStop&gt;k__BackingField"), so the native bodies of its accessors are
-	/// known: they read and write that field.
+	/// known: they read and write that field. Stop stops the timer as TimerMgr.Stop does.
 	/// </summary>
 	private static unsafe void InitTimerMembers()
 	{
@@ -38,6 +38,11 @@ public partial class TimerCoroutine
 		Il2CppRuntime.SetMethodBody(NativeMethodInfoPtr_set_isStop_Private_set_Void_Boolean_0, (self, args) =>
 		{
 			*(bool*)(self + isStopOffset) = *(bool*)args[0];
+			return IntPtr.Zero;
+		});
+		Il2CppRuntime.SetMethodBody(NativeMethodInfoPtr_Stop_Public_Virtual_New_Void_0, (self, args) =>
+		{
+			new TimerCoroutine(self) { cor = null, isStop = true, onComplete = null, call = null };
 			return IntPtr.Zero;
 		});
 	}

@@ -30,6 +30,23 @@ public class StartManagersTests
     }
 
     [Fact]
+    public void ATimerStoppedThroughItsOwnStopNeverFiresAndLeavesTheLists()
+    {
+        using var game = new StartedGame();
+        var fired = new List<string>();
+        var frame = g.timer.Frame(() => fired.Add("frame"), 1);
+        var time = g.timer.Time(() => fired.Add("time"), 0.01f);
+
+        frame.Stop();
+        time.Stop();
+        PlayerLoop.RunFrames(5);
+
+        Assert.Empty(fired);
+        Assert.DoesNotContain(g.timer.allFrame, timer => timer == (object)frame);
+        Assert.DoesNotContain(g.timer.allTime, timer => timer == (object)time);
+    }
+
+    [Fact]
     public unsafe void ALoadedGameSceneCapturesTheLogAndHandsOverTheCaches()
     {
         var game = new StartedGame();

@@ -154,7 +154,11 @@ public unsafe partial class UiScriptsTests
 
         go.SetActive(true);
         PlayerLoop.Frame();
+        click.cor = new TimerCoroutine(NewObject<TimerCoroutine>());
         go.SetActive(false);
+
+        // OnDisable stops both start timers.
+        Assert.True(click.cor.isStop && click.cor1.isStop);
 
         // Start waits 0.2 s on the window; each frame's Update waits 0.46 s more on the button.
         Assert.Equal((window.Pointer, 0.2f), (timeouts[0].owner, timeouts[0].time));
@@ -203,6 +207,27 @@ public unsafe partial class UiScriptsTests
         PlayerLoop.RunFrames(50);
         Assert.True(first != null);
         Assert.True(PlayerLoop.RunUntil(() => first == null, 30));
+        UnityEngine.Object.Destroy(timer.gameObject);
+    }
+
+    [Fact]
+    public void EffectPreviewDestroyedKeepsItsLastEffectShown()
+    {
+        var timer = NewTimerMgr();
+        var preview = Component<UIBattleEffectPreview>("UIBattleEffectPreview");
+        preview.paths = new[] { "hit" };
+        preview.pathsName = new[] { "Fire" };
+        var shown = new List<GameObject>();
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_GetInstance_Public_Static_UIEffectManager_0"), (self, args) => NewObject<UIEffectManager>());
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_CreateEffect_Public_GameObject_String_Boolean_Transform_Action_1_GameObject_Vector3_Vector3_Vector3_0"),
+            (self, args) => { shown.Add(new GameObject(Arg(args, 0))); return shown[^1].Pointer; });
+
+        preview.Init();
+        preview.DestroyUI();
+        PlayerLoop.RunFrames(80);
+
+        Assert.True(shown[0] != null);
+        Assert.Empty(timer.allTime);
         UnityEngine.Object.Destroy(timer.gameObject);
     }
 
