@@ -176,24 +176,30 @@ public unsafe partial class UiScriptsTests
         UnityEngine.Object.Destroy(go);
     }
 
+    // A battle effect preview whose effect manager makes each effect it is asked for with createEffect.
+    static UIBattleEffectPreview Preview(Func<string, GameObject> createEffect)
+    {
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_GetInstance_Public_Static_UIEffectManager_0"), (self, args) => NewObject<UIEffectManager>());
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_CreateEffect_Public_GameObject_String_Boolean_Transform_Action_1_GameObject_Vector3_Vector3_Vector3_0"), (self, args) => createEffect(Arg(args, 0)).Pointer);
+        return Component<UIBattleEffectPreview>("UIBattleEffectPreview");
+    }
+
     [Fact]
     public void EffectPreviewShowsEachEffectInTurnForOneSecond()
     {
         var timer = NewTimerMgr();
-        var preview = Component<UIBattleEffectPreview>("UIBattleEffectPreview");
+        var shown = new List<GameObject>();
+        var preview = Preview(name =>
+        {
+            var effect = new GameObject(name);
+            effect.SetActive(false);
+            shown.Add(effect);
+            return effect;
+        });
         preview.paths = new[] { "hit,slash", "ice" };
         preview.pathsName = new[] { "Fire", "Frost" };
         preview.scale = new Vector3(2f, 2f, 2f);
         preview.pos = new Vector3(1f, 2f, 0f);
-        var shown = new List<GameObject>();
-        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_GetInstance_Public_Static_UIEffectManager_0"), (self, args) => NewObject<UIEffectManager>());
-        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_CreateEffect_Public_GameObject_String_Boolean_Transform_Action_1_GameObject_Vector3_Vector3_Vector3_0"), (self, args) =>
-        {
-            var effect = new GameObject(Arg(args, 0));
-            effect.SetActive(false);
-            shown.Add(effect);
-            return effect.Pointer;
-        });
 
         preview.Init();
 
@@ -214,13 +220,10 @@ public unsafe partial class UiScriptsTests
     public void EffectPreviewDestroyedKeepsItsLastEffectShown()
     {
         var timer = NewTimerMgr();
-        var preview = Component<UIBattleEffectPreview>("UIBattleEffectPreview");
+        var shown = new List<GameObject>();
+        var preview = Preview(name => { shown.Add(new GameObject(name)); return shown[^1]; });
         preview.paths = new[] { "hit" };
         preview.pathsName = new[] { "Fire" };
-        var shown = new List<GameObject>();
-        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_GetInstance_Public_Static_UIEffectManager_0"), (self, args) => NewObject<UIEffectManager>());
-        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_CreateEffect_Public_GameObject_String_Boolean_Transform_Action_1_GameObject_Vector3_Vector3_Vector3_0"),
-            (self, args) => { shown.Add(new GameObject(Arg(args, 0))); return shown[^1].Pointer; });
 
         preview.Init();
         preview.DestroyUI();
@@ -235,13 +238,10 @@ public unsafe partial class UiScriptsTests
     public void EffectPreviewGoesThroughEachGroupThenBackToTheFirst()
     {
         var timer = NewTimerMgr();
-        var preview = Component<UIBattleEffectPreview>("UIBattleEffectPreview");
+        var names = new List<string>();
+        var preview = Preview(name => { names.Add(name); return new GameObject(name); });
         preview.paths = new[] { "hit,slash", "ice" };
         preview.pathsName = new[] { "Fire", "Frost" };
-        var names = new List<string>();
-        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_GetInstance_Public_Static_UIEffectManager_0"), (self, args) => NewObject<UIEffectManager>());
-        Il2CppRuntime.SetMethodBody(Method(typeof(UIEffectManager), "NativeMethodInfoPtr_CreateEffect_Public_GameObject_String_Boolean_Transform_Action_1_GameObject_Vector3_Vector3_Vector3_0"),
-            (self, args) => { names.Add(Arg(args, 0)); return new GameObject(Arg(args, 0)).Pointer; });
 
         preview.Init();
         for (var i = 0; i < 3; i++)
