@@ -36,8 +36,9 @@ public class AIBossEffectLayerTrigger : AIBossTrigger
                     null
                 );
            
-                // Clearing the handle marks the effect as attached, so Disable skips Stop; the
-                // call itself keeps running with its -1 count.
+                // Stop the repeating call, then clear the handle to mark the effect as attached,
+                // so Disable skips Stop.
+                DelayCallUnitManager.instance.Stop(this.corCall);
                 this.corCall = null;
             }
         }), 0f, -1);

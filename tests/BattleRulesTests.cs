@@ -382,7 +382,7 @@ public unsafe class BattleRulesTests
 
         var layer = (AIBossEffectLayerTrigger)trigger;
         Assert.Equal(new[] { 7001, 3 }, new[] { layer.effectID, layer.layer });
-        Assert.Equal(new[] { "base", "every frame -1", "attach 7001 on layer 3 to the boss", "base" }, log);
+        Assert.Equal(new[] { "base", "every frame -1", "attach 7001 on layer 3 to the boss", "stop", "base" }, log);
         Assert.Null(layer.corCall);
     }
 
