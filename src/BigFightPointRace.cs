@@ -2011,7 +2011,7 @@ public sealed class BigFightPointRace : Il2CppSystem.Object
 		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The closure must not be null. The NotNull conversion throws here, before the native call
 		// is made.
-		intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+		intPtr2[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_String_UnitPropertyData_byref___c__DisplayClass15_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
