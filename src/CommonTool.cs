@@ -192,9 +192,9 @@ public abstract class CommonTool : Il2CppSystem.Object
         }
         // The roll starts at 100, not 0, then is folded into [0, totalRate) by the modulo; with
         // total 10 a roll of 123 becomes 3, selecting the item whose running sum first exceeds 3.
-        float totalMoveLen = Random(100, 2147483647, seed);
-        // The roll is held in a float, so values above about 16 million lose precision before the
-        // modulo; large rolls land on multiples of the float step rather than every integer.
+        double totalMoveLen = Random(100, 2147483647, seed);
+        // The roll is held in a double, so every integer roll keeps its exact value before the
+        // modulo.
         totalMoveLen = totalMoveLen % totalRate;
         totalRate = 0;
         for (int i = 0; i < rate.Count; i++)
@@ -223,7 +223,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         {
             totalRate += weightCall.Invoke(rate[i]);
         }
-        float totalMoveLen = Random(100, 2147483647, seed);
+        double totalMoveLen = Random(100, 2147483647, seed);
         // Same fold as the generic RandomRate: a zero total yields NaN and the method falls
         // through to -1.
         totalMoveLen = totalMoveLen % totalRate;
@@ -281,7 +281,7 @@ public abstract class CommonTool : Il2CppSystem.Object
             totalRate = 100;
         }
         // Here the roll starts at 0, unlike the generic overloads which start at 100.
-        float totalMoveLen = Random(0, 2147483647, seed);
+        double totalMoveLen = Random(0, 2147483647, seed);
         totalMoveLen = totalMoveLen % totalRate;
         totalRate = 0;
         for (int i = 0; i < rate.Count; i++)
@@ -309,7 +309,7 @@ public abstract class CommonTool : Il2CppSystem.Object
         {
             totalRate = 100;
         }
-        float totalMoveLen = Random(0, 2147483647, seed);
+        float totalMoveLen = Random(0f, totalRate, seed);
         totalMoveLen = totalMoveLen % totalRate;
         totalRate = 0;
 
@@ -354,12 +354,11 @@ public abstract class CommonTool : Il2CppSystem.Object
         float r = Vector2.Distance(new(0,0), new(1,1));
         if (len > 0)
         {
-            // With len > 0, circleTemp / r can exceed 1 when len is above about 2.83, and Acos
-            // then returns NaN.
-            float circleTemp = Random(0.5f, 1) * len;
-            float a = (float)Math.Acos(circleTemp / r);
-            // Drawn from the world seed, because seed is not passed on in this branch.
-            float random1 = Random(a, 6.283f - a);
+            // With len > 0, circleTemp / r can exceed 1, so it is capped at 1 before Acos.
+            float circleTemp = Random(0.5f, 1, seed) * len;
+            float a = (float)Math.Acos(Mathf.Min(circleTemp / r, 1f));
+            // Drawn from the given seed, or the world seed when none is passed.
+            float random1 = Random(a, 6.283f - a, seed);
             //随机显示一个坐标
             return new((float)(r * Math.Sin(random1)), (float)(r * Math.Cos(random1)));
         }
@@ -423,10 +422,9 @@ public abstract class CommonTool : Il2CppSystem.Object
         // "sprite".
         if(icon.IndexOf("sprite".ToLower()) >= 0)
         {
-            // The sprite asset path is taken between the first and the last double quote, so a
-            // name attribute with quotes widens the slice.
+            // The sprite asset path is taken between the first two double quotes.
             int sprite_x = icon.IndexOf("\"");
-            int sprite_y = icon.LastIndexOf("\"");
+            int sprite_y = icon.IndexOf("\"", sprite_x + 1);
             string path = icon.Substring(sprite_x + 1, sprite_y - sprite_x - 1);
             int name_x = icon.IndexOf("name".ToLower());
             // Everything from "name" to the end is kept, with ">" and "</" removed, and then
@@ -725,8 +723,8 @@ public abstract class CommonTool : Il2CppSystem.Object
     {
         // The random value decides the path by its parity; multiplying by 10 makes it even, so
         // every branch after the first even step stays even.
-        float lor = (int)Random(1, 2147483647, seed);
-        int len1 = 0;
+        int lor = Random(1, 2147483647, seed);
+        int len1 = lor % 2 == 0 ? 0 : list.Count - 1;
         int len2 = 1;
         for (int i = 0; i < list.Count * 2; i++)
         {
@@ -735,22 +733,22 @@ public abstract class CommonTool : Il2CppSystem.Object
             {
                 if (len1 + 1 < list.Count)
                 {
+                    len2 = Random(len1, list.Count, seed);
                     (list[len2], list[len1]) = (list[len1], list[len2]);
                     lor *= 10;
                 }
-                len1 += 2;
-                // Each even step moves two places forward, and the loop stops before the last two
-                // items.
-                if (len1 >= list.Count - 2) break;
+                len1 += 1;
+                // Each even step moves one place forward, and the loop stops at the last item.
+                if (len1 >= list.Count - 1) break;
             }
             else
             {
-                if (len1 + 1 < list.Count)
+                if (len1 > 0)
                 {
+                    len2 = Random(0, len1 + 1, seed);
                     (list[len2], list[len1]) = (list[len1], list[len2]);
                 }
-                // An odd start steps backward from index 0; len1 becomes -1 and the loop ends
-                // after a single swap of items 0 and 1.
+                // An odd start steps backward from the last index, and the loop ends at index 0.
                 len1 -= 1;
                 if (len1 <= 0) break;
             }
@@ -979,9 +977,9 @@ public abstract class CommonTool : Il2CppSystem.Object
             }
         }
         List<RaycastResult> shu = new(raycastResults.ToArray());
-        // Hits are sorted by ascending depth and the lowest-depth hit is returned, or null if
+        // Hits are sorted by descending depth and the highest-depth hit is returned, or null if
         // nothing was hit.
-        shu.Sort((x1, x2) => x1.depth > x2.depth ? 1 : (x1.depth == x2.depth ? 0 : -1));
+        shu.Sort((x1, x2) => x1.depth < x2.depth ? 1 : (x1.depth == x2.depth ? 0 : -1));
         return shu.Count > 0 ? shu[0].gameObject : null;
     }
     /// <param name="t"></param>
@@ -1008,8 +1006,12 @@ public abstract class CommonTool : Il2CppSystem.Object
     /// <returns></returns>
     public static string GetFullPathAtSiblingIndex(Transform t, Transform endParent = null)
     {
-        // endParent is passed along but never checked, so the path always reaches the scene root.
+        // The path stops below endParent when given; otherwise it reaches the scene root.
         if (t.parent == null)
+        {
+            return "" + t.GetSiblingIndex();
+        }
+        else if (endParent != null && t.parent == endParent)
         {
             return "" + t.GetSiblingIndex();
         }

@@ -199,6 +199,15 @@ public partial class ScriptsTests
         }
 
         Assert.Equal(Picks(), Picks());
+        // Weights that sum to 1 pick each item in proportion.
+        source = new Il2CppSystem.Random(7);
+        var weights = new Il2CppSystem.Collections.Generic.List<float>();
+        weights.Add(0.25f);
+        weights.Add(0.75f);
+        int lastPicks = 0;
+        for (var i = 0; i < 400; i++)
+            lastPicks += CommonTool.RandomRate(weights);
+        Assert.InRange(lastPicks, 250, 350);
         Assert.Equal(new[] { 4, 3, 3 }, CommonTool.AllotRate(new[] { 1, 1, 1 }, 10));
         Assert.Throws<Exception>(() => CommonTool.AllotRate(new int[0], 10));
     }
