@@ -91,7 +91,7 @@ public partial class ConfBattleArtifactBase:ConfBase
 			{
 				Debug.LogError("解析一行表格出错");
 				Debug.LogException(exception);
-				Debug.LogError(row["name"].ToString());
+				Debug.LogError(row["name"]?.ToString());
 			}
 		}
 	}

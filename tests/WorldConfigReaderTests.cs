@@ -178,7 +178,7 @@ public unsafe class WorldConfigReaderTests
         Directory.CreateDirectory(dir);
         File.WriteAllText(Path.Combine(dir, "battleartifact.json"),
             "[{\"name\":\"Bell\",\"icon\":\"b\",\"level\":\"2\",\"skillType\":\"1\",\"skillValue\":\"5\",\"hpCost\":\"0\",\"mpCost\":\"3\",\"spCost\":\"0\",\"cd\":\"4\",\"desc\":\"d\"}," +
-            "{\"name\":\"Broken\",\"level\":\"x\"}, 7]");
+            "{\"name\":\"Broken\",\"level\":\"x\"}, {\"icon\":\"nameless\"}, 7]");
         GameConfig.MianConfDir = dir;
         try
         {
