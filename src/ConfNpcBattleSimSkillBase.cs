@@ -13,7 +13,7 @@ public partial class ConfNpcBattleSimSkillBase : ConfBase
     /// </summary>
     public IReadOnlyList<ConfNpcBattleSimSkillItem> allConfList => _allConfList;
 
-    protected List<ConfNpcBattleSimSkillItem> _allConfList;
+    protected List<ConfNpcBattleSimSkillItem> _allConfList = new List<ConfNpcBattleSimSkillItem>();
     public virtual void Init()
     {
         this.Init1();
