@@ -26,7 +26,7 @@ public partial class ConfRoleBeautyBase : ConfBase
 	/// The cast adds no copy, so changes to _allConfList are seen through this view.
 	/// </summary>
 	public IReadOnlyList<ConfRoleBeautyItem> allConfList => (IReadOnlyList<ConfRoleBeautyItem>)_allConfList;
-	public List<ConfRoleBeautyItem> _allConfList;
+	public List<ConfRoleBeautyItem> _allConfList = new List<ConfRoleBeautyItem>();
 
 	public virtual void Init()
 	{
