@@ -37,19 +37,19 @@ public partial class ConfRoleLogLocal : ConfRoleLogLocalBase
             confRoleLogLocalItem.textCh = LC.Ins.get(delegate(string v)
             {
                 int num = chList.IndexOf(v);
-                // The variant at the found index is used if it is below the count, otherwise the
+                // The variant at the found index is used if it is within the list, otherwise the
                 // first variant.
-                return (num < chList.Count) ? chList[num] : chList[0];
+                return (num >= 0 && num < chList.Count) ? chList[num] : (chList.Count > 0 ? chList[0] : string.Empty);
             }, (int)LC.Ins.lang);
             confRoleLogLocalItem.textTc = LC.Ins.get(delegate(string v)
             {
                 int num = tcList.IndexOf(v);
-                return (num < tcList.Count) ? tcList[num] : tcList[0];
+                return (num >= 0 && num < tcList.Count) ? tcList[num] : (tcList.Count > 0 ? tcList[0] : string.Empty);
             }, 2);
             confRoleLogLocalItem.textEn = LC.Ins.get(delegate(string v)
             {
                 int num = enList.IndexOf(v);
-                return (num < enList.Count) ? enList[num] : enList[0];
+                return (num >= 0 && num < enList.Count) ? enList[num] : (enList.Count > 0 ? enList[0] : string.Empty);
             }, 3);
             List<ConfRoleLogLocalItem> keyItems;
             // Items sharing a key keep their table order within the group.
@@ -119,6 +119,10 @@ public partial class ConfRoleLogLocal : ConfRoleLogLocalBase
                     list4.Add(num2);
                 }
             }
+            if (list4.Count <= 0)
+            {
+                list4 = Enumerable.ToList<int>(Enumerable.OrderBy<int, Ran.Rng>(Enumerable.Range(0, list2.Count), (int _) => Ran.Seeded.rng));
+            }
             dataStruct = list2[list4[0]];
             Ins.RandomIdx.Clear();
             Ins.RandomIdx.AddRange(list4);
@@ -151,6 +155,10 @@ public partial class ConfRoleLogLocal : ConfRoleLogLocalBase
         // succeeded.
         for (i = 0; i < 10000; i++)
         {
+            if (Ins.RandomIdx.Count <= 0)
+            {
+                Ins.RandomIdx.AddRange(Enumerable.Range(0, list2.Count));
+            }
             dataStruct = list2[Ins.RandomIdx[0]];
             float num3 = dataStruct.t1.weight[0];
             bool flag = num3.CanRdi();
