@@ -41,7 +41,7 @@ public partial class ConfTask111Item : ConfBaseItem
 
 	public ConfTask111Item Clone()
 	{
-		return new ConfTask111Item(this.id, this.templateid, this.triggerValue1, this.triggerValue2, this.buttonLed, this.buttonLedType, this.buttonLedScale, this.condition, this.positionID);
+		return new ConfTask111Item(this.id, this.templateid, this.triggerValue1, this.triggerValue2, this.buttonLed, this.buttonLedType, this.buttonLedScale, this.condition, this.positionID) { triggerType = this.triggerType };
 	}
 }
 
@@ -73,8 +73,8 @@ public partial class ConfTask111Base : ConfBase
 		}
 		XmlDocument xml = BaseAppSystem<ConfigAppSystem>.Instance.LoadConfig(confPath, b);
 		// Absent attributes fall back to defaults: -1 for id, templateID and positionID, 0 for
-		// buttonLedType, and an empty string for every text field.
-		this._allConfList = base.LoadXmlConfList(ref xml, "ConfTask111Item", (XmlNode node) => new ConfTask111Item(GameHelper.GetIntFromXmlNode(node, "id", -1), GameHelper.GetIntFromXmlNode(node, "templateID", -1), GameHelper.GetStringFromXmlNode(node, "triggerValue1", ""), GameHelper.GetStringFromXmlNode(node, "triggerValue2", ""), GameHelper.GetStringFromXmlNode(node, "buttonLed", ""), GameHelper.GetIntFromXmlNode(node, "buttonLedType", 0), GameHelper.GetStringFromXmlNode(node, "buttonLedScale", ""), GameHelper.GetStringFromXmlNode(node, "condition", ""), GameHelper.GetIntFromXmlNode(node, "positionID", -1)));
+		// triggerType and buttonLedType, and an empty string for every text field.
+		this._allConfList = base.LoadXmlConfList(ref xml, "ConfTask111Item", (XmlNode node) => new ConfTask111Item(GameHelper.GetIntFromXmlNode(node, "id", -1), GameHelper.GetIntFromXmlNode(node, "templateID", -1), GameHelper.GetStringFromXmlNode(node, "triggerValue1", ""), GameHelper.GetStringFromXmlNode(node, "triggerValue2", ""), GameHelper.GetStringFromXmlNode(node, "buttonLed", ""), GameHelper.GetIntFromXmlNode(node, "buttonLedType", 0), GameHelper.GetStringFromXmlNode(node, "buttonLedScale", ""), GameHelper.GetStringFromXmlNode(node, "condition", ""), GameHelper.GetIntFromXmlNode(node, "positionID", -1)) { triggerType = GameHelper.GetIntFromXmlNode(node, "triggerType", 0) });
 		this.Init1();
 	}
 

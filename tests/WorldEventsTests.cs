@@ -277,7 +277,7 @@ public unsafe class WorldEventsTests
         string dir = Path.Combine(Path.GetTempPath(), "conf-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         File.WriteAllText(Path.Combine(dir, "ConfTask111.txt"),
-            "<ConfTask111><ConfTask111Item id='4' templateID='40' triggerValue1='herb' buttonLedType='2' positionID='7'/>" +
+            "<ConfTask111><ConfTask111Item id='4' templateID='40' triggerType='3' triggerValue1='herb' buttonLedType='2' positionID='7'/>" +
             "<ConfTask111Item id='5' triggerValue2='x' condition='c'/></ConfTask111>");
         GameConfig.MianConfDir = dir;
         try
@@ -287,9 +287,9 @@ public unsafe class WorldEventsTests
 
             Assert.Equal(new[] { 4, 5 }, table.allConfList.Select(r => r.id));
             ConfTask111Item first = table.GetItem(4);
-            Assert.Equal((40, "herb", "", 2, 7), (first.templateid, first.triggerValue1, first.triggerValue2, first.buttonLedType, first.positionID));
+            Assert.Equal((40, 3, "herb", "", 2, 7), (first.templateid, first.triggerType, first.triggerValue1, first.triggerValue2, first.buttonLedType, first.positionID));
             ConfTask111Item second = table.GetItem(5);
-            Assert.Equal((-1, "x", "c", 0, -1), (second.templateid, second.triggerValue2, second.condition, second.buttonLedType, second.positionID));
+            Assert.Equal((-1, 0, "x", "c", 0, -1), (second.templateid, second.triggerType, second.triggerValue2, second.condition, second.buttonLedType, second.positionID));
             Assert.Null(table.GetItem(6));
         }
         finally
