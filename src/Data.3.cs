@@ -210,6 +210,10 @@ public partial class MapEvent7
 				string text = guards[i];
 				if (text != unitID)
 				{
+					if (num >= guards2.Length)
+					{
+						return false;
+					}
 					guards2[num] = text;
 					num++;
 				}

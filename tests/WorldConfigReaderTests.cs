@@ -347,6 +347,7 @@ public unsafe class WorldConfigReaderTests
         Assert.False(data.AddGuard("d"));
         Assert.Equal(new[] { "a", "b", "c" }, saved.Guards.ToArray());
         Assert.True(data.RemoveSetGuard("b"));
+        Assert.False(data.RemoveSetGuard("z"));
         Assert.Equal(new[] { "a", "c" }, data.GetGuards().ToArray());
         Assert.Equal(("manor-3", "s1"), (saved.ownerId, saved.sponsor));
     }
