@@ -10,11 +10,14 @@ public class Effect2055 : EffectBase
 		{
 			return;
 		}
-		var t = Lib.Unit.GetTargetSomeone(e.target, SkillTargetType.Enemy).status;
+		UnitCtrl targetSomeone = Lib.Unit.GetTargetSomeone(e.target, SkillTargetType.Enemy);
+		var t = targetSomeone.status;
+		// Include the damage of the hit that triggered this effect.
+		this.maxHitHP = Math.Max(this.maxHitHP, targetSomeone.hp - t.hp);
 		// Read before SubHP so the difference afterwards is the damage actually dealt.
 		int hp = t.hp;
 		base.SubHP(new Env(e.self, SkillType.Effect, 0), t, this.maxHitHP, DamageType.Magic);
-		// Updated after the hit, so each hit uses the previous best; the first deals 0.
+		// Updated again after the hit with the damage this effect dealt.
 		this.maxHitHP = Math.Max(this.maxHitHP, hp - t.hp);
 	}
 
