@@ -62,9 +62,9 @@ namespace ExcelDataReader.Core.OfficeCrypto
         {
             UInt16 passwordVerifier = 0;
             byte[] reversedEncoding = passwordBytes.Reverse().ToArray();
-            // Counting down over the reversed copy reads the password from its first byte to its
-            // last.
-            for (int index = passwordBytes.Length - 1; index >= 0; index--)
+            // Counting up over the reversed copy reads the password from its last byte to its
+            // first.
+            for (int index = 0; index < reversedEncoding.Length; index++)
             {
                 // Rotates the verifier left by one bit within 15 bits: bit 14 wraps round to bit 0
                 // and bit 15 is always cleared.
@@ -89,14 +89,14 @@ namespace ExcelDataReader.Core.OfficeCrypto
 
             for (i = passwordBytes.Length - 1; i >= 0; i--)
             {
-                currentElement = passwordBytes[i];
+                int currentByte = passwordBytes[i];
                 // Only the low seven bits of each byte affect the key, so bytes differing only in
                 // bit 7 give the same key.
-                for (index = 0; index < 7; index++, currentElement >>= 1)
+                for (index = 0; index < 7; index++, currentByte <<= 1, currentElement--)
                 {
-                    if ((currentElement & 0x0001) != 0)
+                    if ((currentByte & 0x40) != 0)
                     {
-                        xorKey ^= xorMatrix[index];
+                        xorKey ^= xorMatrix[currentElement];
                     }
                 }
             }
