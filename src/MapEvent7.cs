@@ -110,7 +110,6 @@ public partial class MapEvent7 : MapEventBase
 		if (this.curManorData != null)
 		{
 			this.curManorData.hasHolded = false;
-			this.curManorData.typeData = null;
 		}
 		UIMap mapView = UINodesManager.GetMapView();
 		if (mapView != null)

@@ -93,17 +93,17 @@ public unsafe class WorldEventsTests
     }
 
     [Fact]
-    public void DestroyReleasesTheHeldManorAndHidesTheHoldUI()
+    public void DestroyReleasesTheHeldManorToBeHeldAgainAndHidesTheHoldUI()
     {
         var (manor, holdUI) = SchoolWithManor(holdable: true);
         MapEvent7 holdEvent = EventCalling(new List<(string, string)>());
         holdEvent.HoldArea("s1", "m3");
 
         holdEvent.Destroy();
-
         Assert.False(manor.hasHolded);
-        Assert.Null(manor.typeData);
-        Assert.Equal(new[] { "show", "hide" }, holdUI);
+        holdEvent.HoldArea("s1", "m3");
+
+        Assert.Equal(new[] { "show", "hide", "show" }, holdUI);
     }
 
     [Fact]
