@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 public partial class SchoolBigFight
 {
-    public partial class __c__DisplayClass80_0 : Il2CppSystem.Object
+    public partial class __c__DisplayClass80_0 : Il2CppSystem.ValueType
     {
         static __c__DisplayClass80_0()
         {

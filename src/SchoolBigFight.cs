@@ -19,10 +19,10 @@ public partial class SchoolBigFight : Il2CppSystem.Object
         // set it.
         IntPtr __exception = IntPtr.Zero;
         var __args = stackalloc void*[1];
-        // The argument slot holds the native object pointer itself, and the NotNull conversion
+        // The argument slot holds a pointer to the boxed value's data, and the NotNull conversion
         // throws before the invoke if the display-class wrapper is null, so native code never
         // receives an empty pointer.
-        __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(__c0);
+        __args[0] = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(__c0));
         // The instance argument is IntPtr.Zero because the target is static; passing an object
         // here would be ignored or misread by the runtime.
         IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass80_0_PDM_0, IntPtr.Zero, __args, ref __exception);
