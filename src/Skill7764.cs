@@ -22,7 +22,7 @@ public class Skill7764 : SkillSpecial
                 cq.AddTask(delegate
                 {
                     this.curEffectCount++;
-                    Skill7764.effectPath = this.effectRootUnitNodePath + "/" + Skill7764.effectID.ToString();
+                    Skill7764.effectPath = Skill7764.effectRootUnitNodePath + "/" + Skill7764.effectID.ToString();
                     GameObject.Instantiate<GameObject>(Resources.Load<GameObject>(Skill7764.effectPath), t2).transform.position = enemyUnit.trans.position;
                 }, 0);
             }
@@ -35,6 +35,10 @@ public class Skill7764 : SkillSpecial
 
     public override void Destroy()
     {
+        foreach (UnitCtrlBase boundUnit in this.bindTeamUnit)
+        {
+            boundUnit.onMovedEvent -= this.OnTeamUnitMoved;
+        }
         base.Destroy();
         if (this.corLoopSkill != null)
         {
@@ -64,15 +68,7 @@ public class Skill7764 : SkillSpecial
                 {
                     this.bindTeamUnit.Add(unitCtrlBase);
                     unitCtrlBase.addSkillBase(this);
-                    unitCtrlBase.onMovedEvent += delegate (UnitBase unit)
-                    {
-                        UnitCtrlBase unitCtrlBase2 = unit as UnitCtrlBase;
-                        if (unitCtrlBase2 == null)
-                        {
-                            return;
-                        }
-                        this.CreateSkillArea(unitCtrlBase2.trans.position, (float)this.effRadiusData.GetDate(this.level - 1), 0.1f, null);
-                    };
+                    unitCtrlBase.onMovedEvent += this.OnTeamUnitMoved;
                 }
             }
         }
@@ -104,7 +100,7 @@ public class Skill7764 : SkillSpecial
                     cq.AddTask(delegate
                     {
                         this.curEffectCount++;
-                        Skill7764.effectPath = this.effectRootUnitNodePath + "/" + Skill7764.effectID.ToString();
+                        Skill7764.effectPath = Skill7764.effectRootUnitNodePath + "/" + Skill7764.effectID.ToString();
                         // X follows each enemy inside the radius and Y follows the marked monster,
                         // so the effects line up along the marked unit's row.
                         GameObject.Instantiate<GameObject>(Resources.Load<GameObject>(Skill7764.effectPath), t2).transform.position = new Vector3(enemyUnit.trans.position.x, ucm2.trans.position.y, 0f);
@@ -167,6 +163,16 @@ public class Skill7764 : SkillSpecial
     private void OnUnitDie(ETypeData e)
     {
         this.RemoveEffect();
+    }
+
+    private void OnTeamUnitMoved(UnitBase unit)
+    {
+        UnitCtrlBase unitCtrlBase2 = unit as UnitCtrlBase;
+        if (unitCtrlBase2 == null)
+        {
+            return;
+        }
+        this.CreateSkillArea(unitCtrlBase2.trans.position, (float)this.effRadiusData.GetDate(this.level - 1), 0.1f, null);
     }
 
     private void AddEffect()
