@@ -19,6 +19,8 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
     //プレイヤーユニットの初期化フラグ
     public bool isInitPlayer = false;
 
+    private GameObject? cacaoDownCG;
+
     /// <summary>
     /// コンストラクタ
     /// </summary>
@@ -36,6 +38,7 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
         AssetUtility.LoadSpriteAssetAsync("Cacao_Down", (System.Action<Sprite>)((sprite) =>
         {
             var go = new GameObject("cacaoDownCG");
+            cacaoDownCG = go;
             go.transform.SetParent(UI2DManager.Instance().FrontCanvas.transform, false);
             go.layer = (int)ELayer.UI;
             var image = go.AddComponent<Image>();
@@ -66,6 +69,11 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
     /// </summary>
     public override void Destroy()
     {
+        if (cacaoDownCG != null)
+        {
+            UnityEngine.Object.Destroy(cacaoDownCG);
+            cacaoDownCG = null;
+        }
         base.Destroy();
     }
 
