@@ -21,6 +21,8 @@ public partial class UIQuickOKClick : MonoBehaviour
 
 	public TimerCoroutine cor2;
 
+	private bool timeoutDone;
+
 	private void Start()
 	{
 		bool trans = this.uI.trans;
@@ -28,11 +30,19 @@ public partial class UIQuickOKClick : MonoBehaviour
 		{
 			// A transitioning dialog waits 0.3 s, others 0.2 s; either way Update then schedules
 			// Complete after 0.46 s more.
-			this.cor = TimerCenter.SetTimeout(this.uI, 0.3f, new Action(this.Update));
+			this.cor = TimerCenter.SetTimeout(this.uI, 0.3f, delegate()
+			{
+				this.timeoutDone = true;
+				this.Update();
+			});
 		}
 		else
 		{
-			this.cor1 = TimerCenter.SetTimeout(this.uI, 0.2f, new Action(this.Update));
+			this.cor1 = TimerCenter.SetTimeout(this.uI, 0.2f, delegate()
+			{
+				this.timeoutDone = true;
+				this.Update();
+			});
 		}
 	}
 
@@ -54,6 +64,10 @@ public partial class UIQuickOKClick : MonoBehaviour
 
 	private void Update()
 	{
+		if (!this.timeoutDone || this.cor2 != null)
+		{
+			return;
+		}
 		this.cor2 = TimerCenter.SetTimeout(base.gameObject, 0.46f, new Action(this.Complete));
 		bool flag = this.cor1 != null;
 		if (flag)

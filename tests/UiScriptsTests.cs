@@ -154,15 +154,20 @@ public unsafe partial class UiScriptsTests
 
         go.SetActive(true);
         PlayerLoop.Frame();
+        // Start waits 0.2 s on the window; only then does Update wait 0.46 s more on the button,
+        // once, however many frames pass.
+        Assert.Equal((window.Pointer, 0.2f), (timeouts[0].owner, timeouts[0].time));
+        Assert.Single(timeouts);
+        timeouts[0].call.Invoke();
+        PlayerLoop.Frame();
+        Assert.Equal((go.Pointer, 0.46f), (timeouts[1].owner, timeouts[1].time));
+        Assert.Equal(2, timeouts.Count);
         click.cor = new TimerCoroutine(NewObject<TimerCoroutine>());
         go.SetActive(false);
 
         // OnDisable stops both start timers.
         Assert.True(click.cor.isStop && click.cor1.isStop);
 
-        // Start waits 0.2 s on the window; each frame's Update waits 0.46 s more on the button.
-        Assert.Equal((window.Pointer, 0.2f), (timeouts[0].owner, timeouts[0].time));
-        Assert.Equal((go.Pointer, 0.46f), (timeouts[1].owner, timeouts[1].time));
         timeouts[1].call.Invoke();
         Assert.Equal(new[] { window.Pointer }, tops);
         Assert.False(window.isTrans);
