@@ -260,9 +260,9 @@ public abstract class UITextHretTool
             base.Init(data, bgType,hretData);
             if (!DataProps.idTypes.Contains(data))
             {
-                // Assumes the lookup finds something. If it returns null, reading props_id throws.
+                // If the lookup finds nothing, the given id is kept.
                 propsData = DataProps.GetFirstPropsDataByStringId(data);
-                this.data = propsData.props_id; // 使用真实id
+                if (propsData != null) this.data = propsData.props_id; // 使用真实id
             }
             else
             {
@@ -513,7 +513,7 @@ public abstract class UITextHretTool
             if(match1.Success) // 拼装成超链，处理 ，然后替换
             {
                 // 替换的目标，需要和引用{1}匹配
-                var _text = hretExp2.Substring(match1.Value.Length - 1, hretExp2.Length - match1.Value.Length);
+                var _text = hretExp2.Substring(match1.Value.Length, hretExp2.Length - match1.Value.Length);
 
                 var type = match1.Value[0]+"";
                 // The link key is the pass counter followed by the matched prefix. For example,
@@ -542,7 +542,7 @@ public abstract class UITextHretTool
                 var matchValue = match2.Success ? match2.Value : match3.Value;
 
                 // 替换的目标，需要和引用{1}匹配
-                var _text = hretExp2.Substring(matchValue.Length - 1, hretExp2.Length - matchValue.Length);
+                var _text = hretExp2.Substring(matchValue.Length, hretExp2.Length - matchValue.Length);
 
                 // Only the first letter picks the handler. A two-letter prefix such as "ts" is
                 // routed as "t".

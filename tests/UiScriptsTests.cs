@@ -298,6 +298,19 @@ public unsafe partial class UiScriptsTests
     }
 
     [Fact]
+    public void PlainTextLinkShowsTheWholeTextAfterItsPrefix()
+    {
+        using var started = new StartedGame();
+        var text = Component<TextMeshProUGUI>("textLog");
+        text.text = "Say /*Ts|x|hello*/ now";
+
+        UITextHretTool.HretHandler(text, 0, null);
+
+        Assert.Equal("Say hello now", text.text);
+        UnityEngine.Object.Destroy(text.gameObject);
+    }
+
+    [Fact]
     public void TextLinkRunsWhatWasSetForItsOwnPointerEventsAndALeftClickOnly()
     {
         var text = Component<Text>("textTip");
