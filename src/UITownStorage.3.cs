@@ -97,7 +97,7 @@ public partial class UITownStorage : UITownStorageBase
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
+			*intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this));
 			// Any native exception is reported through intPtr rather than thrown, which is why the
 			// next line must check it.
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UITownStorage.UIDynamicUnit.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass21_1_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
