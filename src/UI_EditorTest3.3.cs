@@ -166,7 +166,7 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
                                 PlayGroupActionResult.BaseActions.Add(PlayGroupActionResult.Group2BaseAction);
                                 Debug.Log("点击喷射 =");
 
-                                PlayGroupActionResult.PlayBaseAction(p2.transform.Find("shouju" + PlayGroupActionResult.Group1BaseAction.Position).gameObject, callBytes, p2, p1);
+                                PlayGroupActionResult.PlayBaseAction(p2.transform.Find("shouju" + PlayGroupActionResult.Group2BaseAction.Position).gameObject, callBytes, p2, p1);
 
                             }
                         }
@@ -187,7 +187,7 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
                                 PlayGroupActionResult.BaseActions.Add(PlayGroupActionResult.Group2BaseAction);
                                 Debug.Log("点击喷射 =");
 
-                                PlayGroupActionResult.PlayBaseAction(p2.transform.Find("shouju" + PlayGroupActionResult.Group1BaseAction.Position).gameObject, callBytes, p2, p1);
+                                PlayGroupActionResult.PlayBaseAction(p2.transform.Find("shouju" + PlayGroupActionResult.Group2BaseAction.Position).gameObject, callBytes, p2, p1);
                             }
                         }
 
