@@ -108,9 +108,8 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
 
         }, 1, play_point);
 
-        // When the Appear animation finishes, its callback runs OnCreateBattle, which plays the
-        // sound and calls StartBattle.
-        Global.get.DelayAction(() => unit.unitBase.PlayAnim(UnitAnimName.Appear, true, false, false, anim => { OnCreateBattle(); }), 1);
+        // The Appear animation plays once; its finishing callback does not start the battle again.
+        Global.get.DelayAction(() => unit.unitBase.PlayAnim(UnitAnimName.Appear, true, false, false, anim => { }), 1);
 
     }
 }
