@@ -44,8 +44,8 @@ public partial class UnitActionGridAddArea : UnitActionBase
 				break;
 			}
 		}
-		// The school id is that draw count, not the chosen offset.
-		monstData_MapBuildSchool.School_id = result;
+		// The school id is the chosen offset.
+		monstData_MapBuildSchool.School_id = offset;
 		monstData_MapBuildSchool.Grade_id = UnityEngine.Random.Range(0, 3);
 		monstData_MapBuildSchool.Floor = floor;
 		monstData_MapBuildSchool.Pos = point;

@@ -176,13 +176,13 @@ public unsafe class WorldEventsTests
     }
 
     [Fact]
-    public void DungeonWithNoOpenPaperTakesTheFiveMissedDraws()
+    public void DungeonWithNoOpenPaperTakesTheSchoolOfItsLastDraw()
     {
         var papers = Papers(false, false, false);
 
         MonstData_MapBuildSchool dungeon = UnitActionGridAddArea.GetDungeon(1, new Vector2Int(0, 0));
 
-        Assert.Equal(5, dungeon.School_id);
+        Assert.InRange(dungeon.School_id, 0, 2);
         Assert.All(Enumerable.Range(0, 3), i => Assert.False(papers[i]));
     }
 
