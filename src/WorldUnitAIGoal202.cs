@@ -29,7 +29,7 @@ public class WorldUnitAIGoal202 : WorldUnitAIGoalBack
 		{
 			// A null field in the game comes back as IntPtr.Zero, so the getter returns null
 			// instead of wrapping a zero pointer.
-			IntPtr obj = IL2CPP.il2cpp_field_get_value_object(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_goalData202);
+			IntPtr obj = IL2CPP.il2cpp_field_get_value_object(NativeFieldInfoPtr_goalData202, IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			if (!(obj == IntPtr.Zero))
 			{
 				// Each read builds a new wrapper, so two reads give distinct managed objects over

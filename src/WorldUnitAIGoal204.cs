@@ -20,7 +20,7 @@ public class WorldUnitAIGoal204 : WorldUnitAIGoalBack
 	{
 		get
 		{
-			IntPtr obj = IL2CPP.il2cpp_field_get_value_object(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_goalData204);
+			IntPtr obj = IL2CPP.il2cpp_field_get_value_object(NativeFieldInfoPtr_goalData204, IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			// A zero pointer means the game field is null, so null is returned rather than a
 			// wrapper over nothing.
 			if (!(obj == IntPtr.Zero))

@@ -48,7 +48,7 @@ namespace UnhollowerBaseLib
             Il2CppRuntime.GetFieldValue(f, obj + f.Offset, value);
         }
 
-        public static IntPtr il2cpp_field_get_value_object(IntPtr obj, IntPtr field) => Il2CppRuntime.GetFieldValueObject(obj, Il2CppRuntime.Field(field));
+        public static IntPtr il2cpp_field_get_value_object(IntPtr field, IntPtr obj) => Il2CppRuntime.GetFieldValueObject(obj, Il2CppRuntime.Field(field));
 
         public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
         {
