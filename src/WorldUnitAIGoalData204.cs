@@ -38,7 +38,7 @@ public class WorldUnitAIGoalData204 : WorldUnitAIGoalData
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_field_get_value_object(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_point));
+			return IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_field_get_value_object(NativeFieldInfoPtr_point, IL2CPP.Il2CppObjectBaseToPtrNotNull(this)));
 		}
 		set
 		{
