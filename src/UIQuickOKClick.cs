@@ -30,20 +30,18 @@ public partial class UIQuickOKClick : MonoBehaviour
 		{
 			// A transitioning dialog waits 0.3 s, others 0.2 s; either way Update then schedules
 			// Complete after 0.46 s more.
-			this.cor = TimerCenter.SetTimeout(this.uI, 0.3f, delegate()
-			{
-				this.timeoutDone = true;
-				this.Update();
-			});
+			this.cor = TimerCenter.SetTimeout(this.uI, 0.3f, new Action(this.OnStartDelay));
 		}
 		else
 		{
-			this.cor1 = TimerCenter.SetTimeout(this.uI, 0.2f, delegate()
-			{
-				this.timeoutDone = true;
-				this.Update();
-			});
+			this.cor1 = TimerCenter.SetTimeout(this.uI, 0.2f, new Action(this.OnStartDelay));
 		}
+	}
+
+	private void OnStartDelay()
+	{
+		this.timeoutDone = true;
+		this.Update();
 	}
 
 	private void OnDisable()
