@@ -389,7 +389,7 @@ public abstract class UITextHretTool
         {
             base.Init(data, bgType, hretData);
 
-            // Split on '|' puts the type letter and prefix segments into the first elements.
+            // The text between the prefix's pipes holds no '|', so the split gives that one text.
             textData = data.Split('|');
         }
 
@@ -468,8 +468,7 @@ public abstract class UITextHretTool
             // throws. Only the letters listed in GetHretHandler can be used.
             var handler = GetHretHandler(type);
             var hefName = key; // 超链key
-            // Init gets the whole inner expression, e.g. "d|abc|xyz", not just the id after the
-            // prefix.
+            // Init gets the id between the prefix's pipes, e.g. "abc" from "d|abc|xyz".
             handler.Init(text, bgType, hretData); // 初始化
             bb(handler, hefName); // 通过回调执行
             return hretText;
@@ -519,7 +518,7 @@ public abstract class UITextHretTool
                 // The link key is the pass counter followed by the matched prefix. For example,
                 // "d|x|" on pass 2 gives "2d|x|", so the same prefix on different passes registers
                 // under different keys.
-                var key = HretTextKey(hretExp2,type,(index1 + match1.Value));
+                var key = HretTextKey(match1.Value.Split('|')[1],type,(index1 + match1.Value));
 
                 // The handler's display text must contain "{1}" for the captured text to be
                 // spliced in. If it has none, the handler's text is used as is.
@@ -547,7 +546,7 @@ public abstract class UITextHretTool
                 // Only the first letter picks the handler. A two-letter prefix such as "ts" is
                 // routed as "t".
                 var type = matchValue[0] +"";
-                var key = HretTextKey(hretExp2, type, (index1 + matchValue));
+                var key = HretTextKey(matchValue.Split('|')[1], type, (index1 + matchValue));
 
                 // For type "T" the display text is thrown away and only the captured text is
                 // inserted. The handler is still created and its callbacks still registered.

@@ -283,7 +283,7 @@ public unsafe partial class UiScriptsTests
         var die = New<DataUnitDie.DieData>();
         die.name = new Il2CppStringArray(new[] { "Li", "Bai" });
         var unit = New<DataUnitDie>();
-        Il2CppRuntime.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit>.NativeClassPtr, false, "GetDieUnitById", "DataUnitDie", "System.String"), (self, args) => unit.Pointer);
+        Il2CppRuntime.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnit>.NativeClassPtr, false, "GetDieUnitById", "DataUnitDie", "System.String"), (self, args) => IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) == "u7" ? unit.Pointer : IntPtr.Zero);
         Il2CppRuntime.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataUnitDie>.NativeClassPtr, false, "get_dataUnit", "DataUnitDie.DieData"), (self, args) => die.Pointer);
         var text = Component<TextMeshProUGUI>("textLog");
         text.text = "Met /*u|u7|*/ today";
@@ -307,6 +307,9 @@ public unsafe partial class UiScriptsTests
         UITextHretTool.HretHandler(text, 0, null);
 
         Assert.Equal("Say hello now", text.text);
+        text.text = "Say /*ts|Hi {1}|there*/ now";
+        UITextHretTool.HretHandler(text, 0, null);
+        Assert.Equal("Say Hi there now", text.text);
         UnityEngine.Object.Destroy(text.gameObject);
     }
 
