@@ -29,7 +29,7 @@ public class UIModValuePreviewItemProps : UIModValuePreview<ConfItemPropsItem, M
     }
 
     /// <summary>
-    /// Mod entries are read from the active mod's RecipeListItem.
+    /// Mod entries are read from the active mod's PropsListItem.
     /// </summary>
-    protected override Il2CppSystem.Collections.Generic.List<ModConfBaseItem> GetItems() => ModManager.ActiveMod.RecipeListItem;
+    protected override Il2CppSystem.Collections.Generic.List<ModConfBaseItem> GetItems() => ModManager.ActiveMod.PropsListItem;
 }
