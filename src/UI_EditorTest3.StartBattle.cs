@@ -26,12 +26,12 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
     /// </summary>
     public void StartBattle()
     {
-        // The outcome is fixed here, before any animation plays: 0 means the player side wins, 1
-        // the enemy side. The rounds below only stage the fight and do not change it.
+        // A random side pick that no step reads: the turns, the skill result and the victory
+        // steps below all follow whoWin.
         int win = new System.Random().Next(2);
-        WorldUnitBase p1 = null;
+        WorldUnitBase p1 = this.p1;
         var allPropItem1 = _goContent1.GetComponentsInChildren<UIIconItemBase>();
-        WorldUnitBase p2 = null;
+        WorldUnitBase p2 = this.p2;
         var allPropItem2 = _goContent2.GetComponentsInChildren<UIIconItemBase>();
         CallQueue cq = new CallQueue();
         BattleUtil.maxCanusedBomb = 3;
@@ -126,8 +126,7 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
                 {
                     cq.Push(callBytes =>
                     {
-                        // This uses whoWin, not the local win, so the skill result and the final
-                        // winner can differ.
+                        // This reads whoWin, as the turns and the victory steps do.
                         if (whoWin == 0)
                             BaseInfoService.Skill.SetWin(bat2.BaseInfo);
                         else
@@ -277,9 +276,9 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
         });
         cq.Push(callBytes =>
         {
-            // The victory steps read the local win, not whoWin. Items are mounted on the side's
+            // The victory steps read whoWin, as the turns do. Items are mounted on the side's
             // fastest unit before its win animation plays.
-            if (win == 0)
+            if (whoWin == 0)
             {
                 Debug.Log("玩家胜利");
                 var playerItems = _goContent1.GetComponentsInChildren<UIIconItemBase>();
@@ -301,7 +300,7 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
                 // panel to close.
                 fog.gameObject.SetActive(true);
             }
-            if (win == 1)
+            if (whoWin == 1)
             {
                 Debug.Log("敌军胜利");
                 var enemyItems = _goContent2.GetComponentsInChildren<UIIconItemBase>();
@@ -312,7 +311,7 @@ public partial class UI_EditorTest3 : UI_EditorTest3Base
         });
         cq.Push(callBytes =>
         {
-            if (win == 0)
+            if (whoWin == 0)
             {
                 var uiGuanKaMaxWinPanelObj = ResourceManagerUtil.Instantiate("UI_Battle/UIWin1", this.transform);
                 var uiGuanKaMaxWinPanel = uiGuanKaMaxWinPanelObj.GetComponent<UIGuanKaMaxWinPanel>();
