@@ -15,7 +15,7 @@ public partial class AStar : Il2CppSystem.Object
 
 	/// <summary>
 	/// Runs the search from node A toward globalEndPos. Returns the goal node, whose parentNode
-	/// chain leads back to A, or null if the open list empties or the path walk hits its limit.
+	/// chain leads back to A, or null if the open list empties.
 	/// </summary>
 	public Node AStarSearch(Node A)
 	{
@@ -62,8 +62,8 @@ public partial class AStar : Il2CppSystem.Object
 						else if (C.pos.y == D.pos.y && C.pos.y == C.parentNode.pos.y)
 						{
 							int k = D.parentNode.pos.y - D.pos.y;
-							// Only runs on the same-y branch. After 20 such merges the whole
-							// search returns null, even though a goal was reached.
+							// Only runs on the same-y branch. After 20 such merges the walk stops
+							// straightening and the goal is returned with the path as it is.
 							num++;
 							if (k != 0)
 							{
@@ -74,7 +74,7 @@ public partial class AStar : Il2CppSystem.Object
 						}
 						if (num >= 20)
 						{
-							return null;
+							break;
 						}
 					}
 				}

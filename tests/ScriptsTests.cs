@@ -108,6 +108,12 @@ public partial class ScriptsTests
         Assert.All(points, p => Assert.False(aStar.IsObstacle(p)));
         // The wall stands on x = 2 up to y = 3, so the path crosses that column only at the top.
         Assert.Contains(points, p => p.y == 4);
+
+        // A long straight row is a path as well.
+        var row = new AStar();
+        row.InitMap(30, 1, false);
+        Assert.True(row.PathSearch(new Vector2Int(0, 0), new Vector2Int(29, 0), out var straight));
+        Assert.Equal(new Vector2Int(0, 0), straight[straight.Count - 1]);
     }
 
     [Fact]
