@@ -103,7 +103,7 @@ public partial class SpecialBattle65RoomScore : Il2CppSystem.Object
         units = allUnits.FindAll(u => u.actor.camp == ActorCamp.Enemy);
         foreach (var item in units)
         {
-            if (item.conf.id == 65950 || item.conf.id == 65951)
+            if ((item.conf.id == 65950 || item.conf.id == 65951) && item.GetHealth() <= 0)
             {
                 return 0;
             }

@@ -308,6 +308,7 @@ public unsafe class BattleScriptsTests
         Assert.Equal(0, oneSmallEyeDown.EyeDie());
         Assert.Equal(0, oneSmallEyeDown.EyeNoDie());
         Assert.Equal(1, Score(ActorCamp.Friend, RoomUnit(ActorCamp.Friend, 65950, 1f)).EyeNoDie());
+        Assert.Equal(1, Score(ActorCamp.Friend, RoomUnit(ActorCamp.Enemy, 65950, 1f), RoomUnit(ActorCamp.Enemy, 65951, 2f)).EyeNoDie());
     }
 
     [Fact]
