@@ -45,7 +45,7 @@ public partial class SpecialBattleToNpcUnitBase
         set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battle100Num)) = value;
     }
 
-    public unsafe bool OnDialogueHandler(ConfArtifactSpriteDialogueItem item)
+    public unsafe virtual bool OnDialogueHandler(ConfArtifactSpriteDialogueItem item)
     {
         void** args = stackalloc void*[1];
         args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
