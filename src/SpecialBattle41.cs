@@ -80,14 +80,13 @@ public class SpecialBattle41 : SpecialBattleToNpcUnitBase
     /// <summary>
     /// ダイアログ処理
     /// </summary>
-    private bool OnDialogueHandler(ConfArtifactSpriteDialogueItem item)
+    public override bool OnDialogueHandler(ConfArtifactSpriteDialogueItem item)
     {
         switch (item.id)
         {
             case 4100511:
                 _ = DemoManager.Instance().PlayDemo("BA_41_005", DemoManager.PauseStatus.PauseStart);
-                // Returning false marks these two lines as handled here, so the base handler never
-                // sees them.
+                // These two lines play their demo here and are not passed on to the base handler.
                 return false;
             case 4100512:
                 _ = DemoManager.Instance().PlayDemo("BA_41_006", DemoManager.PauseStatus.PauseEnd);

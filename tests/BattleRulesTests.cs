@@ -190,6 +190,24 @@ public unsafe class BattleRulesTests
         Assert.Equal(new[] { "SE_Defeat", "base lose", "base win" }, log);
     }
 
+    [Fact]
+    public void RescueDialoguePlaysTheDemosOfItsTwoLinesAndPassesOnTheRest()
+    {
+        var log = new List<string>();
+        SpecialBattleToNpcUnitBase battle = new SpecialBattle41();
+        var demo = new DemoManager(NewObject<DemoManager>());
+        On(Method<DemoManager>("Instance", "DemoManager"), IntPtr.Zero, a => { }, () => demo.Pointer);
+        On(Method<DemoManager>("PlayDemo", "Cysharp.Threading.Tasks.UniTask", "System.String", "DemoManager.PauseStatus"), demo.Pointer, a => log.Add(Text(a[0]) + " " + (DemoManager.PauseStatus)(*(int*)a[1])));
+        On(Method<SpecialBattleToNpcUnitBase>("OnDialogueHandler", "System.Boolean", "ConfArtifactSpriteDialogueItem"), battle.Pointer, a => log.Add("base line"), True);
+        ConfArtifactSpriteDialogueItem Line(int id) => new ConfArtifactSpriteDialogueItem(NewObject<ConfArtifactSpriteDialogueItem>()) { id = id };
+
+        Assert.False(battle.OnDialogueHandler(Line(4100511)));
+        Assert.False(battle.OnDialogueHandler(Line(4100512)));
+        Assert.True(battle.OnDialogueHandler(Line(4100513)));
+
+        Assert.Equal(new[] { "BA_41_005 PauseStart", "BA_41_006 PauseEnd", "base line" }, log);
+    }
+
     /// <summary>
     /// The battle master as the game answers it: in battle or not, with the actions it runs logged.
     /// </summary>
