@@ -17,10 +17,8 @@ public partial class CacheMgr
 		for (int i = 0; i < directories2.Length; i++)
 		{
 			string text = directories2[i].ReplaceFenGeFu();
-			// Drops a number of trailing characters equal to the length minus the last "/" index,
-			// so the result depends on where the separator sits rather than always cutting the
-			// last segment.
-			text = text.Remove(text.Length - text.LastIndexOf("/"));
+			// Keeps the parent path, cutting the last segment.
+			text = text.Remove(text.LastIndexOf("/"));
 			bool flag = false;
 			// Temp folders with no counterpart at the same index in the cache folder, or whose
 			// trimmed paths differ, are marked for copying.
@@ -31,7 +29,7 @@ public partial class CacheMgr
 			else
 			{
 				string text2 = directories[i].ReplaceFenGeFu();
-				text2 = text2.Remove(text2.Length - text2.LastIndexOf("/"));
+				text2 = text2.Remove(text2.LastIndexOf("/"));
 				if (text != text2)
 				{
 					flag = true;
@@ -52,7 +50,7 @@ public partial class CacheMgr
 					{
 						text3 = directories2[0].Replace("Temp", j.ToString());
 					}
-					if (!Directory.Exists(text3))
+					if (Directory.Exists(text3))
 					{
 						try
 						{
@@ -61,7 +59,7 @@ public partial class CacheMgr
 							{
 								// The file name is taken from the last "/" on, so paths must
 								// already use forward slashes.
-								File.Copy(files[k], text3 + files[k].Remove(0, files[k].LastIndexOf("/")), true);
+								File.Copy(files[k], directories2[i] + files[k].Remove(0, files[k].LastIndexOf("/")), true);
 							}
 							break;
 						}
@@ -312,20 +310,20 @@ public partial class CacheMgr
 			{
 				for (int i = 0; i < 5; i++)
 				{
-					string folderPath = (this.cachePath.Replace("Temp", "0") + "/" + folder).Replace("\\", "/");
+					string folderPath = (this.cachePath.Replace("Temp", i.ToString()) + "/" + folder).Replace("\\", "/");
 					if (Directory.Exists(folderPath))
 					{
 						string path2 = folderPath + "/_v175_save.bak";
 						string text;
 						try
 						{
-							text = File.ReadAllText(path2);
+							text = File.ReadAllBytes(path2).DataDecryptAesToStr();
 						}
 						catch
 						{
-							// Falls back to AES decryption when reading the file as plain text
+							// Falls back to reading the file as plain text when AES decryption
 							// throws.
-							text = File.ReadAllBytes(path2).DataDecryptAesToStr();
+							text = File.ReadAllText(path2);
 						}
 						string text2 = HttpManager._instance.GetWWWRoot() + "/Temp";
 						if (Directory.Exists(text2))

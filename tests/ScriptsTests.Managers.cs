@@ -140,6 +140,38 @@ public partial class ScriptsTests
     }
 
     [Fact]
+    public void ASaveIsBroughtBackFromItsNumberedFolder()
+    {
+        var root = TempFolder();
+        var setting = HttpManager.WWWRootSetting;
+        try
+        {
+            HttpManager.WWWRootSetting = root;
+            HttpManager._instance.SetWWWRoot();
+            var cache = new CacheMgr { cachePath = root + "/Temp", allCache = new List<CacheMgr.CacheData>() };
+            var save = cache.CreateCache();
+            save.data.folder = root + "/1/slot1";
+            save.data.platform = "other";
+            save.Save();
+
+            cache.UserCache("slot1");
+            Assert.Equal(save.data.createTicks, cache.ReadCacheFileData(root + "/Temp/").data.createTicks);
+
+            Directory.CreateDirectory(root + "/Temp/slot1");
+            Directory.CreateDirectory(root + "/cache/slot1");
+            cache.cachePath = root + "/cache";
+            cache.CopyCacheTempToCache();
+            Assert.Contains(cache.allCache, c => c.data.folder == root + "/Temp/slot1" && c.data.createTicks == save.data.createTicks);
+        }
+        finally
+        {
+            HttpManager.WWWRootSetting = setting;
+            HttpManager._instance.SetWWWRoot();
+            Directory.Delete(root, true);
+        }
+    }
+
+    [Fact]
     public void SaveFilesRoundTripAndUnreadableOnesAreRefused()
     {
         var root = TempFolder();
