@@ -33,7 +33,7 @@ public partial class ConfNpcBattleSimSkillBase : ConfBase
 
     public ConfNpcBattleSimSkillItem GetItem(int id)
     {
-        return GetItem(id);
+        return _allConfList.Find(item => item.id == id);
     }
 
 }

@@ -56,6 +56,18 @@ public unsafe class ConfTests
     }
 
     [Fact]
+    public void SimSkillTableFindsTheRowOfAnId()
+    {
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(ConfNpcBattleSimSkillItem).TypeHandle);
+        var table = new ConfNpcBattleSimSkillBase();
+        foreach (var id in new[] { 7, 9 })
+            table.AddItem(new ConfNpcBattleSimSkillItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcBattleSimSkillItem>.NativeClassPtr)) { id = id, power = id * 10 });
+
+        Assert.Equal(90, table.GetItem(9).power);
+        Assert.Null(table.GetItem(8));
+    }
+
+    [Fact]
     public void CheckJobOfATextBlockIsACopyThatItsMethodsAndFieldsShare()
     {
         var block = new ConfTextBlock();
