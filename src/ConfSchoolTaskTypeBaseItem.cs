@@ -241,15 +241,15 @@ public class ConfSchoolTaskTypeBaseItem : ConfBaseItem
     }
     
     /// <summary>
-    /// A jagged array of string arrays. The outer field can be null, and so can each inner entry.
+    /// A jagged array of int arrays. The outer field can be null, and so can each inner entry.
     /// </summary>
-    public unsafe Il2CppReferenceArray<Il2CppStringArray> schollAttr
+    public unsafe Il2CppReferenceArray<Il2CppStructArray<int>> schollAttr
     {
         get
         {
             IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolTaskTypeBaseItem.NativeFieldInfoPtr_schollAttr)));
             // A zero outer pointer gives null. Otherwise this wraps the outer array.
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppStringArray>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppStructArray<int>>(intPtr);
         }
         set
         {

@@ -431,6 +431,16 @@ public unsafe class WorldConfigReaderTests
     }
 
     [Fact]
+    public void SchoolTaskTypeRowReadsItsAttributePairsAsInts()
+    {
+        var row = New<ConfSchoolTaskTypeBaseItem>();
+        var pairs = new Il2CppReferenceArray<Il2CppStructArray<int>>(new[] { new Il2CppStructArray<int>(new[] { 3, 5 }) });
+        *(IntPtr*)(row.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Method(typeof(ConfSchoolTaskTypeBaseItem), "NativeFieldInfoPtr_schollAttr"))) = pairs.Pointer;
+
+        Assert.Equal(new[] { 3, 5 }, Assert.IsType<Il2CppStructArray<int>>(row.schollAttr[0]).ToArray());
+    }
+
+    [Fact]
     public void GiftTableSeedsItsRowAndReadsEachValueByName()
     {
         Il2CppRuntime.SetMethodBody(Method(typeof(ConfRoleGiveItem), "NativeMethodInfoPtr_GetValue_Public_Object_String_0"), (self, args) =>
