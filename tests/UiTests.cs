@@ -32,6 +32,14 @@ public unsafe class UiTests
         Assert.Same(window, go.GetComponent<UIBase>());
         UnityEngine.Object.Destroy(go);
         UnityEngine.Object.Destroy(effect);
+
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(UIBattleInfoBase.Info).TypeHandle);
+        var info = new UIBattleInfoBase.Info(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBattleInfoBase.Info>.NativeClassPtr));
+        var hp = new UnityEngine.UI.Slider(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.UI.Slider>.NativeClassPtr));
+        Il2CppRuntime.SetMethodBody(Method(typeof(UIBattleInfoBase.Info), "NativeMethodInfoPtr_get_sliHP_Public_get_Slider_0"),
+            (self, args) => self == info.Pointer ? hp.Pointer : IntPtr.Zero);
+        Assert.Equal(hp.Pointer, info.sliHP?.Pointer);
+        Assert.Null(info.sliMP);
     }
 
     [Fact]
