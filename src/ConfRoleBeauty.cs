@@ -38,6 +38,7 @@ public partial class ConfRoleBeautyBase : ConfBase
 
 	public virtual void AddItem(ConfBaseItem item)
 	{
+		_allConfList.Add((ConfRoleBeautyItem)item);
 	}
 }
 

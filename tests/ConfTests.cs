@@ -53,6 +53,10 @@ public unsafe class ConfTests
 
         Assert.Equal(2, rows.Count);
         Assert.Equal(new[] { 7, 9 }, new[] { rows[0].id, rows[1].id });
+
+        var beauty = new ConfRoleBeautyBase();
+        beauty.AddItem(new ConfRoleBeautyItem { id = 3, beauty = 80 });
+        Assert.Equal(80, Assert.Single(beauty.allConfList).beauty);
     }
 
     [Fact]
