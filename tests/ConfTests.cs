@@ -53,6 +53,22 @@ public unsafe class ConfTests
 
         Assert.Equal(2, rows.Count);
         Assert.Equal(new[] { 7, 9 }, new[] { rows[0].id, rows[1].id });
+
+        var beauty = new ConfRoleBeautyBase();
+        beauty.AddItem(new ConfRoleBeautyItem { id = 3, beauty = 80 });
+        Assert.Equal(80, Assert.Single(beauty.allConfList).beauty);
+    }
+
+    [Fact]
+    public void SimSkillTableFindsTheRowOfAnId()
+    {
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(ConfNpcBattleSimSkillItem).TypeHandle);
+        var table = new ConfNpcBattleSimSkillBase();
+        foreach (var id in new[] { 7, 9 })
+            table.AddItem(new ConfNpcBattleSimSkillItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfNpcBattleSimSkillItem>.NativeClassPtr)) { id = id, power = id * 10 });
+
+        Assert.Equal(90, table.GetItem(9).power);
+        Assert.Null(table.GetItem(8));
     }
 
     [Fact]
